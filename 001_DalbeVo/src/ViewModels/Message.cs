@@ -1,0 +1,301 @@
+using SQLite;
+using System;
+using Phoera.Binding.Object;
+using Android.Graphics;
+using Newtonsoft.Json;
+
+namespace DalbeVo.ViewModels
+{
+    /// <summary>
+    /// Chat message model. File details live as text in TextData and are parsed lazily into
+    /// FileData.
+    /// </summary>
+    public class Message : BindableObject
+    {
+        private BindableHolder<DeliveryStatus> deliveryStatus = new BindableHolder<DeliveryStatus>();
+        private BindableHolder<bool> isHighlighted = new BindableHolder<bool>();
+        private BindableHolder<DateTime> sendData = new BindableHolder<DateTime>();
+        private BindableHolder<QuoteData> quoteData = new BindableHolder<QuoteData>();
+        private BindableHolder<bool> isForwarded = new BindableHolder<bool>();
+
+        private FileData fileData = null;
+        private BindableHolder<Bitmap> cachedBitmap = new BindableHolder<Bitmap>();
+
+        #region Serialization
+
+
+        public override string ToString()
+        {
+            return JsonConvert.SerializeObject(this);
+        }
+        public static Message FromObject(string data)
+        {
+            return JsonConvert.DeserializeObject<Message>(data);
+        }
+        #endregion
+
+        #region Properties
+        
+        /// <summary>
+        /// Delivery status of current message.
+        /// </summary>
+        public DeliveryStatus DeliveryStatus
+        {
+            get
+            {
+                return deliveryStatus.Value;
+            }
+
+            set
+            {
+                // The lock makes the read-compare-write of the status atomic, so updates racing on
+                // different threads cannot move the status backwards.
+                lock(deliveryStatus)
+                {
+                    // Status only moves forward: None, then InProgress, then Delivered, then Read.
+                    // A late Delivered after Read is dropped. Failed and any other value outside
+                    // the ladder are always applied.
+                    switch (value)
+                    {
+                        case DeliveryStatus.Delivered:
+                            if (deliveryStatus.Value == DeliveryStatus.InProgress || deliveryStatus.Value == DeliveryStatus.None)
+                                deliveryStatus.Value = value;
+                            break;
+
+                        case DeliveryStatus.Read:
+                            if (deliveryStatus.Value == DeliveryStatus.Delivered || deliveryStatus.Value == DeliveryStatus.InProgress || deliveryStatus.Value == DeliveryStatus.None)
+                                deliveryStatus.Value = value;
+                            break;
+
+                        case DeliveryStatus.InProgress:
+                            if (deliveryStatus.Value == DeliveryStatus.None)
+                                deliveryStatus.Value = value;
+                            break;
+
+                        // None is never applied, so a status cannot be reset to None through this
+                        // setter.
+                        case DeliveryStatus.None:
+                            break;
+
+                        default:
+                            deliveryStatus.Value = value;
+                            break;
+                    }
+                }
+                
+            }
+        }
+       
+        /// <summary>
+        /// Full text of the message.
+        /// </summary>
+        public string Text { get; set; }
+
+        /// <summary>
+        /// Data as pure bytes.
+        /// </summary>
+        public byte[] BinData { get; set; }
+
+        /// <summary>
+        /// Сontact / Call / File identifier.
+        /// </summary>
+        public string TextData { get; set; }
+
+        /// <summary>
+        /// Contact who send this message.
+        /// </summary>
+        public long SenderId { get; set; }
+
+        /// <summary>
+        /// Notofication from whom contact (or group) this messafe belongs.
+        /// </summary>
+        public long ChatId { get; set; }
+
+        public bool IsHighlighted
+        {
+            get
+            {
+                return isHighlighted.Value;
+            }
+
+            set
+            {
+                isHighlighted.Value = value;
+            }
+        }
+
+        /// <summary>
+        /// Data where was recived or sent this message.
+        /// </summary>
+        public DateTime SentDate
+        {
+            get
+            {
+                return sendData.Value;
+            }
+            set
+            {
+                sendData.Value = value;
+            }
+        }
+
+        public QuoteData QuoteData
+        {
+            get
+            {
+                return quoteData.Value;
+            }
+            set
+            {
+                quoteData.Value = value;
+            }
+        }
+
+        public bool IsForwarded
+        {
+            get
+            {
+                return isForwarded.Value;
+            }
+            set
+            {
+                isForwarded.Value = value;
+            }
+        }
+
+        public ChatMessageType Type { get; set; }
+
+        /// <summary>
+        /// Local database identifier.
+        /// </summary>
+        public long Id { get; set; }
+
+        public long ServerId { get; set; }
+
+        #endregion
+
+        #region Utility methods
+
+        /// <summary>
+        /// Only plain text and incoming-call messages have text that GetShortText can return for
+        /// copying.
+        /// </summary>
+        public bool CanCopy { get => Type == ChatMessageType.Message || Type == ChatMessageType.CallIncoming; }
+
+        /// <summary>
+        /// Replying and forwarding need a ServerId, so messages the server has not yet given an id
+        /// (ServerId 0) are excluded.
+        /// </summary>
+        public bool CanReply { get => (Type == ChatMessageType.Message || Type == ChatMessageType.CallIncoming || Type == ChatMessageType.File || Type == ChatMessageType.Image) && ServerId != 0; }
+
+        public bool CanForward { get => (Type == ChatMessageType.Message || Type == ChatMessageType.File || Type == ChatMessageType.Image) && ServerId != 0; }
+        
+        public string GetShortText()
+        {
+            switch (Type)
+            {
+                case ChatMessageType.Message:
+                    return Text;
+
+                case ChatMessageType.CallIncoming:
+                    // Incoming-call entries show the local time of the call, e.g. a SentDate of
+                    // 14:05 local gives "...в 14:05".
+                    return "Пропущенный аудиозвонок в " + SentDate.ToLocalTime().ToString("HH:mm");
+
+                default:
+                    return null;
+            }
+        }
+
+        public string GetFullText()
+        {
+            switch (Type)
+            {
+                case ChatMessageType.Message:
+                    // Produces "[dd:MM:yyyy HH:mm] sender", a CRLF line break, then the text. The
+                    // date parts use colons as separators.
+                    return  "[" + SentDate.ToLocalTime().ToString("dd:MM:yyyy HH:mm") + "] " + ChatApplication.GetContactName(SenderId) + "\r\n" + Text;
+
+                case ChatMessageType.CallIncoming:
+                    return "[" + SentDate.ToLocalTime().ToString("dd:MM:yyyy HH:mm") + "] " + ChatApplication.GetContactName(SenderId) + "\r\nПропущенный аудиозвонок в " + SentDate.ToLocalTime().ToString("HH:mm");
+
+                default:
+                    return null;
+            }
+        }
+        #endregion
+
+        public bool IsOwnSender()
+        {
+            return SenderId == ChatApplication.OwnId;
+        }
+
+        public FileData FileData
+        {
+            get
+            {
+                // Parsed once and cached. Later changes to TextData are not seen unless the setter
+                // is called or the field is reset.
+                if (fileData == null)
+                {
+                    try
+                    {
+                        fileData = JsonConvert.DeserializeObject<FileData>(TextData);
+                    }
+                    catch
+                    {
+                        // Fallback for non-JSON text in the form "size:rest". It splits at the
+                        // first colon only, so a path after the size keeps any colons it contains.
+                        var parts = TextData.Split(new char[1] { ':'}, 2);
+
+                        fileData = new FileData();
+
+                        try
+                        {
+                            // A size that does not parse is left at 0.
+                            fileData.FileSize = long.Parse(parts[0]);
+                        }
+                        catch { }
+
+                        try
+                        {
+                            // A numeric second part is a server file id, so the file still has to
+                            // be loaded. Otherwise the text is taken as a local path and counted
+                            // as loaded. If there is no colon, parts[1] throws inside the try, and
+                            // the catch fails with the same index error.
+                            fileData.FileId = long.Parse(parts[1]);
+                            fileData.Loaded = false;
+                        }
+                        catch
+                        {
+                            fileData.FilePath = parts[1];
+                            fileData.Loaded = true;
+                        }
+                    }
+                }
+
+                return fileData;
+            }
+            set
+            {
+                // Assigning null clears the cache but leaves TextData as it was, so the next get
+                // parses the old TextData again.
+                if (value != null)
+                    TextData = value.ToString();
+                fileData = value;
+            }
+        }
+
+        /// <summary>
+        /// Excluded from JSON because a Bitmap cannot be serialized.
+        /// </summary>
+        [JsonIgnore]
+        public Bitmap CachedBitmap { get => cachedBitmap.Value; set => cachedBitmap.Value = value; }
+
+        internal void UpdateTextData()
+        {
+            // Null file data is stored as an empty string.
+            TextData = FileData?.ToString() ?? "";
+        }
+    }
+}
