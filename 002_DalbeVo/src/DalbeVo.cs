@@ -470,10 +470,10 @@ namespace DalbeVo {
       /// <summary>Field number for the "status" field.</summary>
       public const int StatusFieldNumber = 9;
       /// <summary>
-      /// Success is the default and is never written. A missing status field therefore reads back
-      /// as Success.
+      /// Unknown is the default and is never written. A missing status field therefore reads back
+      /// as Unknown.
       /// </summary>
-      private global::DalbeVo.DeliveryStatus status_ = global::DalbeVo.DeliveryStatus.Success;
+      private global::DalbeVo.DeliveryStatus status_ = global::DalbeVo.DeliveryStatus.Unknown;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public global::DalbeVo.DeliveryStatus Status {
         get { return status_; }
@@ -573,7 +573,7 @@ namespace DalbeVo {
         // hash in line with WriteTo.
         if (Type != global::DalbeVo.ChatMessageType.Text) hash ^= Type.GetHashCode();
         if (Id != 0L) hash ^= Id.GetHashCode();
-        if (Status != global::DalbeVo.DeliveryStatus.Success) hash ^= Status.GetHashCode();
+        if (Status != global::DalbeVo.DeliveryStatus.Unknown) hash ^= Status.GetHashCode();
         if (TimestampOrigin != 0L) hash ^= TimestampOrigin.GetHashCode();
         if (DefaultName.Length != 0) hash ^= DefaultName.GetHashCode();
         // Only a present quote adds to the hash, so null and an empty quote hash differently, just
@@ -624,7 +624,7 @@ namespace DalbeVo {
           output.WriteRawTag(64);
           output.WriteInt64(Id);
         }
-        if (Status != global::DalbeVo.DeliveryStatus.Success) {
+        if (Status != global::DalbeVo.DeliveryStatus.Unknown) {
           output.WriteRawTag(72);
           output.WriteEnum((int) Status);
         }
@@ -675,7 +675,7 @@ namespace DalbeVo {
         if (Id != 0L) {
           size += 1 + pb::CodedOutputStream.ComputeInt64Size(Id);
         }
-        if (Status != global::DalbeVo.DeliveryStatus.Success) {
+        if (Status != global::DalbeVo.DeliveryStatus.Unknown) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
         }
         if (TimestampOrigin != 0L) {
@@ -725,7 +725,7 @@ namespace DalbeVo {
         if (other.Id != 0L) {
           Id = other.Id;
         }
-        if (other.Status != global::DalbeVo.DeliveryStatus.Success) {
+        if (other.Status != global::DalbeVo.DeliveryStatus.Unknown) {
           Status = other.Status;
         }
         if (other.TimestampOrigin != 0L) {
