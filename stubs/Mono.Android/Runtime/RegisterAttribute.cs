@@ -26,3 +26,11 @@ namespace Android.Runtime
         public bool DoNotGenerateAcw { get; set; }
     }
 }
+
+namespace Android.Runtime
+{
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+    public sealed class GeneratedEnumAttribute : Attribute
+    {
+    }
+}
