@@ -5,15 +5,12 @@ namespace Org.Drataza.Core {
 	internal partial class IDratazaCoreInvoker : global::Java.Lang.Object, global::Org.Drataza.Core.IDratazaCore {
 
 		/// <summary>
-		/// Every Java method used here has four parts: a static method ID, a static callback
+		/// Every Java method used here has four parts: an instance method ID, a static callback
 		/// delegate, a static n_ entry point and an instance wrapper. IDs are looked up lazily from
 		/// class_ref by name and exact JNI descriptor. JNI gives the same ID for the same class,
 		/// name and descriptor, so two threads racing on first use store the same value and no lock
 		/// is needed.
 		/// </summary>
-		static IntPtr id_findPayloadType_Ljava_lang_String_I;
-		static Delegate cb_findPayloadType_Ljava_lang_String_II;
-		static IntPtr id_findPayloadType_Ljava_lang_String_II;
 		/// <summary>
 		/// The delegate is built once and kept in a static field, so it stays reachable for as long
 		/// as Java may call it. JNINativeWrapper wraps it so that a managed exception is passed
@@ -97,7 +94,6 @@ namespace Org.Drataza.Core {
 			return __rsval;
 		}
 
-		static Delegate cb_getAudioCodecs;
 #pragma warning disable 0169
 		/// <summary>
 		/// Nothing in this class calls these handlers or the n_ methods directly; they are found by
@@ -120,7 +116,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getAudioCodecs;
 		public unsafe global::Org.Drataza.Core.IPayloadType[] GetAudioCodecs ()
 		{
 			if (id_getAudioCodecs == IntPtr.Zero)
@@ -134,7 +129,6 @@ namespace Org.Drataza.Core {
 			}
 		}
 
-		static Delegate cb_getAuthInfosList;
 #pragma warning disable 0169
 		static  Delegate GetGetAuthInfosListHandler ()
 		{
@@ -150,7 +144,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getAuthInfosList;
 		public unsafe global::Org.Drataza.Core.IDratazaAuthInfo[] GetAuthInfosList ()
 		{
 			if (id_getAuthInfosList == IntPtr.Zero)
@@ -161,7 +154,6 @@ namespace Org.Drataza.Core {
 			}
 		}
 
-		static Delegate cb_getCallLogs;
 #pragma warning disable 0169
 		static  Delegate GetGetCallLogsHandler ()
 		{
@@ -177,7 +169,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCallLogs;
 		public unsafe global::Org.Drataza.Core.IDratazaCallLog[] GetCallLogs ()
 		{
 			if (id_getCallLogs == IntPtr.Zero)
@@ -188,7 +179,6 @@ namespace Org.Drataza.Core {
 			}
 		}
 
-		static Delegate cb_getCalls;
 #pragma warning disable 0169
 		static  Delegate GetGetCallsHandler ()
 		{
@@ -204,7 +194,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getCalls;
 		public unsafe global::Org.Drataza.Core.IDratazaCall[] GetCalls ()
 		{
 			if (id_getCalls == IntPtr.Zero)
@@ -215,7 +204,6 @@ namespace Org.Drataza.Core {
 			}
 		}
 
-		static Delegate cb_getChatRoom_Lorg_drataza_core_DratazaAddress_;
 #pragma warning disable 0169
 		static  Delegate GetGetChatRoom_Lorg_drataza_core_DratazaAddress_Handler ()
 		{
@@ -235,7 +223,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getChatRoom_Lorg_drataza_core_DratazaAddress_;
 		public unsafe global::Org.Drataza.Core.IDratazaChatRoom GetChatRoom (global::Org.Drataza.Core.IDratazaAddress p0)
 		{
 			if (id_getChatRoom_Lorg_drataza_core_DratazaAddress_ == IntPtr.Zero)
@@ -249,7 +236,6 @@ namespace Org.Drataza.Core {
 			return __rsval;
 		}
 
-		static Delegate cb_getChatRooms;
 #pragma warning disable 0169
 		static  Delegate GetGetChatRoomsHandler ()
 		{
@@ -265,7 +251,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getChatRooms;
 		public unsafe global::Org.Drataza.Core.IDratazaChatRoom[] GetChatRooms ()
 		{
 			if (id_getChatRooms == IntPtr.Zero)
@@ -276,7 +261,6 @@ namespace Org.Drataza.Core {
 			}
 		}
 
-		static Delegate cb_getFriendList;
 #pragma warning disable 0169
 		static  Delegate GetGetFriendListHandler ()
 		{
@@ -292,7 +276,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getFriendList;
 		public unsafe global::Org.Drataza.Core.IDratazaFriend[] GetFriendList ()
 		{
 			if (id_getFriendList == IntPtr.Zero)
@@ -303,7 +286,6 @@ namespace Org.Drataza.Core {
 			}
 		}
 
-		static Delegate cb_getFriendLists;
 #pragma warning disable 0169
 		static  Delegate GetGetFriendListsHandler ()
 		{
@@ -319,7 +301,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getFriendLists;
 		public unsafe global::Org.Drataza.Core.IDratazaFriendList[] GetFriendLists ()
 		{
 			if (id_getFriendLists == IntPtr.Zero)
@@ -330,7 +311,6 @@ namespace Org.Drataza.Core {
 			}
 		}
 
-		static Delegate cb_getOrCreateChatRoom_Ljava_lang_String_;
 #pragma warning disable 0169
 		static  Delegate GetGetOrCreateChatRoom_Ljava_lang_String_Handler ()
 		{
@@ -348,7 +328,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getOrCreateChatRoom_Ljava_lang_String_;
 		public unsafe global::Org.Drataza.Core.IDratazaChatRoom GetOrCreateChatRoom (string p0)
 		{
 			if (id_getOrCreateChatRoom_Ljava_lang_String_ == IntPtr.Zero)
@@ -363,7 +342,6 @@ namespace Org.Drataza.Core {
 			return __rsval;
 		}
 
-		static Delegate cb_getPayloadTypeBitrate_Lorg_drataza_core_PayloadType_;
 #pragma warning disable 0169
 		static  Delegate GetGetPayloadTypeBitrate_Lorg_drataza_core_PayloadType_Handler ()
 		{
@@ -383,7 +361,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getPayloadTypeBitrate_Lorg_drataza_core_PayloadType_;
 		public unsafe int GetPayloadTypeBitrate (global::Org.Drataza.Core.IPayloadType p0)
 		{
 			if (id_getPayloadTypeBitrate_Lorg_drataza_core_PayloadType_ == IntPtr.Zero)
@@ -396,7 +373,6 @@ namespace Org.Drataza.Core {
 			return __rsval;
 		}
 
-		static Delegate cb_getPayloadTypeNumber_Lorg_drataza_core_PayloadType_;
 #pragma warning disable 0169
 		static  Delegate GetGetPayloadTypeNumber_Lorg_drataza_core_PayloadType_Handler ()
 		{
@@ -414,7 +390,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getPayloadTypeNumber_Lorg_drataza_core_PayloadType_;
 		public unsafe int GetPayloadTypeNumber (global::Org.Drataza.Core.IPayloadType p0)
 		{
 			if (id_getPayloadTypeNumber_Lorg_drataza_core_PayloadType_ == IntPtr.Zero)
@@ -427,7 +402,6 @@ namespace Org.Drataza.Core {
 			return __rsval;
 		}
 
-		static Delegate cb_getProxyConfigList;
 #pragma warning disable 0169
 		static  Delegate GetGetProxyConfigListHandler ()
 		{
@@ -443,7 +417,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getProxyConfigList;
 		public unsafe global::Org.Drataza.Core.IDratazaProxyConfig[] GetProxyConfigList ()
 		{
 			if (id_getProxyConfigList == IntPtr.Zero)
@@ -454,7 +427,6 @@ namespace Org.Drataza.Core {
 			}
 		}
 
-		static Delegate cb_getSupportedVideoSizes;
 #pragma warning disable 0169
 		static  Delegate GetGetSupportedVideoSizesHandler ()
 		{
@@ -470,7 +442,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getSupportedVideoSizes;
 		public unsafe string[] GetSupportedVideoSizes ()
 		{
 			if (id_getSupportedVideoSizes == IntPtr.Zero)
@@ -483,7 +454,6 @@ namespace Org.Drataza.Core {
 			}
 		}
 
-		static Delegate cb_getVideoCodecs;
 #pragma warning disable 0169
 		static  Delegate GetGetVideoCodecsHandler ()
 		{
@@ -499,7 +469,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getVideoCodecs;
 		public unsafe global::Org.Drataza.Core.IPayloadType[] GetVideoCodecs ()
 		{
 			if (id_getVideoCodecs == IntPtr.Zero)
@@ -510,7 +479,6 @@ namespace Org.Drataza.Core {
 			}
 		}
 
-		static Delegate cb_interpretUrl_Ljava_lang_String_;
 #pragma warning disable 0169
 		static  Delegate GetInterpretUrl_Ljava_lang_String_Handler ()
 		{
@@ -528,7 +496,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_interpretUrl_Ljava_lang_String_;
 		public unsafe global::Org.Drataza.Core.IDratazaAddress InterpretUrl (string p0)
 		{
 			if (id_interpretUrl_Ljava_lang_String_ == IntPtr.Zero)
@@ -543,7 +510,6 @@ namespace Org.Drataza.Core {
 			return __rsval;
 		}
 
-		static Delegate cb_invite_Ljava_lang_String_;
 #pragma warning disable 0169
 		static  Delegate GetInvite_Ljava_lang_String_Handler ()
 		{
@@ -561,7 +527,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_invite_Ljava_lang_String_;
 		/// <summary>
 		/// Both Invite overloads map to the Java name "invite" and differ only in their
 		/// descriptors. Each keeps its own cached ID for that reason.
@@ -580,7 +545,6 @@ namespace Org.Drataza.Core {
 			return __rsval;
 		}
 
-		static Delegate cb_invite_Lorg_drataza_core_DratazaAddress_;
 #pragma warning disable 0169
 		static  Delegate GetInvite_Lorg_drataza_core_DratazaAddress_Handler ()
 		{
@@ -598,7 +562,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_invite_Lorg_drataza_core_DratazaAddress_;
 		/// <summary>
 		/// The address overload passes the existing handle and so has no reference of its own to
 		/// clean up.
@@ -613,7 +576,6 @@ namespace Org.Drataza.Core {
 			return __rsval;
 		}
 
-		static Delegate cb_inviteAddressWithParams_Lorg_drataza_core_DratazaAddress_Lorg_drataza_core_DratazaCallParams_;
 #pragma warning disable 0169
 		static  Delegate GetInviteAddressWithParams_Lorg_drataza_core_DratazaAddress_Lorg_drataza_core_DratazaCallParams_Handler ()
 		{

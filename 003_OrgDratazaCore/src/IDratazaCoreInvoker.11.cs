@@ -34,7 +34,6 @@ namespace Org.Drataza.Core
 		/// stack could be collected, and a later call from Java would then go through a dangling
 		/// pointer. Every cb_ field below follows the same rule.
 		/// </summary>
-		static Delegate cb_isMyself_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetIsMyself_Ljava_lang_String_Handler ()
 		{
@@ -64,7 +63,6 @@ namespace Org.Drataza.Core
 		/// Unlike the static delegate caches, each method ID field belongs to the instance, so
 		/// every invoker object repeats the lookup once.
 		/// </summary>
-		IntPtr id_isMyself_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='isMyself' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe bool IsMyself (string p0)
 		{
@@ -80,7 +78,6 @@ namespace Org.Drataza.Core
 			return __ret;
 		}
 
-		static Delegate cb_isPayloadTypeEnabled_Lorg_drataza_core_PayloadType_;
 #pragma warning disable 0169
 		static Delegate GetIsPayloadTypeEnabled_Lorg_drataza_core_PayloadType_Handler ()
 		{
@@ -98,7 +95,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_isPayloadTypeEnabled_Lorg_drataza_core_PayloadType_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='isPayloadTypeEnabled' and count(parameter)=1 and parameter[1][@type='org.drataza.core.PayloadType']]"
 		public unsafe bool IsPayloadTypeEnabled (global::Org.Drataza.Core.IPayloadType p0)
 		{
@@ -113,7 +109,6 @@ namespace Org.Drataza.Core
 			return __ret;
 		}
 
-		static Delegate cb_iterate;
 #pragma warning disable 0169
 		static Delegate GetIterateHandler ()
 		{
@@ -129,7 +124,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_iterate;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='iterate' and count(parameter)=0]"
 		public unsafe void Iterate ()
 		{
@@ -140,7 +134,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_iterate);
 		}
 
-		static Delegate cb_leaveConference;
 #pragma warning disable 0169
 		static Delegate GetLeaveConferenceHandler ()
 		{
@@ -156,7 +149,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_leaveConference;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='leaveConference' and count(parameter)=0]"
 		public unsafe void LeaveConference ()
 		{
@@ -165,7 +157,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_leaveConference);
 		}
 
-		static Delegate cb_mediaEncryptionSupported_Lorg_drataza_core_DratazaCore_MediaEncryption_;
 #pragma warning disable 0169
 		static Delegate GetMediaEncryptionSupported_Lorg_drataza_core_DratazaCore_MediaEncryption_Handler ()
 		{
@@ -185,7 +176,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_mediaEncryptionSupported_Lorg_drataza_core_DratazaCore_MediaEncryption_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='mediaEncryptionSupported' and count(parameter)=1 and parameter[1][@type='org.drataza.core.DratazaCore.MediaEncryption']]"
 		public unsafe bool MediaEncryptionSupported (global::Org.Drataza.Core.DratazaCoreMediaEncryption p0)
 		{
@@ -198,7 +188,6 @@ namespace Org.Drataza.Core
 			return __ret;
 		}
 
-		static Delegate cb_migrateCallLogs;
 #pragma warning disable 0169
 		static Delegate GetMigrateCallLogsHandler ()
 		{
@@ -214,7 +203,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_migrateCallLogs;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='migrateCallLogs' and count(parameter)=0]"
 		public unsafe void MigrateCallLogs ()
 		{
@@ -223,7 +211,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_migrateCallLogs);
 		}
 
-		static Delegate cb_migrateToMultiTransport;
 #pragma warning disable 0169
 		static Delegate GetMigrateToMultiTransportHandler ()
 		{
@@ -240,7 +227,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_migrateToMultiTransport;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='migrateToMultiTransport' and count(parameter)=0]"
 		public unsafe int MigrateToMultiTransport ()
 		{
@@ -252,7 +238,6 @@ namespace Org.Drataza.Core
 			return __ret;
 		}
 
-		static Delegate cb_muteMic_Z;
 #pragma warning disable 0169
 		static Delegate GetMuteMic_ZHandler ()
 		{
@@ -268,7 +253,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_muteMic_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='muteMic' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		public unsafe void MuteMic (bool p0)
 		{
@@ -280,7 +264,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_muteMic_Z, __args);
 		}
 
-		static Delegate cb_needsEchoCalibration;
 #pragma warning disable 0169
 		static Delegate GetNeedsEchoCalibrationHandler ()
 		{
@@ -297,7 +280,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_needsEchoCalibration;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='needsEchoCalibration' and count(parameter)=0]"
 		public unsafe bool NeedsEchoCalibration ()
 		{
@@ -307,7 +289,6 @@ namespace Org.Drataza.Core
 			return __ret;
 		}
 
-		static Delegate cb_pauseAllCalls;
 #pragma warning disable 0169
 		static Delegate GetPauseAllCallsHandler ()
 		{
@@ -324,7 +305,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_pauseAllCalls;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='pauseAllCalls' and count(parameter)=0]"
 		public unsafe bool PauseAllCalls ()
 		{
@@ -336,7 +316,6 @@ namespace Org.Drataza.Core
 			return __ret;
 		}
 
-		static Delegate cb_pauseCall_Lorg_drataza_core_DratazaCall_;
 #pragma warning disable 0169
 		static Delegate GetPauseCall_Lorg_drataza_core_DratazaCall_Handler ()
 		{
@@ -354,7 +333,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_pauseCall_Lorg_drataza_core_DratazaCall_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='pauseCall' and count(parameter)=1 and parameter[1][@type='org.drataza.core.DratazaCall']]"
 		public unsafe bool PauseCall (global::Org.Drataza.Core.IDratazaCall p0)
 		{
@@ -366,7 +344,6 @@ namespace Org.Drataza.Core
 			return __ret;
 		}
 
-		static Delegate cb_payloadTypeIsVbr_Lorg_drataza_core_PayloadType_;
 #pragma warning disable 0169
 		static Delegate GetPayloadTypeIsVbr_Lorg_drataza_core_PayloadType_Handler ()
 		{
@@ -384,7 +361,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_payloadTypeIsVbr_Lorg_drataza_core_PayloadType_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='payloadTypeIsVbr' and count(parameter)=1 and parameter[1][@type='org.drataza.core.PayloadType']]"
 		public unsafe bool PayloadTypeIsVbr (global::Org.Drataza.Core.IPayloadType p0)
 		{
@@ -396,7 +372,6 @@ namespace Org.Drataza.Core
 			return __ret;
 		}
 
-		static Delegate cb_playDtmf_CI;
 #pragma warning disable 0169
 		static Delegate GetPlayDtmf_CIHandler ()
 		{
@@ -416,7 +391,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_playDtmf_CI;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='playDtmf' and count(parameter)=2 and parameter[1][@type='char'] and parameter[2][@type='int']]"
 		public unsafe void PlayDtmf (char p0, int p1)
 		{
@@ -430,7 +404,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_playDtmf_CI, __args);
 		}
 
-		static Delegate cb_publish_Lorg_drataza_core_DratazaAddress_Ljava_lang_String_ILorg_drataza_core_DratazaContent_;
 #pragma warning disable 0169
 		static Delegate GetPublish_Lorg_drataza_core_DratazaAddress_Ljava_lang_String_ILorg_drataza_core_DratazaContent_Handler ()
 		{
@@ -456,7 +429,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_publish_Lorg_drataza_core_DratazaAddress_Ljava_lang_String_ILorg_drataza_core_DratazaContent_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='publish' and count(parameter)=4 and parameter[1][@type='org.drataza.core.DratazaAddress'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int'] and parameter[4][@type='org.drataza.core.DratazaContent']]"
 		public unsafe global::Org.Drataza.Core.IDratazaEvent Publish (global::Org.Drataza.Core.IDratazaAddress p0, string p1, int p2, global::Org.Drataza.Core.IDratazaContent p3)
 		{
@@ -477,7 +449,6 @@ namespace Org.Drataza.Core
 			return __ret;
 		}
 
-		static Delegate cb_refreshRegisters;
 #pragma warning disable 0169
 		static Delegate GetRefreshRegistersHandler ()
 		{
@@ -493,7 +464,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_refreshRegisters;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='refreshRegisters' and count(parameter)=0]"
 		public unsafe void RefreshRegisters ()
 		{
@@ -502,7 +472,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_refreshRegisters);
 		}
 
-		static Delegate cb_reloadMsPlugins_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetReloadMsPlugins_Ljava_lang_String_Handler ()
 		{
@@ -519,7 +488,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_reloadMsPlugins_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='reloadMsPlugins' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		public unsafe void ReloadMsPlugins (string p0)
 		{
@@ -534,7 +502,6 @@ namespace Org.Drataza.Core
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_reloadSoundDevices;
 #pragma warning disable 0169
 		static Delegate GetReloadSoundDevicesHandler ()
 		{
@@ -550,7 +517,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_reloadSoundDevices;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='reloadSoundDevices' and count(parameter)=0]"
 		public unsafe void ReloadSoundDevices ()
 		{
@@ -559,7 +525,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_reloadSoundDevices);
 		}
 
-		static Delegate cb_removeAuthInfo_Lorg_drataza_core_DratazaAuthInfo_;
 #pragma warning disable 0169
 		static Delegate GetRemoveAuthInfo_Lorg_drataza_core_DratazaAuthInfo_Handler ()
 		{
@@ -576,7 +541,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeAuthInfo_Lorg_drataza_core_DratazaAuthInfo_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='removeAuthInfo' and count(parameter)=1 and parameter[1][@type='org.drataza.core.DratazaAuthInfo']]"
 		public unsafe void RemoveAuthInfo (global::Org.Drataza.Core.IDratazaAuthInfo p0)
 		{
@@ -587,7 +551,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_removeAuthInfo_Lorg_drataza_core_DratazaAuthInfo_, __args);
 		}
 
-		static Delegate cb_removeCallLog_Lorg_drataza_core_DratazaCallLog_;
 #pragma warning disable 0169
 		static Delegate GetRemoveCallLog_Lorg_drataza_core_DratazaCallLog_Handler ()
 		{
@@ -604,7 +567,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeCallLog_Lorg_drataza_core_DratazaCallLog_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='removeCallLog' and count(parameter)=1 and parameter[1][@type='org.drataza.core.DratazaCallLog']]"
 		public unsafe void RemoveCallLog (global::Org.Drataza.Core.IDratazaCallLog p0)
 		{
@@ -615,7 +577,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_removeCallLog_Lorg_drataza_core_DratazaCallLog_, __args);
 		}
 
-		static Delegate cb_removeFriend_Lorg_drataza_core_DratazaFriend_;
 #pragma warning disable 0169
 		static Delegate GetRemoveFriend_Lorg_drataza_core_DratazaFriend_Handler ()
 		{
@@ -632,7 +593,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeFriend_Lorg_drataza_core_DratazaFriend_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']/method[@name='removeFriend' and count(parameter)=1 and parameter[1][@type='org.drataza.core.DratazaFriend']]"
 		public unsafe void RemoveFriend (global::Org.Drataza.Core.IDratazaFriend p0)
 		{

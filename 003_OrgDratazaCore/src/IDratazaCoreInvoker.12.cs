@@ -5,8 +5,6 @@ using Android.Runtime;
 namespace Org.Drataza.Core {
 	internal partial class IDratazaCoreInvoker : global::Java.Lang.Object, IDratazaCore {
 
-		static Delegate? cb_removeFriendList_Lorg_drataza_core_DratazaFriendList_;
-		static IntPtr id_removeFriendList_Lorg_drataza_core_DratazaFriendList_;
 		/// <summary>
 		/// The delegate is created lazily the first time it is needed and then cached, so each
 		/// Java-to-managed callback is wrapped just once. The null check is not locked, so two
@@ -49,8 +47,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_removeFriendList_Lorg_drataza_core_DratazaFriendList_, __args);
 		}
 
-		static Delegate? cb_removeFromConference_Lorg_drataza_core_DratazaCall_;
-		static IntPtr id_removeFromConference_Lorg_drataza_core_DratazaCall_;
 		static Delegate GetRemoveFromConference_Lorg_drataza_core_DratazaCall_Handler ()
 		{
 			if (cb_removeFromConference_Lorg_drataza_core_DratazaCall_ == null)
@@ -74,8 +70,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_removeFromConference_Lorg_drataza_core_DratazaCall_, __args);
 		}
 
-		static Delegate? cb_removeListener_Lorg_drataza_core_DratazaCoreListener_;
-		static IntPtr id_removeListener_Lorg_drataza_core_DratazaCoreListener_;
 		static Delegate GetRemoveListener_Lorg_drataza_core_DratazaCoreListener_Handler ()
 		{
 			if (cb_removeListener_Lorg_drataza_core_DratazaCoreListener_ == null)
@@ -99,8 +93,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_removeListener_Lorg_drataza_core_DratazaCoreListener_, __args);
 		}
 
-		static Delegate? cb_removeProxyConfig_Lorg_drataza_core_DratazaProxyConfig_;
-		static IntPtr id_removeProxyConfig_Lorg_drataza_core_DratazaProxyConfig_;
 		static Delegate GetRemoveProxyConfig_Lorg_drataza_core_DratazaProxyConfig_Handler ()
 		{
 			if (cb_removeProxyConfig_Lorg_drataza_core_DratazaProxyConfig_ == null)
@@ -124,8 +116,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_removeProxyConfig_Lorg_drataza_core_DratazaProxyConfig_, __args);
 		}
 
-		static Delegate? cb_resetLogCollection;
-		static IntPtr id_resetLogCollection;
 		static Delegate GetResetLogCollectionHandler ()
 		{
 			if (cb_resetLogCollection == null)
@@ -150,8 +140,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod  (Handle, id_resetLogCollection);
 		}
 
-		static Delegate? cb_resetMissedCallsCount;
-		static IntPtr id_resetMissedCallsCount;
 		static Delegate GetResetMissedCallsCountHandler ()
 		{
 			if (cb_resetMissedCallsCount == null)
@@ -172,8 +160,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod  (Handle, id_resetMissedCallsCount);
 		}
 
-		static Delegate? cb_resumeCall_Lorg_drataza_core_DratazaCall_;
-		static IntPtr id_resumeCall_Lorg_drataza_core_DratazaCall_;
 		static Delegate GetResumeCall_Lorg_drataza_core_DratazaCall_Handler ()
 		{
 			if (cb_resumeCall_Lorg_drataza_core_DratazaCall_ == null)
@@ -206,8 +192,6 @@ namespace Org.Drataza.Core {
 			return JNIEnv.CallBooleanMethod (Handle, id_resumeCall_Lorg_drataza_core_DratazaCall_, __args);
 		}
 
-		static Delegate? cb_sendDtmf_C;
-		static IntPtr id_sendDtmf_C;
 		static Delegate GetSendDtmf_CHandler ()
 		{
 			if (cb_sendDtmf_C == null)
@@ -234,8 +218,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_sendDtmf_C, __args);
 		}
 
-		static Delegate? cb_sendDtmfs_Ljava_lang_String_;
-		static IntPtr id_sendDtmfs_Ljava_lang_String_;
 		static Delegate GetSendDtmfs_Ljava_lang_String_Handler ()
 		{
 			if (cb_sendDtmfs_Ljava_lang_String_ == null)
@@ -267,8 +249,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate? cb_setAudioCodecs_arrayLorg_drataza_core_PayloadType_;
-		static IntPtr id_setAudioCodecs_arrayLorg_drataza_core_PayloadType_;
 		static Delegate GetSetAudioCodecs_arrayLorg_drataza_core_PayloadType_Handler ()
 		{
 			if (cb_setAudioCodecs_arrayLorg_drataza_core_PayloadType_ == null)
@@ -309,8 +289,6 @@ namespace Org.Drataza.Core {
 			}
 		}
 
-		static Delegate? cb_setAudioJittcomp_I;
-		static IntPtr id_setAudioJittcomp_I;
 		static Delegate GetSetAudioJittcomp_IHandler ()
 		{
 			if (cb_setAudioJittcomp_I == null)
@@ -333,8 +311,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_setAudioJittcomp_I, __args);
 		}
 
-		static Delegate? cb_setAudioPort_I;
-		static IntPtr id_setAudioPort_I;
 		static Delegate GetSetAudioPort_IHandler ()
 		{
 			if (cb_setAudioPort_I == null)
@@ -357,8 +333,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_setAudioPort_I, __args);
 		}
 
-		static Delegate? cb_setAudioPortRange_II;
-		static IntPtr id_setAudioPortRange_II;
 		static Delegate GetSetAudioPortRange_IIHandler ()
 		{
 			if (cb_setAudioPortRange_II == null)
@@ -386,8 +360,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_setAudioPortRange_II, __args);
 		}
 
-		static Delegate? cb_setCallErrorTone_Lorg_drataza_core_Reason_Ljava_lang_String_;
-		static IntPtr id_setCallErrorTone_Lorg_drataza_core_Reason_Ljava_lang_String_;
 		static Delegate GetSetCallErrorTone_Lorg_drataza_core_Reason_Ljava_lang_String_Handler ()
 		{
 			if (cb_setCallErrorTone_Lorg_drataza_core_Reason_Ljava_lang_String_ == null)
@@ -421,8 +393,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate? cb_setCallLogsDatabasePath_Ljava_lang_String_;
-		static IntPtr id_setCallLogsDatabasePath_Ljava_lang_String_;
 		static Delegate GetSetCallLogsDatabasePath_Ljava_lang_String_Handler ()
 		{
 			if (cb_setCallLogsDatabasePath_Ljava_lang_String_ == null)
@@ -450,8 +420,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate? cb_setChatDatabasePath_Ljava_lang_String_;
-		static IntPtr id_setChatDatabasePath_Ljava_lang_String_;
 		static Delegate GetSetChatDatabasePath_Ljava_lang_String_Handler ()
 		{
 			if (cb_setChatDatabasePath_Ljava_lang_String_ == null)
@@ -478,8 +446,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate? cb_setContext_Ljava_lang_Object_;
-		static IntPtr id_setContext_Ljava_lang_Object_;
 		static Delegate GetSetContext_Ljava_lang_Object_Handler ()
 		{
 			if (cb_setContext_Ljava_lang_Object_ == null)
@@ -509,8 +475,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_setContext_Ljava_lang_Object_, __args);
 		}
 
-		static Delegate? cb_setCpuCount_I;
-		static IntPtr id_setCpuCount_I;
 		static Delegate GetSetCpuCount_IHandler ()
 		{
 			if (cb_setCpuCount_I == null)
@@ -536,8 +500,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_setCpuCount_I, __args);
 		}
 
-		static Delegate? cb_setDefaultSoundDevices;
-		static IntPtr id_setDefaultSoundDevices;
 		static Delegate GetSetDefaultSoundDevicesHandler ()
 		{
 			if (cb_setDefaultSoundDevices == null)
@@ -558,8 +520,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod  (Handle, id_setDefaultSoundDevices);
 		}
 
-		static Delegate? cb_setDeviceRotation_I;
-		static IntPtr id_setDeviceRotation_I;
 		static Delegate GetSetDeviceRotation_IHandler ()
 		{
 			if (cb_setDeviceRotation_I == null)
@@ -585,8 +545,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_setDeviceRotation_I, __args);
 		}
 
-		static Delegate? cb_setDnsServers_arrayLjava_lang_String_;
-		static IntPtr id_setDnsServers_arrayLjava_lang_String_;
 		static Delegate GetSetDnsServers_arrayLjava_lang_String_Handler ()
 		{
 			if (cb_setDnsServers_arrayLjava_lang_String_ == null)

@@ -3,14 +3,13 @@ using Android.Runtime;
 
 namespace Org.Drataza.Core {
 	internal partial class IDratazaCoreInvoker : global::Java.Lang.Object, global::Org.Drataza.Core.IDratazaCore {
-		static IntPtr id_setDnsServers_arrayLjava_lang_String_;
 		/// <summary>
 		/// Converts the managed array to a Java String[], calls setDnsServers on the Java engine
 		/// object, then copies the Java array's contents back into p0.
 		/// </summary>
 		public unsafe void SetDnsServers (string[] p0)
 		{
-			// The method ID is looked up once and cached in a static field for later calls. The
+			// The method ID is looked up once and cached in an instance field for later calls. The
 			// name and the JNI signature "([Ljava/lang/String;)V" must match the Java method
 			// exactly, or the lookup fails.
 			if (id_setDnsServers_arrayLjava_lang_String_ == IntPtr.Zero) {
@@ -37,7 +36,6 @@ namespace Org.Drataza.Core {
 			}
 		}
 
-		static Delegate cb_setDownloadPtime_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the JNI callback delegate on first use and keeps it in a static field, so the
@@ -64,7 +62,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setDownloadPtime_I;
 		/// <summary>
 		/// Passes the int straight through as a JNI int (signature "(I)V"), so no local reference
 		/// is created and nothing needs releasing.
@@ -80,7 +77,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod  (Handle, id_setDownloadPtime_I, __args);
 		}
 
-		static Delegate cb_setFriendsDatabasePath_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetFriendsDatabasePath_Ljava_lang_String_Handler ()
 		{
@@ -101,7 +97,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setFriendsDatabasePath_Ljava_lang_String_;
 		/// <summary>
 		/// Strings follow one pattern: create a Java string, call, then delete the local reference.
 		/// Deleting it before the call would hand Java a dead reference. Skipping the delete would
@@ -121,7 +116,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_setMediaNetworkReachable_Z;
 #pragma warning disable 0169
 		static Delegate GetSetMediaNetworkReachable_ZHandler ()
 		{
@@ -141,7 +135,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setMediaNetworkReachable_Z;
 		/// <summary>
 		/// The bool goes out as a JNI boolean (signature "(Z)V"). No references are involved.
 		/// </summary>
@@ -156,7 +149,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod  (Handle, id_setMediaNetworkReachable_Z, __args);
 		}
 
-		static Delegate cb_setMicrophoneGain_F;
 #pragma warning disable 0169
 		static Delegate GetSetMicrophoneGain_FHandler ()
 		{
@@ -175,7 +167,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setMicrophoneGain_F;
 		/// <summary>
 		/// The gain goes out as a JNI float (signature "(F)V"). The value is passed as given, with
 		/// no range check here.
@@ -191,7 +182,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod  (Handle, id_setMicrophoneGain_F, __args);
 		}
 
-		static Delegate cb_setPayloadTypeBitrate_Lorg_drataza_core_PayloadType_I;
 #pragma warning disable 0169
 		static Delegate GetSetPayloadTypeBitrate_Lorg_drataza_core_PayloadType_IHandler ()
 		{
@@ -212,7 +202,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setPayloadTypeBitrate_Lorg_drataza_core_PayloadType_I;
 		/// <summary>
 		/// The payload object is passed by its existing Java handle, so this method creates no
 		/// local reference and has nothing to release. The int goes out as p1.
@@ -231,7 +220,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod  (Handle, id_setPayloadTypeBitrate_Lorg_drataza_core_PayloadType_I, __args);
 		}
 
-		static Delegate cb_setPayloadTypeNumber_Lorg_drataza_core_PayloadType_I;
 #pragma warning disable 0169
 		static Delegate GetSetPayloadTypeNumber_Lorg_drataza_core_PayloadType_IHandler ()
 		{
@@ -248,7 +236,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setPayloadTypeNumber_Lorg_drataza_core_PayloadType_I;
 		/// <summary>
 		/// Same marshalling as SetPayloadTypeBitrate. Only the Java method name differs.
 		/// </summary>
@@ -264,7 +251,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod  (Handle, id_setPayloadTypeNumber_Lorg_drataza_core_PayloadType_I, __args);
 		}
 
-		static Delegate cb_setPlayFile_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPlayFile_Ljava_lang_String_Handler ()
 		{
@@ -281,7 +267,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setPlayFile_Ljava_lang_String_;
 		public unsafe void SetPlayFile (string p0)
 		{
 			if (id_setPlayFile_Ljava_lang_String_ == IntPtr.Zero) {
@@ -295,7 +280,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_setPreferredVideoSizeByName_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPreferredVideoSizeByName_Ljava_lang_String_Handler ()
 		{
@@ -312,7 +296,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setPreferredVideoSizeByName_Ljava_lang_String_;
 		public unsafe void SetPreferredVideoSizeByName (string p0)
 		{
 			if (id_setPreferredVideoSizeByName_Ljava_lang_String_ == IntPtr.Zero) {
@@ -326,7 +309,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_setPresenceInfo_ILjava_lang_String_Lorg_drataza_core_OnlineStatus_;
 #pragma warning disable 0169
 		static Delegate GetSetPresenceInfo_ILjava_lang_String_Lorg_drataza_core_OnlineStatus_Handler ()
 		{
@@ -348,7 +330,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setPresenceInfo_ILjava_lang_String_Lorg_drataza_core_OnlineStatus_;
 		/// <summary>
 		/// Only p1 is newly created here, so it is the only reference deleted after the call. p0 is
 		/// a primitive, and p2 is passed through its existing handle.
@@ -371,7 +352,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_setPreviewWindow_Ljava_lang_Object_;
 #pragma warning disable 0169
 		static Delegate GetSetPreviewWindow_Ljava_lang_Object_Handler ()
 		{
@@ -392,7 +372,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setPreviewWindow_Ljava_lang_Object_;
 		/// <summary>
 		/// The object's existing handle is passed through with signature "(Ljava/lang/Object;)V".
 		/// No local reference is made here.
@@ -408,7 +387,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod  (Handle, id_setPreviewWindow_Ljava_lang_Object_, __args);
 		}
 
-		static Delegate cb_setPrimaryContact_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetPrimaryContact_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -426,7 +404,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setPrimaryContact_Ljava_lang_String_Ljava_lang_String_;
 		/// <summary>
 		/// Both strings are converted before the argument block is built. Both are released only
 		/// after the call, since Java reads them during the call.
@@ -448,7 +425,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_setRingback_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetRingback_Ljava_lang_String_Handler ()
 		{
@@ -465,7 +441,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRingback_Ljava_lang_String_;
 		public unsafe void SetRingback (string p0)
 		{
 			if (id_setRingback_Ljava_lang_String_ == IntPtr.Zero) {
@@ -479,7 +454,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_setRootCA_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetRootCA_Ljava_lang_String_Handler ()
 		{
@@ -496,7 +470,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRootCA_Ljava_lang_String_;
 		/// <summary>
 		/// Same string pattern as SetRingback. The Java method receives the string itself; no file
 		/// is read in this method.
@@ -514,7 +487,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_setRootCAData_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetRootCAData_Ljava_lang_String_Handler ()
 		{
@@ -531,7 +503,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setRootCAData_Ljava_lang_String_;
 		/// <summary>
 		/// Same marshalling as SetRootCA, but it calls the Java method setRootCAData.
 		/// </summary>
@@ -548,7 +519,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_setSipNetworkReachable_Z;
 #pragma warning disable 0169
 		static Delegate GetSetSipNetworkReachable_ZHandler ()
 		{
@@ -564,7 +534,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setSipNetworkReachable_Z;
 		/// <summary>
 		/// Mirrors SetMediaNetworkReachable, but calls setSipNetworkReachable.
 		/// </summary>
@@ -579,7 +548,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod  (Handle, id_setSipNetworkReachable_Z, __args);
 		}
 
-		static Delegate cb_setStaticPicture_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetStaticPicture_Ljava_lang_String_Handler ()
 		{
@@ -596,7 +564,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setStaticPicture_Ljava_lang_String_;
 		public unsafe void SetStaticPicture (string p0)
 		{
 			if (id_setStaticPicture_Ljava_lang_String_ == IntPtr.Zero) {
@@ -610,7 +577,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_setTone_Lorg_drataza_core_ToneID_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetTone_Lorg_drataza_core_ToneID_Ljava_lang_String_Handler ()
 		{
@@ -632,7 +598,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setTone_Lorg_drataza_core_ToneID_Ljava_lang_String_;
 		/// <summary>
 		/// The ToneID goes out through its existing handle, and only the string gets a fresh local
 		/// reference. That is why native_p1 is the only value deleted.
@@ -652,7 +617,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_setUploadPtime_I;
 #pragma warning disable 0169
 		static Delegate GetSetUploadPtime_IHandler ()
 		{
@@ -668,7 +632,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setUploadPtime_I;
 		/// <summary>
 		/// Mirrors SetDownloadPtime, but calls setUploadPtime.
 		/// </summary>

@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Org.Drataza.Core
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='org.drataza.core']/interface[@name='DratazaCore']"
-	[global::Android.Runtime.RegisterAttribute("org/drataza/core/DratazaCore", DoNotGenerateAcw=true)]
 	internal partial class IDratazaCoreInvoker : global::Java.Lang.Object, global::Org.Drataza.Core.IDratazaCore {
 		/// <summary>
 		/// Forwards each IDratazaCore member to the Java object behind Handle. Every member
@@ -15,7 +14,6 @@ namespace Org.Drataza.Core
 		/// for org/drataza/core/DratazaCore, because every GetMethodID below resolves names
 		/// against it.
 		/// </summary>
-		static Delegate cb_setUserAgent_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Nothing in this file calls the handler getters. The binding runtime finds them by name
@@ -42,7 +40,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setUserAgent_Ljava_lang_String_Ljava_lang_String_;
 		public unsafe void SetUserAgent (string p0, string p1)
 		{
 			// The method ID is resolved once per instance, with IntPtr.Zero meaning it has not
@@ -69,7 +66,6 @@ namespace Org.Drataza.Core
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_setUserCertificatesPath_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetUserCertificatesPath_Ljava_lang_String_Handler ()
 		{
@@ -86,7 +82,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setUserCertificatesPath_Ljava_lang_String_;
 		public unsafe void SetUserCertificatesPath (string p0)
 		{
 			if (id_setUserCertificatesPath_Ljava_lang_String_ == IntPtr.Zero)
@@ -99,7 +94,6 @@ namespace Org.Drataza.Core
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_setVerifyServerCN_Z;
 #pragma warning disable 0169
 		static Delegate GetSetVerifyServerCN_ZHandler ()
 		{
@@ -115,7 +109,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setVerifyServerCN_Z;
 		public unsafe void SetVerifyServerCN (bool p0)
 		{
 			if (id_setVerifyServerCN_Z == IntPtr.Zero)
@@ -126,7 +119,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_setVerifyServerCN_Z, __args);
 		}
 
-		static Delegate cb_setVerifyServerCertificates_Z;
 #pragma warning disable 0169
 		static Delegate GetSetVerifyServerCertificates_ZHandler ()
 		{
@@ -142,7 +134,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setVerifyServerCertificates_Z;
 		public unsafe void SetVerifyServerCertificates (bool p0)
 		{
 			if (id_setVerifyServerCertificates_Z == IntPtr.Zero)
@@ -152,7 +143,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_setVerifyServerCertificates_Z, __args);
 		}
 
-		static Delegate cb_setVideoCodecs_arrayLorg_drataza_core_PayloadType_;
 #pragma warning disable 0169
 		static Delegate GetSetVideoCodecs_arrayLorg_drataza_core_PayloadType_Handler ()
 		{
@@ -176,7 +166,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setVideoCodecs_arrayLorg_drataza_core_PayloadType_;
 		public unsafe void SetVideoCodecs (global::Org.Drataza.Core.IPayloadType[] p0)
 		{
 			if (id_setVideoCodecs_arrayLorg_drataza_core_PayloadType_ == IntPtr.Zero)
@@ -196,7 +185,6 @@ namespace Org.Drataza.Core
 			}
 		}
 
-		static Delegate cb_setVideoJittcomp_I;
 #pragma warning disable 0169
 		static Delegate GetSetVideoJittcomp_IHandler ()
 		{
@@ -212,7 +200,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setVideoJittcomp_I;
 		public unsafe void SetVideoJittcomp (int p0)
 		{
 			if (id_setVideoJittcomp_I == IntPtr.Zero)
@@ -223,7 +210,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_setVideoJittcomp_I, __args);
 		}
 
-		static Delegate cb_setVideoPolicy_ZZ;
 #pragma warning disable 0169
 		static Delegate GetSetVideoPolicy_ZZHandler ()
 		{
@@ -239,7 +225,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setVideoPolicy_ZZ;
 		public unsafe void SetVideoPolicy (bool p0, bool p1)
 		{
 			if (id_setVideoPolicy_ZZ == IntPtr.Zero)
@@ -252,7 +237,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_setVideoPolicy_ZZ, __args);
 		}
 
-		static Delegate cb_setVideoPort_I;
 #pragma warning disable 0169
 		static Delegate GetSetVideoPort_IHandler ()
 		{
@@ -268,7 +252,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setVideoPort_I;
 		public unsafe void SetVideoPort (int p0)
 		{
 			if (id_setVideoPort_I == IntPtr.Zero)
@@ -280,7 +263,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_setVideoPort_I, __args);
 		}
 
-		static Delegate cb_setVideoPortRange_II;
 #pragma warning disable 0169
 		static Delegate GetSetVideoPortRange_IIHandler ()
 		{
@@ -296,7 +278,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setVideoPortRange_II;
 		public unsafe void SetVideoPortRange (int p0, int p1)
 		{
 			if (id_setVideoPortRange_II == IntPtr.Zero)
@@ -309,7 +290,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_setVideoPortRange_II, __args);
 		}
 
-		static Delegate cb_setVideoWindow_Ljava_lang_Object_;
 #pragma warning disable 0169
 		static Delegate GetSetVideoWindow_Ljava_lang_Object_Handler ()
 		{
@@ -328,7 +308,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setVideoWindow_Ljava_lang_Object_;
 		public unsafe void SetVideoWindow (global::Java.Lang.Object p0)
 		{
 			if (id_setVideoWindow_Ljava_lang_Object_ == IntPtr.Zero)
@@ -340,7 +319,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_setVideoWindow_Ljava_lang_Object_, __args);
 		}
 
-		static Delegate cb_setZrtpSecretsCache_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetZrtpSecretsCache_Ljava_lang_String_Handler ()
 		{
@@ -357,7 +335,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setZrtpSecretsCache_Ljava_lang_String_;
 		public unsafe void SetZrtpSecretsCache (string p0)
 		{
 			if (id_setZrtpSecretsCache_Ljava_lang_String_ == IntPtr.Zero)
@@ -371,7 +348,6 @@ namespace Org.Drataza.Core
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_soundResourcesLocked;
 #pragma warning disable 0169
 		static Delegate GetSoundResourcesLockedHandler ()
 		{
@@ -387,7 +363,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_soundResourcesLocked;
 		public unsafe bool SoundResourcesLocked ()
 		{
 			if (id_soundResourcesLocked == IntPtr.Zero)
@@ -397,7 +372,6 @@ namespace Org.Drataza.Core
 			return JNIEnv.CallBooleanMethod  (Handle, id_soundResourcesLocked);
 		}
 
-		static Delegate cb_startConferenceRecording_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetStartConferenceRecording_Ljava_lang_String_Handler ()
 		{
@@ -414,7 +388,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_startConferenceRecording_Ljava_lang_String_;
 		public unsafe void StartConferenceRecording (string p0)
 		{
 			if (id_startConferenceRecording_Ljava_lang_String_ == IntPtr.Zero)
@@ -427,7 +400,6 @@ namespace Org.Drataza.Core
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_startEchoCalibration_Lorg_drataza_core_DratazaCoreListener_;
 #pragma warning disable 0169
 		static Delegate GetStartEchoCalibration_Lorg_drataza_core_DratazaCoreListener_Handler ()
 		{
@@ -446,7 +418,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_startEchoCalibration_Lorg_drataza_core_DratazaCoreListener_;
 		public unsafe void StartEchoCalibration (global::Org.Drataza.Core.IDratazaCoreListener p0)
 		{
 			if (id_startEchoCalibration_Lorg_drataza_core_DratazaCoreListener_ == IntPtr.Zero)
@@ -458,7 +429,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_startEchoCalibration_Lorg_drataza_core_DratazaCoreListener_, __args);
 		}
 
-		static Delegate cb_startEchoTester_I;
 #pragma warning disable 0169
 		static Delegate GetStartEchoTester_IHandler ()
 		{
@@ -475,7 +445,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_startEchoTester_I;
 		public unsafe int StartEchoTester (int p0)
 		{
 			if (id_startEchoTester_I == IntPtr.Zero)
@@ -487,7 +456,6 @@ namespace Org.Drataza.Core
 			return JNIEnv.CallIntMethod  (Handle, id_startEchoTester_I, __args);
 		}
 
-		static Delegate cb_startReferedCall_Lorg_drataza_core_DratazaCall_Lorg_drataza_core_DratazaCallParams_;
 #pragma warning disable 0169
 		static Delegate GetStartReferedCall_Lorg_drataza_core_DratazaCall_Lorg_drataza_core_DratazaCallParams_Handler ()
 		{
@@ -507,7 +475,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_startReferedCall_Lorg_drataza_core_DratazaCall_Lorg_drataza_core_DratazaCallParams_;
 		public unsafe global::Org.Drataza.Core.IDratazaCall StartReferedCall (global::Org.Drataza.Core.IDratazaCall p0, global::Org.Drataza.Core.IDratazaCallParams p1)
 		{
 			if (id_startReferedCall_Lorg_drataza_core_DratazaCall_Lorg_drataza_core_DratazaCallParams_ == IntPtr.Zero)
@@ -521,7 +488,6 @@ namespace Org.Drataza.Core
 			return global::Java.Lang.Object.GetObject<global::Org.Drataza.Core.IDratazaCall> (JNIEnv.CallObjectMethod  (Handle, id_startReferedCall_Lorg_drataza_core_DratazaCall_Lorg_drataza_core_DratazaCallParams_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_stopConferenceRecording;
 #pragma warning disable 0169
 		static Delegate GetStopConferenceRecordingHandler ()
 		{
@@ -537,7 +503,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_stopConferenceRecording;
 		public unsafe void StopConferenceRecording ()
 		{
 			if (id_stopConferenceRecording == IntPtr.Zero)
@@ -546,7 +511,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_stopConferenceRecording);
 		}
 
-		static Delegate cb_stopDtmf;
 #pragma warning disable 0169
 		static Delegate GetStopDtmfHandler ()
 		{
@@ -562,7 +526,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_stopDtmf;
 		public unsafe void StopDtmf ()
 		{
 			if (id_stopDtmf == IntPtr.Zero)
@@ -570,7 +533,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_stopDtmf);
 		}
 
-		static Delegate cb_stopEchoTester;
 #pragma warning disable 0169
 		static Delegate GetStopEchoTesterHandler ()
 		{
@@ -586,7 +548,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_stopEchoTester;
 		public unsafe int StopEchoTester ()
 		{
 			if (id_stopEchoTester == IntPtr.Zero)
@@ -595,7 +556,6 @@ namespace Org.Drataza.Core
 			return JNIEnv.CallIntMethod  (Handle, id_stopEchoTester);
 		}
 
-		static Delegate cb_stopRinging;
 #pragma warning disable 0169
 		static Delegate GetStopRingingHandler ()
 		{
@@ -611,7 +571,6 @@ namespace Org.Drataza.Core
 		}
 #pragma warning restore 0169
 
-		IntPtr id_stopRinging;
 		public unsafe void StopRinging ()
 		{
 			if (id_stopRinging == IntPtr.Zero)
@@ -619,7 +578,6 @@ namespace Org.Drataza.Core
 			JNIEnv.CallVoidMethod  (Handle, id_stopRinging);
 		}
 
-		static Delegate cb_subscribe_Lorg_drataza_core_DratazaAddress_Ljava_lang_String_ILorg_drataza_core_DratazaContent_;
 #pragma warning disable 0169
 		static Delegate GetSubscribe_Lorg_drataza_core_DratazaAddress_Ljava_lang_String_ILorg_drataza_core_DratazaContent_Handler ()
 		{

@@ -5,7 +5,6 @@ using Java.Interop;
 
 namespace Org.Drataza.Core {
 	internal partial class IDratazaCoreInvoker : global::Java.Lang.Object, global::Org.Drataza.Core.IDratazaCore {
-		static IntPtr id_subscribe_Lorg_drataza_core_DratazaAddress_Ljava_lang_String_ILorg_drataza_core_DratazaContent_;
 		public unsafe global::Org.Drataza.Core.IDratazaEvent Subscribe (global::Org.Drataza.Core.IDratazaAddress p0, string p1, int p2, global::Org.Drataza.Core.IDratazaContent p3)
 		{
 			// The cached method ID starts as IntPtr.Zero, which means it has not been looked up
@@ -41,7 +40,6 @@ namespace Org.Drataza.Core {
 		/// stays reachable while native code may call through it. Building a fresh one each time
 		/// would let the collector reclaim a delegate that is still registered.
 		/// </summary>
-		static Delegate cb_terminateAllCalls;
 #pragma warning disable 0169
 		/// <summary>
 		/// JNINativeWrapper.CreateDelegate wraps n_TerminateAllCalls so that a managed exception is
@@ -68,7 +66,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_terminateAllCalls;
 		/// <summary>
 		/// No arguments, so no argument buffer is needed and the call goes straight through the
 		/// cached ID.
@@ -80,7 +77,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_terminateAllCalls);
 		}
 
-		static Delegate cb_terminateCall_Lorg_drataza_core_DratazaCall_;
 #pragma warning disable 0169
 		static Delegate GetTerminateCall_Lorg_drataza_core_DratazaCall_Handler ()
 		{
@@ -98,7 +94,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_terminateCall_Lorg_drataza_core_DratazaCall_;
 		public unsafe void TerminateCall (global::Org.Drataza.Core.IDratazaCall p0)
 		{
 			if (id_terminateCall_Lorg_drataza_core_DratazaCall_ == IntPtr.Zero)
@@ -110,7 +105,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_terminateCall_Lorg_drataza_core_DratazaCall_, __args);
 		}
 
-		static Delegate cb_terminateConference;
 #pragma warning disable 0169
 		static Delegate GetTerminateConferenceHandler ()
 		{
@@ -126,7 +120,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_terminateConference;
 		public void TerminateConference ()
 		{
 			if (id_terminateConference == IntPtr.Zero)
@@ -135,7 +128,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_terminateConference);
 		}
 
-		static Delegate cb_transferCall_Lorg_drataza_core_DratazaCall_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetTransferCall_Lorg_drataza_core_DratazaCall_Ljava_lang_String_Handler ()
 		{
@@ -155,7 +147,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_transferCall_Lorg_drataza_core_DratazaCall_Ljava_lang_String_;
 		public unsafe void TransferCall (global::Org.Drataza.Core.IDratazaCall p0, string p1)
 		{
 			if (id_transferCall_Lorg_drataza_core_DratazaCall_Ljava_lang_String_ == IntPtr.Zero)
@@ -172,7 +163,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
-		static Delegate cb_transferCallToAnother_Lorg_drataza_core_DratazaCall_Lorg_drataza_core_DratazaCall_;
 #pragma warning disable 0169
 		static Delegate GetTransferCallToAnother_Lorg_drataza_core_DratazaCall_Lorg_drataza_core_DratazaCall_Handler ()
 		{
@@ -190,7 +180,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_transferCallToAnother_Lorg_drataza_core_DratazaCall_Lorg_drataza_core_DratazaCall_;
 		public unsafe void TransferCallToAnother (global::Org.Drataza.Core.IDratazaCall p0, global::Org.Drataza.Core.IDratazaCall p1)
 		{
 			if (id_transferCallToAnother_Lorg_drataza_core_DratazaCall_Lorg_drataza_core_DratazaCall_ == IntPtr.Zero)
@@ -202,7 +191,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_transferCallToAnother_Lorg_drataza_core_DratazaCall_Lorg_drataza_core_DratazaCall_, __args);
 		}
 
-		static Delegate cb_tunnelAddServer_Lorg_drataza_core_TunnelConfig_;
 #pragma warning disable 0169
 		static Delegate GetTunnelAddServer_Lorg_drataza_core_TunnelConfig_Handler ()
 		{
@@ -219,7 +207,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelAddServer_Lorg_drataza_core_TunnelConfig_;
 		public unsafe void TunnelAddServer (global::Org.Drataza.Core.ITunnelConfig p0)
 		{
 			if (id_tunnelAddServer_Lorg_drataza_core_TunnelConfig_ == IntPtr.Zero)
@@ -230,7 +217,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_tunnelAddServer_Lorg_drataza_core_TunnelConfig_, __args);
 		}
 
-		static Delegate cb_tunnelAddServerAndMirror_Ljava_lang_String_III;
 #pragma warning disable 0169
 		static Delegate GetTunnelAddServerAndMirror_Ljava_lang_String_IIIHandler ()
 		{
@@ -249,7 +235,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelAddServerAndMirror_Ljava_lang_String_III;
 		public unsafe void TunnelAddServerAndMirror (string p0, int p1, int p2, int p3)
 		{
 			if (id_tunnelAddServerAndMirror_Ljava_lang_String_III == IntPtr.Zero)
@@ -267,7 +252,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_tunnelAutoDetect;
 #pragma warning disable 0169
 		static Delegate GetTunnelAutoDetectHandler ()
 		{
@@ -283,7 +267,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelAutoDetect;
 		public void TunnelAutoDetect ()
 		{
 			if (id_tunnelAutoDetect == IntPtr.Zero)
@@ -291,7 +274,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_tunnelAutoDetect);
 		}
 
-		static Delegate cb_tunnelCleanServers;
 #pragma warning disable 0169
 		static Delegate GetTunnelCleanServersHandler ()
 		{
@@ -307,7 +289,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelCleanServers;
 		/// <summary>
 		/// No arguments and no return value, so the cached ID is the only state this method uses.
 		/// </summary>
@@ -318,7 +299,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_tunnelCleanServers);
 		}
 
-		static Delegate cb_tunnelDualModeEnabled;
 #pragma warning disable 0169
 		static Delegate GetTunnelDualModeEnabledHandler ()
 		{
@@ -334,7 +314,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelDualModeEnabled;
 		/// <summary>
 		/// Returns the Java boolean as a bool. No references are created or released.
 		/// </summary>
@@ -347,7 +326,6 @@ namespace Org.Drataza.Core {
 			return JNIEnv.CallBooleanMethod (Handle, id_tunnelDualModeEnabled);
 		}
 
-		static Delegate cb_tunnelEnable_Z;
 #pragma warning disable 0169
 		static Delegate GetTunnelEnable_ZHandler ()
 		{
@@ -366,7 +344,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelEnable_Z;
 		public unsafe void TunnelEnable (bool p0)
 		{
 			if (id_tunnelEnable_Z == IntPtr.Zero)
@@ -377,7 +354,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_tunnelEnable_Z, __args);
 		}
 
-		static Delegate cb_tunnelEnableDualMode_Z;
 #pragma warning disable 0169
 		static Delegate GetTunnelEnableDualMode_ZHandler ()
 		{
@@ -393,7 +369,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelEnableDualMode_Z;
 		public unsafe void TunnelEnableDualMode (bool p0)
 		{
 			if (id_tunnelEnableDualMode_Z == IntPtr.Zero)
@@ -404,7 +379,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_tunnelEnableDualMode_Z, __args);
 		}
 
-		static Delegate cb_tunnelEnableSip_Z;
 #pragma warning disable 0169
 		static Delegate GetTunnelEnableSip_ZHandler ()
 		{
@@ -420,7 +394,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelEnableSip_Z;
 		public unsafe void TunnelEnableSip (bool p0)
 		{
 			if (id_tunnelEnableSip_Z == IntPtr.Zero)
@@ -432,7 +405,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_tunnelEnableSip_Z, __args);
 		}
 
-		static Delegate cb_tunnelGetMode;
 #pragma warning disable 0169
 		static Delegate GetTunnelGetModeHandler ()
 		{
@@ -450,7 +422,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelGetMode;
 		public global::Org.Drataza.Core.DratazaCoreTunnelMode TunnelGetMode ()
 		{
 			if (id_tunnelGetMode == IntPtr.Zero)
@@ -459,7 +430,6 @@ namespace Org.Drataza.Core {
 			return global::Java.Lang.Object.GetObject<global::Org.Drataza.Core.DratazaCoreTunnelMode> (JNIEnv.CallObjectMethod (Handle, id_tunnelGetMode), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_tunnelGetServers;
 #pragma warning disable 0169
 		static Delegate GetTunnelGetServersHandler ()
 		{
@@ -476,7 +446,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelGetServers;
 		public global::Org.Drataza.Core.ITunnelConfig[] TunnelGetServers ()
 		{
 			if (id_tunnelGetServers == IntPtr.Zero)
@@ -487,7 +456,6 @@ namespace Org.Drataza.Core {
 			return (global::Org.Drataza.Core.ITunnelConfig[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_tunnelGetServers), JniHandleOwnership.TransferLocalRef, typeof (global::Org.Drataza.Core.ITunnelConfig));
 		}
 
-		static Delegate cb_tunnelSetHttpProxy_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetTunnelSetHttpProxy_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -509,7 +477,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelSetHttpProxy_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_;
 		public unsafe void TunnelSetHttpProxy (string p0, int p1, string p2, string p3)
 		{
 			if (id_tunnelSetHttpProxy_Ljava_lang_String_ILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
@@ -533,7 +500,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.DeleteLocalRef (native_p3);
 		}
 
-		static Delegate cb_tunnelSetMode_Lorg_drataza_core_DratazaCore_TunnelMode_;
 #pragma warning disable 0169
 		static Delegate GetTunnelSetMode_Lorg_drataza_core_DratazaCore_TunnelMode_Handler ()
 		{
@@ -552,7 +518,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelSetMode_Lorg_drataza_core_DratazaCore_TunnelMode_;
 		public unsafe void TunnelSetMode (global::Org.Drataza.Core.DratazaCoreTunnelMode p0)
 		{
 			if (id_tunnelSetMode_Lorg_drataza_core_DratazaCore_TunnelMode_ == IntPtr.Zero)
@@ -563,7 +528,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (Handle, id_tunnelSetMode_Lorg_drataza_core_DratazaCore_TunnelMode_, __args);
 		}
 
-		static Delegate cb_tunnelSipEnabled;
 #pragma warning disable 0169
 		static Delegate GetTunnelSipEnabledHandler ()
 		{
@@ -579,7 +543,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_tunnelSipEnabled;
 		public bool TunnelSipEnabled ()
 		{
 			if (id_tunnelSipEnabled == IntPtr.Zero)
@@ -587,7 +550,6 @@ namespace Org.Drataza.Core {
 			return JNIEnv.CallBooleanMethod (Handle, id_tunnelSipEnabled);
 		}
 
-		static Delegate cb_updateCall_Lorg_drataza_core_DratazaCall_Lorg_drataza_core_DratazaCallParams_;
 #pragma warning disable 0169
 		static Delegate GetUpdateCall_Lorg_drataza_core_DratazaCall_Lorg_drataza_core_DratazaCallParams_Handler ()
 		{

@@ -85,7 +85,6 @@ namespace Org.Drataza.Core
             return __rm;
         }
 
-        static IntPtr java_class_ref = JNIEnv.FindClass("org/drataza/core/DratazaCore");
 
     }
 }

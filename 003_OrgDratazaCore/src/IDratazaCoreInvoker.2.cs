@@ -80,7 +80,6 @@ namespace Org.Drataza.Core
             JNIEnv.DeleteLocalRef (local_ref);
         }
 
-        static Delegate cb_getAdaptiveRateAlgorithm;
 #pragma warning disable 0169
         static Delegate GetGetAdaptiveRateAlgorithmHandler ()
         {
@@ -103,7 +102,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setAdaptiveRateAlgorithm_Lorg_drataza_core_DratazaCore_AdaptiveRateAlgorithm_;
 #pragma warning disable 0169
         static Delegate GetSetAdaptiveRateAlgorithm_Lorg_drataza_core_DratazaCore_AdaptiveRateAlgorithm_Handler ()
         {
@@ -126,8 +124,6 @@ namespace Org.Drataza.Core
         /// Method IDs are cached per instance and resolved on first use against class_ref.
         /// IntPtr.Zero means the ID has not been looked up yet.
         /// </summary>
-        IntPtr id_getAdaptiveRateAlgorithm;
-        IntPtr id_setAdaptiveRateAlgorithm_Lorg_drataza_core_DratazaCore_AdaptiveRateAlgorithm_;
         // Adaptive Rate Algorithm used in the calls.
         public unsafe Org.Drataza.Core.DratazaCoreAdaptiveRateAlgorithm AdaptiveRateAlgorithm {
             get {
@@ -150,7 +146,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getAudioDscp;
 #pragma warning disable 0169
         static Delegate GetGetAudioDscpHandler ()
         {
@@ -166,7 +161,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setAudioDscp_I;
 #pragma warning disable 0169
         static Delegate GetSetAudioDscp_IHandler ()
         {
@@ -182,8 +176,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_getAudioDscp;
-        IntPtr id_setAudioDscp_I;
         // Differentiated Services Code Point used for the audio stream.
         public unsafe int AudioDscp {
             get {
@@ -202,7 +194,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getAudioMulticastAddr;
 #pragma warning disable 0169
         static Delegate GetGetAudioMulticastAddrHandler ()
         {
@@ -220,7 +211,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setAudioMulticastAddr_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetAudioMulticastAddr_Ljava_lang_String_Handler ()
         {
@@ -239,8 +229,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_getAudioMulticastAddr;
-        IntPtr id_setAudioMulticastAddr_Ljava_lang_String_;
         // IP address used for audio multicast streams.
         public unsafe string AudioMulticastAddr {
             get {
@@ -265,7 +253,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getAudioMulticastTtl;
 #pragma warning disable 0169
         static Delegate GetGetAudioMulticastTtlHandler ()
         {
@@ -281,7 +268,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setAudioMulticastTtl_I;
 #pragma warning disable 0169
         static Delegate GetSetAudioMulticastTtl_IHandler ()
         {
@@ -297,8 +283,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_getAudioMulticastTtl;
-        IntPtr id_setAudioMulticastTtl_I;
         // Multicast IP time to live of the audio stream.
         public unsafe int AudioMulticastTtl {
             get {
@@ -317,7 +301,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getCallsNb;
 #pragma warning disable 0169
         static Delegate GetGetCallsNbHandler ()
         {
@@ -336,7 +319,6 @@ namespace Org.Drataza.Core
         /// <summary>
         /// Read-only: this count has only a getter ID and no setter handler.
         /// </summary>
-        IntPtr id_getCallsNb;
         // Returns the number of calls.
         public unsafe int CallsNb {
             get {
@@ -346,7 +328,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getConference;
 #pragma warning disable 0169
         static Delegate GetGetConferenceHandler ()
         {
@@ -362,7 +343,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_getConference;
         // Returns the conference instance.
         public unsafe Org.Drataza.Core.IDratazaConference Conference {
             get {
@@ -374,7 +354,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getConferenceSize;
 #pragma warning disable 0169
         static Delegate GetGetConferenceSizeHandler ()
         {
@@ -390,7 +369,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_getConferenceSize;
         // Get the current amount of simultaneous participants in the conference.
         public unsafe int ConferenceSize {
             get {
@@ -400,7 +378,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getConfig;
 #pragma warning disable 0169
         static Delegate GetGetConfigHandler ()
         {
@@ -416,7 +393,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_getConfig;
         // Get the configuration object, giving access to all configuration items.
         public unsafe Org.Drataza.Core.ILpConfig Config {
             get {
@@ -426,7 +402,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getCurrentCall;
 #pragma warning disable 0169
         static Delegate GetGetCurrentCallHandler ()
         {
@@ -442,7 +417,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_getCurrentCall;
         // Get the call object of the call currently running.
         public unsafe Org.Drataza.Core.IDratazaCall CurrentCall {
             get {
@@ -454,7 +428,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getDefaultProxyConfig;
 #pragma warning disable 0169
         static Delegate GetGetDefaultProxyConfigHandler ()
         {
@@ -470,7 +443,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setDefaultProxyConfig_Lorg_drataza_core_DratazaProxyConfig_;
 #pragma warning disable 0169
         static Delegate GetSetDefaultProxyConfig_Lorg_drataza_core_DratazaProxyConfig_Handler ()
         {
@@ -489,8 +461,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_getDefaultProxyConfig;
-        IntPtr id_setDefaultProxyConfig_Lorg_drataza_core_DratazaProxyConfig_;
         // The proxy config used by default.
         public unsafe Org.Drataza.Core.IDratazaProxyConfig DefaultProxyConfig {
             get {
@@ -508,7 +478,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getDownloadBandwidth;
 #pragma warning disable 0169
         static Delegate GetGetDownloadBandwidthHandler ()
         {
@@ -524,7 +493,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setDownloadBandwidth_I;
 #pragma warning disable 0169
         static Delegate GetSetDownloadBandwidth_IHandler ()
         {
@@ -540,8 +508,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_getDownloadBandwidth;
-        IntPtr id_setDownloadBandwidth_I;
         // Maximum available download bandwidth, in kbit/s.
         public unsafe int DownloadBandwidth {
             get {
@@ -561,7 +527,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getFileTransferServer;
 #pragma warning disable 0169
         static Delegate GetGetFileTransferServerHandler ()
         {
@@ -577,7 +542,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setFileTransferServer_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetFileTransferServer_Ljava_lang_String_Handler ()
         {
@@ -594,8 +558,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_getFileTransferServer;
-        IntPtr id_setFileTransferServer_Ljava_lang_String_;
         // File transfer server url used for file exchange during chat.
         public unsafe string FileTransferServer {
             get {
@@ -618,7 +580,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getFirewallPolicy;
 #pragma warning disable 0169
         static Delegate GetGetFirewallPolicyHandler ()
         {
@@ -634,7 +595,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setFirewallPolicy_Lorg_drataza_core_DratazaCore_FirewallPolicy_;
 #pragma warning disable 0169
         static Delegate GetSetFirewallPolicy_Lorg_drataza_core_DratazaCore_FirewallPolicy_Handler ()
         {
@@ -653,8 +613,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_getFirewallPolicy;
-        IntPtr id_setFirewallPolicy_Lorg_drataza_core_DratazaCore_FirewallPolicy_;
         // Firewall policy used when behind NAT.
         public unsafe Org.Drataza.Core.DratazaCoreFirewallPolicy FirewallPolicy {
             get {
@@ -673,7 +631,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_getGlobalState;
 #pragma warning disable 0169
         static Delegate GetGetGlobalStateHandler ()
         {
@@ -689,7 +646,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_getGlobalState;
         // Get the global state of the core instance.
         public unsafe Org.Drataza.Core.DratazaCoreGlobalState GlobalState {
             get {
@@ -700,7 +656,6 @@ namespace Org.Drataza.Core
             }
         }
 
-        static Delegate cb_hasBuiltInEchoCanceler;
 #pragma warning disable 0169
         static Delegate GetHasBuiltInEchoCancelerHandler ()
         {
@@ -716,7 +671,6 @@ namespace Org.Drataza.Core
         }
 #pragma warning restore 0169
 
-        IntPtr id_hasBuiltInEchoCanceler;
         // Return TRUE if the device has a built-in echo canceler.
         public unsafe bool HasBuiltInEchoCanceler {
             get {

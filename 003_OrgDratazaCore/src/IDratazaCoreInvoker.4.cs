@@ -1,6 +1,5 @@
 using Android.Runtime;
 using System;
-using Com.Android.Internal.Http.Multipart;
 using Org.Drataza.Mediastream;
 using Java.Nio;
 using Java.Lang;

@@ -9,7 +9,7 @@ namespace Org.Drataza.Core
 		[Register ("getPresenceModel", "()Lorg/drataza/core/PresenceModel;", "GetGetPresenceModelHandler")]
 		public unsafe global::Org.Drataza.Core.IPresenceModel PresenceModel {
 			get {
-				// Method IDs are looked up on first use and cached in a static field, where zero
+				// Method IDs are looked up on first use and cached in an instance field, where zero
 				// means not yet resolved. The name and descriptor must match the Java method
 				// exactly, or the lookup fails here at first use rather than when the class loads.
 				if (id_getPresenceModel == IntPtr.Zero)

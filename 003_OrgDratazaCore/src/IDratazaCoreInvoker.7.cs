@@ -12,7 +12,7 @@ namespace Org.Drataza.Core
 			// Two threads may both see zero and both do the lookup. They store the same ID.
 			if (id_acceptCall_Lorg_drataza_core_DratazaCall_ == IntPtr.Zero)
 			{
-				// The method ID is looked up once and cached in a static field, and IntPtr.Zero
+				// The method ID is looked up once and cached in an instance field, and IntPtr.Zero
 				// means it is not yet resolved. The name and signature must match the Java method
 				// exactly, otherwise the lookup throws and nothing is called.
 				id_acceptCall_Lorg_drataza_core_DratazaCall_ = JNIEnv.GetMethodID(class_ref, "acceptCall", "(Lorg/drataza/core/DratazaCall;)V");

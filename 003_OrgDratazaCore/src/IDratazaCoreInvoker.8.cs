@@ -5,12 +5,11 @@ using Java.Interop;
 using Java.Lang;
 
 namespace Org.Drataza.Core {
-	[global::Android.Runtime.Register ("org/drataza/core/DratazaCore", DoNotGenerateAcw=true)]
 	internal partial class IDratazaCoreInvoker : global::Java.Lang.Object, global::Org.Drataza.Core.IDratazaCore {
 
 		public unsafe global::Org.Drataza.Core.IDratazaCallLog CreateCallLog (global::Org.Drataza.Core.IDratazaAddress p0, global::Org.Drataza.Core.IDratazaAddress p1, global::Org.Drataza.Core.CallDirection p2, int p3, long p4, long p5, global::Org.Drataza.Core.DratazaCallLogCallStatus p6, bool p7, float p8)
 		{
-			// The JNI method ID is looked up once and cached in a static field, so only the first
+			// The JNI method ID is looked up once and cached in an instance field, so only the first
 			// call pays for GetMethodID. The signature string must match the Java method exactly,
 			// or the lookup fails at run time. Two threads racing here both fetch the same ID, so
 			// the duplicate write does no harm.

@@ -5,14 +5,12 @@ using Java.Interop;
 using Android.Runtime;
 
 namespace Org.Drataza.Core {
-	[global::Android.Runtime.Register ("org/drataza/core/DratazaCore", DoNotGenerateAcw=true)]
 	internal partial class IDratazaCoreInvoker : global::Java.Lang.Object, global::Org.Drataza.Core.IDratazaCore {
 		/// <summary>
 		/// Each Java-to-managed callback has a static field holding its delegate. The field name
 		/// carries the JNI signature suffix so that overloads such as the two findPayloadType forms
 		/// get separate fields.
 		/// </summary>
-		static Delegate cb_disableChat_Lorg_drataza_core_Reason_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Creates the wrapper delegate on first request only, then keeps handing back that same
@@ -45,7 +43,6 @@ namespace Org.Drataza.Core {
 		/// yet. The name and the "(Lorg/drataza/core/Reason;)V" signature must match the Java
 		/// method exactly, or GetMethodID fails at call time.
 		/// </summary>
-		IntPtr id_disableChat_Lorg_drataza_core_Reason_;
 		/// <summary>
 		/// Calls the Java disableChat with the given reason. The Reason wrapper's Java reference
 		/// goes into the single JValue slot.
@@ -63,7 +60,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_disableChat_Lorg_drataza_core_Reason_, __args);
 		}
 
-		static Delegate cb_dnsSrvEnabled;
 #pragma warning disable 0169
 		static Delegate GetDnsSrvEnabledHandler ()
 		{
@@ -83,7 +79,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_dnsSrvEnabled;
 		/// <summary>
 		/// Reads the DNS SRV flag from the Java object. The call takes no arguments, so no JValue
 		/// array is built.
@@ -95,7 +90,6 @@ namespace Org.Drataza.Core {
 			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_dnsSrvEnabled);
 		}
 
-		static Delegate cb_downloadOpenH264Enabled;
 #pragma warning disable 0169
 		static Delegate GetDownloadOpenH264EnabledHandler ()
 		{
@@ -111,7 +105,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_downloadOpenH264Enabled;
 		public unsafe bool DownloadOpenH264Enabled ()
 		{
 			if (id_downloadOpenH264Enabled == IntPtr.Zero)
@@ -119,7 +112,6 @@ namespace Org.Drataza.Core {
 			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_downloadOpenH264Enabled);
 		}
 
-		static Delegate cb_enableAdaptiveRateControl_Z;
 #pragma warning disable 0169
 		static Delegate GetEnableAdaptiveRateControl_ZHandler ()
 		{
@@ -139,7 +131,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableAdaptiveRateControl_Z;
 		public unsafe void EnableAdaptiveRateControl (bool p0)
 		{
 			if (id_enableAdaptiveRateControl_Z == IntPtr.Zero)
@@ -149,7 +140,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableAdaptiveRateControl_Z, __args);
 		}
 
-		static Delegate cb_enableAudioMulticast_Z;
 #pragma warning disable 0169
 		static Delegate GetEnableAudioMulticast_ZHandler ()
 		{
@@ -165,7 +155,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableAudioMulticast_Z;
 		public unsafe void EnableAudioMulticast (bool p0)
 		{
 			if (id_enableAudioMulticast_Z == IntPtr.Zero)
@@ -175,7 +164,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableAudioMulticast_Z, __args);
 		}
 
-		static Delegate cb_enableChat;
 #pragma warning disable 0169
 		static Delegate GetEnableChatHandler ()
 		{
@@ -195,7 +183,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableChat;
 		/// <summary>
 		/// Turns chat back on. The Java signature takes no reason, unlike disableChat.
 		/// </summary>
@@ -206,7 +193,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableChat);
 		}
 
-		static Delegate cb_enableDnsSrv_Z;
 #pragma warning disable 0169
 		static Delegate GetEnableDnsSrv_ZHandler ()
 		{
@@ -222,7 +208,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableDnsSrv_Z;
 		public unsafe void EnableDnsSrv (bool p0)
 		{
 			if (id_enableDnsSrv_Z == IntPtr.Zero)
@@ -232,7 +217,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableDnsSrv_Z, __args);
 		}
 
-		static Delegate cb_enableDownloadOpenH264_Z;
 #pragma warning disable 0169
 		static Delegate GetEnableDownloadOpenH264_ZHandler ()
 		{
@@ -248,7 +232,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableDownloadOpenH264_Z;
 		public unsafe void EnableDownloadOpenH264 (bool p0)
 		{
 			if (id_enableDownloadOpenH264_Z == IntPtr.Zero)
@@ -258,7 +241,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableDownloadOpenH264_Z, __args);
 		}
 
-		static Delegate cb_enableEchoCancellation_Z;
 #pragma warning disable 0169
 		static Delegate GetEnableEchoCancellation_ZHandler ()
 		{
@@ -274,7 +256,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableEchoCancellation_Z;
 		public unsafe void EnableEchoCancellation (bool p0)
 		{
 			if (id_enableEchoCancellation_Z == IntPtr.Zero)
@@ -284,7 +265,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableEchoCancellation_Z, __args);
 		}
 
-		static Delegate cb_enableEchoLimiter_Z;
 #pragma warning disable 0169
 		static Delegate GetEnableEchoLimiter_ZHandler ()
 		{
@@ -300,7 +280,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableEchoLimiter_Z;
 		public unsafe void EnableEchoLimiter (bool p0)
 		{
 			if (id_enableEchoLimiter_Z == IntPtr.Zero)
@@ -310,7 +289,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableEchoLimiter_Z, __args);
 		}
 
-		static Delegate cb_enableIpv6_Z;
 #pragma warning disable 0169
 		static Delegate GetEnableIpv6_ZHandler ()
 		{
@@ -326,7 +304,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableIpv6_Z;
 		public unsafe void EnableIpv6 (bool p0)
 		{
 			if (id_enableIpv6_Z == IntPtr.Zero)
@@ -336,7 +313,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableIpv6_Z, __args);
 		}
 
-		static Delegate cb_enableKeepAlive_Z;
 #pragma warning disable 0169
 		static Delegate GetEnableKeepAlive_ZHandler ()
 		{
@@ -352,7 +328,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableKeepAlive_Z;
 		public unsafe void EnableKeepAlive (bool p0)
 		{
 			if (id_enableKeepAlive_Z == IntPtr.Zero)
@@ -362,7 +337,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableKeepAlive_Z, __args);
 		}
 
-		static Delegate cb_enablePayloadType_Lorg_drataza_core_PayloadType_Z;
 #pragma warning disable 0169
 		static Delegate GetEnablePayloadType_Lorg_drataza_core_PayloadType_ZHandler ()
 		{
@@ -384,7 +358,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enablePayloadType_Lorg_drataza_core_PayloadType_Z;
 		public unsafe void EnablePayloadType (global::Org.Drataza.Core.IPayloadType p0, bool p1)
 		{
 			if (id_enablePayloadType_Lorg_drataza_core_PayloadType_Z == IntPtr.Zero)
@@ -397,7 +370,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enablePayloadType_Lorg_drataza_core_PayloadType_Z, __args);
 		}
 
-		static Delegate cb_enableSdp200Ack_Z;
 #pragma warning disable 0169
 		static Delegate GetEnableSdp200Ack_ZHandler ()
 		{
@@ -413,7 +385,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableSdp200Ack_Z;
 		public unsafe void EnableSdp200Ack (bool p0)
 		{
 			if (id_enableSdp200Ack_Z == IntPtr.Zero)
@@ -423,7 +394,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableSdp200Ack_Z, __args);
 		}
 
-		static Delegate cb_enableSpeaker_Z;
 #pragma warning disable 0169
 		static Delegate GetEnableSpeaker_ZHandler ()
 		{
@@ -439,7 +409,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableSpeaker_Z;
 		public unsafe void EnableSpeaker (bool p0)
 		{
 			if (id_enableSpeaker_Z == IntPtr.Zero)
@@ -449,7 +418,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableSpeaker_Z, __args);
 		}
 
-		static Delegate cb_enableVideo_ZZ;
 #pragma warning disable 0169
 		static Delegate GetEnableVideo_ZZHandler ()
 		{
@@ -469,7 +437,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableVideo_ZZ;
 		/// <summary>
 		/// The two bools map positionally to the "(ZZ)V" parameters, so the argument order must be
 		/// kept.
@@ -484,7 +451,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableVideo_ZZ, __args);
 		}
 
-		static Delegate cb_enableVideoMulticast_Z;
 #pragma warning disable 0169
 		static Delegate GetEnableVideoMulticast_ZHandler ()
 		{
@@ -500,7 +466,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enableVideoMulticast_Z;
 		public unsafe void EnableVideoMulticast (bool p0)
 		{
 			if (id_enableVideoMulticast_Z == IntPtr.Zero)
@@ -510,7 +475,6 @@ namespace Org.Drataza.Core {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableVideoMulticast_Z, __args);
 		}
 
-		static Delegate cb_enterConference;
 #pragma warning disable 0169
 		static Delegate GetEnterConferenceHandler ()
 		{
@@ -526,7 +490,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_enterConference;
 		/// <summary>
 		/// The boolean result of the Java enterConference is returned unchanged.
 		/// </summary>
@@ -537,7 +500,6 @@ namespace Org.Drataza.Core {
 			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_enterConference);
 		}
 
-		static Delegate cb_findAuthInfo_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetFindAuthInfo_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -562,7 +524,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_findAuthInfo_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		/// <summary>
 		/// Looks up stored credentials from three strings, passed to Java in the same order they
 		/// are given here.
@@ -591,7 +552,6 @@ namespace Org.Drataza.Core {
 			return __ret;
 		}
 
-		static Delegate cb_findCallFromUri_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetFindCallFromUri_Ljava_lang_String_Handler ()
 		{
@@ -612,7 +572,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_findCallFromUri_Ljava_lang_String_;
 		/// <summary>
 		/// Finds a call by a URI string. The temporary Java string is released after the lookup,
 		/// and the wrapped result stays valid because it owns its own reference.
@@ -629,7 +588,6 @@ namespace Org.Drataza.Core {
 			return __ret;
 		}
 
-		static Delegate cb_findFriendByAddress_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetFindFriendByAddress_Ljava_lang_String_Handler ()
 		{
@@ -646,7 +604,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_findFriendByAddress_Ljava_lang_String_;
 		/// <summary>
 		/// Same pattern as FindCallFromUri, but it returns a friend looked up by an address string.
 		/// </summary>
@@ -662,7 +619,6 @@ namespace Org.Drataza.Core {
 			return __ret;
 		}
 
-		static Delegate cb_findPayloadType_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetFindPayloadType_Ljava_lang_String_Handler ()
 		{
@@ -679,7 +635,6 @@ namespace Org.Drataza.Core {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_findPayloadType_Ljava_lang_String_;
 		/// <summary>
 		/// Single-string overload of findPayloadType. Its method ID is cached apart from the
 		/// overload that also takes an int.
@@ -700,7 +655,6 @@ namespace Org.Drataza.Core {
 		/// Delegate cache for the findPayloadType overload that takes a string and an int. It must
 		/// stay distinct from the string-only cache above.
 		/// </summary>
-		static Delegate cb_findPayloadType_Ljava_lang_String_I;
 #pragma warning disable 0169
 		static Delegate GetFindPayloadType_Ljava_lang_String_IHandler ()
 		{
