@@ -91,12 +91,37 @@ namespace DalbeVo
         private readonly Client<object> client;
         private readonly BlockingCollection<Message> queue = new BlockingCollection<Message>();
         private Timer heartbeat;
-        private int closed;
+        private bool closed;
+        private Action disconnected;
 
         /// <summary>
-        /// Raised once, when the live connection ends for any reason, Dispose included.
+        /// Raised once, when the live connection ends for any reason, Dispose included. A handler
+        /// added after that still runs once, on a pool thread, since the server may close the
+        /// connection before its owner has subscribed.
         /// </summary>
-        public event Action Disconnected;
+        public event Action Disconnected
+        {
+            add
+            {
+                lock (queue)
+                {
+                    if (!closed)
+                    {
+                        disconnected += value;
+                        return;
+                    }
+                }
+
+                Task.Run(value);
+            }
+            remove
+            {
+                lock (queue)
+                {
+                    disconnected -= value;
+                }
+            }
+        }
 
         private ChatClient(Client<object> client)
         {
@@ -188,15 +213,22 @@ namespace DalbeVo
 
         private void Close()
         {
-            if (Interlocked.Exchange(ref closed, 1) != 0)
+            Action handlers;
+            lock (queue)
             {
-                return;
+                if (closed)
+                {
+                    return;
+                }
+
+                closed = true;
+                handlers = disconnected;
             }
 
             heartbeat?.Dispose();
             queue.CompleteAdding();
             client.Dispose();
-            Disconnected?.Invoke();
+            handlers?.Invoke();
         }
 
         public void Dispose()
