@@ -18,5 +18,17 @@ namespace StandIn
 
         /// <summary>The device's shared storage (Downloads and the like).</summary>
         public static string ExternalStorageDirectory { get; set; } = Path.Combine(Path.GetTempPath(), "dalbevo-device", "sdcard");
+
+        /// <summary>Whether the device has a network (ConnectivityManager); Host.SetNetwork also tells the receivers.</summary>
+        public static bool NetworkConnected { get; set; } = true;
+
+        /// <summary>Whether the device has fingerprint hardware (FingerprintManagerCompat.IsHardwareDetected).</summary>
+        public static bool FingerprintHardware { get; set; }
+
+        /// <summary>Whether fingerprints are enrolled (FingerprintManagerCompat.HasEnrolledFingerprints).</summary>
+        public static bool FingerprintsEnrolled { get; set; }
+
+        /// <summary>Whether the lock screen is secured (KeyguardManager.IsKeyguardSecure).</summary>
+        public static bool KeyguardSecure { get; set; }
     }
 }

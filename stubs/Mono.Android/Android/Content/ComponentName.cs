@@ -1,0 +1,17 @@
+// Stand-in for android.content.ComponentName: names the class of an activity, service or receiver.
+using System;
+
+namespace Android.Content
+{
+    public sealed class ComponentName : Java.Lang.Object
+    {
+        public ComponentName(Context context, Java.Lang.Class cls)
+        {
+            Class = cls;
+        }
+
+        internal Java.Lang.Class Class { get; }
+
+        public string ClassName => Class.Type.FullName;
+    }
+}

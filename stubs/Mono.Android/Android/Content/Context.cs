@@ -1,0 +1,79 @@
+// Stand-in for android.content.Context and ContextWrapper: every component reaches the one app
+// process (StandIn.Components) through them.
+using System;
+using Android.Content.PM;
+using Android.Content.Res;
+using Android.OS;
+using Android.Runtime;
+
+namespace Android.Content
+{
+    public abstract class Context : Java.Lang.Object
+    {
+        public const string AudioService = "audio";
+        public const string ConnectivityService = "connectivity";
+        public const string JobSchedulerService = "jobscheduler";
+        public const string KeyguardService = "keyguard";
+        public const string LayoutInflaterService = "layout_inflater";
+        public const string NotificationService = "notification";
+        public const string PowerService = "power";
+        public const string VibratorService = "vibrator";
+
+        protected Context()
+        {
+        }
+
+        protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public virtual Looper MainLooper => Looper.MainLooper;
+
+        public virtual string PackageName => StandIn.ResourceTable.PackageName;
+
+        public virtual PackageManager PackageManager => new PackageManager();
+
+        public virtual Resources Resources => new Resources();
+
+        public virtual Java.Lang.Object GetSystemService(string name) => StandIn.Components.GetSystemService(this, name);
+
+        public Java.Lang.Object GetSystemService(Java.Lang.Class serviceClass)
+        {
+            return serviceClass.Type == typeof(Android.App.Job.JobScheduler) ? GetSystemService(JobSchedulerService) : null;
+        }
+
+        public virtual void StartActivity(Intent intent) => StandIn.Components.StartActivity(intent);
+
+        public virtual ComponentName StartService(Intent service) => StandIn.Components.StartService(this, service);
+
+        public virtual bool StopService(Intent service) => StandIn.Components.StopService(service);
+
+        public virtual void SendBroadcast(Intent intent) => StandIn.Components.SendBroadcast(this, intent);
+
+        public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
+        {
+            StandIn.Components.RegisterReceiver(this, receiver, filter);
+            return null;
+        }
+
+        public virtual void UnregisterReceiver(BroadcastReceiver receiver) => StandIn.Components.UnregisterReceiver(receiver);
+    }
+
+    public class ContextWrapper : Context
+    {
+        public ContextWrapper(Context @base)
+        {
+            BaseContext = @base;
+        }
+
+        protected ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        protected ContextWrapper()
+        {
+        }
+
+        public Context BaseContext { get; }
+    }
+}
