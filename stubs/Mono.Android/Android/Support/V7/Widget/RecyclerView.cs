@@ -102,34 +102,42 @@ namespace Android.Support.V7.Widget
             }
         }
 
-        void Changed(string change, int a, int b)
+        // What the adapter's Notify* calls do once the first layout pass has bound the items.
+        internal void DataSetChanged()
         {
             if (!laidOut)
                 return;
-            switch (change)
-            {
-                case "all":
-                    RecycleAll();
-                    Insert(0, adapter.ItemCount);
-                    break;
-                case "inserted":
-                    Insert(a, b);
-                    break;
-                case "removed":
-                    Remove(a, b);
-                    break;
-                case "changed":
-                    for (int i = a; i < a + b; i++)
-                        adapter.OnBindViewHolder(holders[i], i);
-                    break;
-                case "moved":
-                    var holder = holders[a];
-                    holders.RemoveAt(a);
-                    holders.Insert(b, holder);
-                    RemoveView(holder.ItemView);
-                    AddView(holder.ItemView, b, holder.ItemView.LayoutParameters);
-                    break;
-            }
+            RecycleAll();
+            Insert(0, adapter.ItemCount);
+        }
+
+        internal void ItemRangeInserted(int start, int count)
+        {
+            if (laidOut)
+                Insert(start, count);
+        }
+
+        internal void ItemRangeRemoved(int start, int count)
+        {
+            if (laidOut)
+                Remove(start, count);
+        }
+
+        internal void ItemRangeChanged(int start, int count)
+        {
+            for (int i = start; laidOut && i < start + count; i++)
+                adapter.OnBindViewHolder(holders[i], i);
+        }
+
+        internal void ItemMoved(int from, int to)
+        {
+            if (!laidOut)
+                return;
+            var holder = holders[from];
+            holders.RemoveAt(from);
+            holders.Insert(to, holder);
+            RemoveView(holder.ItemView);
+            AddView(holder.ItemView, to, holder.ItemView.LayoutParameters);
         }
 
         public abstract class Adapter : Java.Lang.Object
@@ -152,19 +160,19 @@ namespace Android.Support.V7.Widget
             {
             }
 
-            public void NotifyDataSetChanged() => Recycler?.Changed("all", 0, 0);
+            public void NotifyDataSetChanged() => Recycler?.DataSetChanged();
 
-            public void NotifyItemChanged(int position) => Recycler?.Changed("changed", position, 1);
+            public void NotifyItemChanged(int position) => Recycler?.ItemRangeChanged(position, 1);
 
-            public void NotifyItemInserted(int position) => Recycler?.Changed("inserted", position, 1);
+            public void NotifyItemInserted(int position) => Recycler?.ItemRangeInserted(position, 1);
 
-            public void NotifyItemRangeInserted(int positionStart, int itemCount) => Recycler?.Changed("inserted", positionStart, itemCount);
+            public void NotifyItemRangeInserted(int positionStart, int itemCount) => Recycler?.ItemRangeInserted(positionStart, itemCount);
 
-            public void NotifyItemRemoved(int position) => Recycler?.Changed("removed", position, 1);
+            public void NotifyItemRemoved(int position) => Recycler?.ItemRangeRemoved(position, 1);
 
-            public void NotifyItemRangeRemoved(int positionStart, int itemCount) => Recycler?.Changed("removed", positionStart, itemCount);
+            public void NotifyItemRangeRemoved(int positionStart, int itemCount) => Recycler?.ItemRangeRemoved(positionStart, itemCount);
 
-            public void NotifyItemMoved(int fromPosition, int toPosition) => Recycler?.Changed("moved", fromPosition, toPosition);
+            public void NotifyItemMoved(int fromPosition, int toPosition) => Recycler?.ItemMoved(fromPosition, toPosition);
         }
 
         public abstract class ViewHolder : Java.Lang.Object
