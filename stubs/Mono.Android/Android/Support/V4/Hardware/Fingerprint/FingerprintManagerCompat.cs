@@ -15,5 +15,15 @@ namespace Android.Support.V4.Hardware.Fingerprint
         public bool IsHardwareDetected => StandIn.Device.FingerprintHardware;
 
         public bool HasEnrolledFingerprints => StandIn.Device.FingerprintsEnrolled;
+
+        public sealed class CryptoObject : Java.Lang.Object
+        {
+            public CryptoObject(Javax.Crypto.Cipher cipher)
+            {
+                Cipher = cipher;
+            }
+
+            public Javax.Crypto.Cipher Cipher { get; }
+        }
     }
 }
