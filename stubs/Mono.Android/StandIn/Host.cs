@@ -25,9 +25,12 @@ namespace StandIn
         public static Application Application => Android.App.Application.Context as Application;
 
         /// <summary>Starts the main looper, creates the app's [Application] class (through its
-        /// (IntPtr, JniHandleOwnership) constructor) and runs its OnCreate on the main looper.</summary>
+        /// (IntPtr, JniHandleOwnership) constructor) and runs its OnCreate on the main looper. The
+        /// process has one app: a second call returns it.</summary>
         public static Application Start(Assembly app)
         {
+            if (Application != null)
+                return Application;
             Looper.MainLooper.Start();
             var type = app.GetTypes().Single(t => t.GetCustomAttribute<ApplicationAttribute>() != null);
             var application = (Application)Activator.CreateInstance(type, IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
@@ -116,6 +119,7 @@ namespace StandIn
             if (Application != null)
                 Run(Application.OnTerminate);
             Looper.MainLooper.Quit();
+            Android.App.Application.Context = null;
         }
 
         /// <summary>The activity stack, the bottom one first.</summary>

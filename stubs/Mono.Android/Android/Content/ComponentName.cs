@@ -1,6 +1,4 @@
 // Stand-in for android.content.ComponentName: names the class of an activity, service or receiver.
-using System;
-
 namespace Android.Content
 {
     public sealed class ComponentName : Java.Lang.Object
@@ -11,7 +9,5 @@ namespace Android.Content
         }
 
         internal Java.Lang.Class Class { get; }
-
-        public string ClassName => Class.Type.FullName;
     }
 }

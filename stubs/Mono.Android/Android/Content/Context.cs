@@ -63,7 +63,6 @@ namespace Android.Content
     {
         public ContextWrapper(Context @base)
         {
-            BaseContext = @base;
         }
 
         protected ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
@@ -73,7 +72,5 @@ namespace Android.Content
         protected ContextWrapper()
         {
         }
-
-        public Context BaseContext { get; }
     }
 }

@@ -11,8 +11,6 @@ namespace Java.IO
         }
 
         public string AbsolutePath => System.IO.Path.GetFullPath(path);
-
-        public string Path => path;
     }
 
     public sealed class FileDescriptor : Java.Lang.Object

@@ -12,8 +12,6 @@ namespace Java.Lang
 
         internal Type Type { get; }
 
-        public string Name => Type.FullName;
-
         public static Class FromType(Type type) => new Class(type);
     }
 }
