@@ -36,7 +36,7 @@ namespace StandIn
             var platform = typeof(View).Assembly;
             foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
-                if (assembly != platform && !assembly.GetReferencedAssemblies().Any(a => a.Name == platform.GetName().Name))
+                if (assembly.IsDynamic || (assembly != platform && !assembly.GetReferencedAssemblies().Any(a => a.Name == platform.GetName().Name)))
                     continue;
                 Type[] all;
                 try
