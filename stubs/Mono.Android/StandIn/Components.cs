@@ -242,7 +242,8 @@ namespace StandIn
 
         // ---- jobs ----
 
-        /// <summary>Runs the job's service now and then every period; scheduling the same id again
+        /// <summary>Runs the job's service on the main looper: a periodic job once each period (the
+        /// first at the end of the first period), another at once. Scheduling the same id again
         /// replaces the earlier job.</summary>
         internal static void ScheduleJob(JobInfo job)
         {
@@ -262,7 +263,7 @@ namespace StandIn
                 if (job.IntervalMillis > 0)
                     Looper.MainLooper.Post(Run, job.IntervalMillis);
             }
-            Post(Run);
+            Looper.MainLooper.Post(Run, job.IntervalMillis);
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for android.app.job: JobScheduler runs each scheduled job's JobService on the main
-// looper, now and then every period.
+// looper (a periodic one every period).
 using System;
 using Android.Content;
 using Android.OS;
