@@ -561,7 +561,7 @@ namespace DalbeVo
             Java.Lang.JavaSystem.LoadLibrary("drataza");
             ChatClient.SetCustomConnectionFactory((s, p) =>
                 Task.Run(() => { return Client<object>.FromStream(SslWrapper.GetSocket(s, p)); }));
-            ChatClient.Type = ClientType.Mobile;
+            ChatClient.Type = ClientType.Android;
             ChatClient.MessageDelivered += ChatClient_MessageDelivered;
             ChatClient.OnPushTokenRequested += ChatClient_OnPushTokenRequested;
             ChatClient.ContactListChanged += ContactListRecieved;
@@ -603,7 +603,7 @@ namespace DalbeVo
                 DeliveryStatus status = obj.Status[i];
                 // Sent is already set by AssignServerMessageId, so only later statuses need
                 // another update.
-                if (status != DeliveryStatus.Sent)
+                if (status != DeliveryStatus.SentToServer)
                     UpdateMessageStatus(serverId, status);
             }
         }
@@ -1041,12 +1041,12 @@ namespace DalbeVo
                 var status = msg.Status;
                 // The user's own burned messages and messages of type None are skipped. Their
                 // status is left untouched.
-                if (msg.Type == ChatMessageType.MessageBurned && msg.SenderId == OwnId)
+                if (msg.Type == ChatMessageType.MissedCall && msg.SenderId == OwnId)
                 {
                     continue;
                 }
 
-                if (msg.Type == ChatMessageType.None)
+                if (msg.Type == ChatMessageType.Unknown)
                 {
                     continue;
                 }
@@ -1520,7 +1520,7 @@ namespace DalbeVo
         /// </summary>
         public static SortedEventableList<Contact> Recent = SortedEventableListBuilder
             .Create<Contact>()
-            .OrderByDescending(x => x.Auth == UserAuth.Permitted)
+            .OrderByDescending(x => x.Auth == UserAuth.Request)
             .ThenByDescending(x => x.LastMessageDate)
             .ThenBy(x => x.Name)
             .Build(true);
@@ -1720,7 +1720,7 @@ namespace DalbeVo
                     }
 
                     // A contact joins Recent if it has chat history or is permitted.
-                    if (Array.IndexOf(lastMessages, cnt.Key) >= 0 || x.Auth == UserAuth.Permitted)
+                    if (Array.IndexOf(lastMessages, cnt.Key) >= 0 || x.Auth == UserAuth.Request)
                     {
                         if (!Recent.Contains(x))
                             Recent.Add(x);
@@ -1917,7 +1917,7 @@ namespace DalbeVo
 
                     cnt.LastMessages.OnlyInUiThread = true;
                     // Like Initialize, a contact joins Recent if it has messages or is permitted.
-                    if (cnt.LastMessages.Count > 0 || cnt.Auth == UserAuth.Permitted)
+                    if (cnt.LastMessages.Count > 0 || cnt.Auth == UserAuth.Request)
                     {
 
                         if (!Recent.Contains(cnt))
@@ -2149,7 +2149,7 @@ namespace DalbeVo
                 return cnt.Auth;
             }
 
-            return UserAuth.NotInContactList;
+            return UserAuth.Removed;
         }
 
         /// <summary>
@@ -2168,7 +2168,7 @@ namespace DalbeVo
                         Storage.DeleteChatUnreadRecords(id);
                         new Thread(() =>
                             Connection?.QueueMessage(
-                                MessageBuilder.UpdateDeliveryStatus(DeliveryStatus.Read, unread))).Start();
+                                MessageBuilder.UpdateDeliveryStatus(DeliveryStatus.ReadByClient, unread))).Start();
                     }
 
                     if (Contacts.TryGetValue(id, out var cnt))
@@ -2273,7 +2273,7 @@ namespace DalbeVo
                                 {
                                     uIds.Add(msg.Id);
                                 }
-                                else if (msg.Type == ChatMessageType.Message)
+                                else if (msg.Type == ChatMessageType.Text)
                                 {
                                     connection?.QueueMessage(new Message
                                     {
@@ -2329,7 +2329,7 @@ namespace DalbeVo
                         if (firstOrDefault != null)
                         {
                             firstOrDefault.ServerId = serverId;
-                            firstOrDefault.DeliveryStatus = DeliveryStatus.Sent;
+                            firstOrDefault.DeliveryStatus = DeliveryStatus.SentToServer;
                         }
                     }
                 }
@@ -2404,7 +2404,7 @@ namespace DalbeVo
             
             // The unread count drops only when storage reports that the message changed to read,
             // and it never goes below 0.
-            if (status == DeliveryStatus.Read)
+            if (status == DeliveryStatus.ReadByClient)
             {
                 var dec = Storage.MakeMessageRead(serverId);
                 if (Contacts.TryGetValue(chatId, out cnt) && dec && cnt.UnreadAmount > 0)
@@ -2419,7 +2419,7 @@ namespace DalbeVo
         /// </summary>
         public static long AddMessage(long senderId, long chatId, string text, DateTime date, long serverId,
             ref DeliveryStatus status, byte[] binData = null, string textData = null,
-            ChatMessageType type = ChatMessageType.Message, bool needNotification = true, long? localId = null,
+            ChatMessageType type = ChatMessageType.Text, bool needNotification = true, long? localId = null,
             bool mustAdd = true, QuoteData quoteData = null, bool isForwarded = false)
         {
             lock (locker)
@@ -2502,7 +2502,7 @@ namespace DalbeVo
                 // already Read.
                 if (senderId != OwnId)
                 {
-                    if (status != DeliveryStatus.Read)
+                    if (status != DeliveryStatus.ReadByClient)
                     {
                         needAddUnread = true;
 
@@ -2517,13 +2517,13 @@ namespace DalbeVo
                         if (chatId != 0 && senderId != 0 && curChat?.ChatId == chatId &&
                             curChat.NewMessageRecieved())
                         {
-                            status = DeliveryStatus.Read;
+                            status = DeliveryStatus.ReadByClient;
                         }
                         else
                         {
                             // A burned message from someone else goes into the call log as a
                             // missed call and does not raise a message notification.
-                            if (type == ChatMessageType.MessageBurned)
+                            if (type == ChatMessageType.MissedCall)
                             {
                                 AddCallEntry(chatId, CallType.Missed, date, textData);
                             }
@@ -2532,13 +2532,13 @@ namespace DalbeVo
                                 CurrentApp.AddMessageNotification(chatId);
                             }
 
-                            status = DeliveryStatus.Delivered;
+                            status = DeliveryStatus.SentToClient;
                         }
                     }
 
                     // Auto-loading switches itself off for good if the storage permission is
                     // missing when an image arrives.
-                    if (ImageAutoLoadEnabled && msg.Type == ChatMessageType.Image)
+                    if (ImageAutoLoadEnabled && msg.Type == ChatMessageType.FileWithPreview)
                     {
                         if (ContextCompat.CheckSelfPermission(CurrentApp, Android.Manifest.Permission.WriteExternalStorage) == Permission.Granted)
                         {
@@ -2565,7 +2565,7 @@ namespace DalbeVo
                         });
                         // LastMessageDate only moves forward. A burned message carrying binary
                         // data does not move it.
-                        if (type != ChatMessageType.MessageBurned || binData == null)
+                        if (type != ChatMessageType.MissedCall || binData == null)
                         {
                             cnt.LastMessageDate = cnt.LastMessageDate < date ? date : cnt.LastMessageDate;
                         }
@@ -2613,7 +2613,7 @@ namespace DalbeVo
         /// disconnect.
         /// </summary>
         public static void SendMessage(long chatId, string text, byte[] binData = null, string textData = null,
-            ChatMessageType type = ChatMessageType.Message, QuoteData quoteData = null, bool isForwarded = false,
+            ChatMessageType type = ChatMessageType.Text, QuoteData quoteData = null, bool isForwarded = false,
             bool needMakeRead = true)
         {
             lock (locker)

@@ -11,20 +11,20 @@ namespace DalbeVo
     /// </summary>
     public class ChatMessageCollection : IDisposable
     {
-        public SortedEventableList<Message> Messages { get; }
+        public SortedEventableList<ViewModels.Message> Messages { get; }
 
         /// <summary>
         /// Keyed by local Id; every message in the list has an entry here.
         /// </summary>
-        Dictionary<long, Message> FastAccess = new Dictionary<long, Message>();
+        Dictionary<long, ViewModels.Message> FastAccess = new Dictionary<long, ViewModels.Message>();
         /// <summary>
         /// Keyed by ServerId; messages whose ServerId is still 0 are left out until AssignServerId
         /// runs.
         /// </summary>
-        Dictionary<long, Message> FastAccessServer = new Dictionary<long, Message>();
+        Dictionary<long, ViewModels.Message> FastAccessServer = new Dictionary<long, ViewModels.Message>();
 
-        readonly EventableCollectionEventsSubscription<Message> sub;
-        public ChatMessageCollection(SortedEventableList<Message> result)
+        readonly EventableCollectionEventsSubscription<ViewModels.Message> sub;
+        public ChatMessageCollection(SortedEventableList<ViewModels.Message> result)
         {
             Messages = result;
             for (int i = 0; i < result.Count; i++)
@@ -47,7 +47,7 @@ namespace DalbeVo
             sub = Messages.CreateSubscription(true, OnAdded, OnRangeAdded, null, OnRemoved, OnRangeRemoved);
         }
 
-        private void OnRangeAdded(EventableCollection<Message> sender, int startIndex, int count)
+        private void OnRangeAdded(EventableCollection<ViewModels.Message> sender, int startIndex, int count)
         {
             for (int i = startIndex; i < startIndex + count; i++)
             {
@@ -60,7 +60,7 @@ namespace DalbeVo
             }
         }
 
-        private void OnRangeRemoved(EventableCollection<Message> sender, int index, List<Message> items)
+        private void OnRangeRemoved(EventableCollection<ViewModels.Message> sender, int index, List<ViewModels.Message> items)
         {
             for (int i = 0; i < items.Count; i++)
             {
@@ -71,7 +71,7 @@ namespace DalbeVo
             }
         }
 
-        private void Result_ElementRemoved(EventableCollection<Message> sender, int index, Message item)
+        private void Result_ElementRemoved(EventableCollection<ViewModels.Message> sender, int index, ViewModels.Message item)
         {
             // Only a removal at the head can change the earliest date; an empty list resets
             // MinDate to default(DateTime).
@@ -86,9 +86,9 @@ namespace DalbeVo
 
         public DateTime MinDate { get; private set; }
 
-        public Message GetMessageByLocalId(long id)
+        public ViewModels.Message GetMessageByLocalId(long id)
         {
-            Message item;
+            ViewModels.Message item;
             if (FastAccess.TryGetValue(id, out item))
             {
                 return item;
@@ -103,13 +103,13 @@ namespace DalbeVo
         /// <summary>
         /// Only an insert at index 0 can lower MinDate.
         /// </summary>
-        private void Result_ElementAdded(EventableCollection<Message> sender, int index)
+        private void Result_ElementAdded(EventableCollection<ViewModels.Message> sender, int index)
         {
             if (index == 0)
                 MinDate = Messages[0].SentDate;
         }
 
-        private void OnAdded(EventableCollection<Message> sender, int index)
+        private void OnAdded(EventableCollection<ViewModels.Message> sender, int index)
         {
             var m = Messages[index];
             FastAccess[m.Id] = m;
@@ -119,7 +119,7 @@ namespace DalbeVo
             }
         }
 
-        private void OnRemoved(EventableCollection<Message> sender, int index, Message item)
+        private void OnRemoved(EventableCollection<ViewModels.Message> sender, int index, ViewModels.Message item)
         {
             FastAccess.Remove(item.Id);
             FastAccessServer.Remove(item.ServerId);
@@ -130,7 +130,7 @@ namespace DalbeVo
         /// </summary>
         public void UpdateStatus(long msgId, DeliveryStatus status, DateTime? newTime = null)
         {
-            Message msg;
+            ViewModels.Message msg;
             if (FastAccessServer.TryGetValue(msgId, out msg))
             {
                 if (newTime != null)
@@ -142,7 +142,7 @@ namespace DalbeVo
 
         public void UpdateLocalStatus(long localId, DeliveryStatus status, DateTime? time)
         {
-            Message msg;
+            ViewModels.Message msg;
             if (FastAccess.TryGetValue(localId, out msg))
             {
                 if (time != null)
@@ -151,9 +151,9 @@ namespace DalbeVo
             }
         }
 
-        public Message GetMessageByServerId(long serverId)
+        public ViewModels.Message GetMessageByServerId(long serverId)
         {
-            Message item;
+            ViewModels.Message item;
             if (FastAccessServer.TryGetValue(serverId, out item))
             {
                 return item;
@@ -170,19 +170,19 @@ namespace DalbeVo
         /// </summary>
         public void AssignServerId(long localId, long serverId, DateTime time)
         {
-            Message msg;
+            ViewModels.Message msg;
             if (FastAccess.TryGetValue(localId, out msg))
             {
                 msg.ServerId = serverId;
                 msg.SentDate = time;
-                msg.DeliveryStatus = DeliveryStatus.Sended;
+                msg.DeliveryStatus = DeliveryStatus.SentToServer;
                 FastAccessServer[serverId] = msg;
             }
         }
 
         public void SetErrorState(long localId, DateTime? time = null)
         {
-            Message msg;
+            ViewModels.Message msg;
             if (FastAccess.TryGetValue(localId, out msg))
             {
                 if (time != null)

@@ -15,6 +15,7 @@ using System.Threading.Tasks;
 
 namespace DalbeVo.Adapters
 {
+    using Message = DalbeVo.ViewModels.Message;
     /// <summary>
     /// Adapter over a chat's messages that pages older ones in from storage. While canLoad is true,
     /// position 0 is a placeholder row and every message sits one position later than its index in
@@ -50,16 +51,16 @@ namespace DalbeVo.Adapters
                                                                         Resource._UI.Chat._Bindings.MessageBubble),
                                                             CHVHs: VHF.ById<Message>((v, _)
                                                                              => new ViewHolders.SimpleMessageViewHolder(v),
-                                                                    Resource._UI.Chat._Bindings.ServiceMessage, vm => vm.Type == ChatMessageType._system),
+                                                                    Resource._UI.Chat._Bindings.ServiceMessage, vm => vm.Type == ChatMessageType.Text),
                                                                   VHF.ById<Message>((v, _)
                                                                              => new _UI.Chat.ViewHolders.FileMessageViewHolder(v),
-                                                                    Resource._UI.Chat._Bindings.FileMessage, vm => vm.Type == ChatMessageType._file),
+                                                                    Resource._UI.Chat._Bindings.FileMessage, vm => vm.Type == ChatMessageType.File),
                                                                  VHF.ById<Message>((v, _)
                                                                             => new _UI.Chat.ViewHolders.PhotoMessageViewHolder(v),
-                                                                    Resource._UI.Chat._Bindings.PhotoMessage, vm => vm.Type == ChatMessageType._media),
+                                                                    Resource._UI.Chat._Bindings.PhotoMessage, vm => vm.Type == ChatMessageType.FileWithPreview),
                                                                   VHF.ById<Message>((v, _)
                                                                             => new ViewHolders.MissedCallViewHolder(v),
-                                                                    Resource._UI.Chat._Bindings.MissedCall, vm => vm.Type == ChatMessageType._missed)
+                                                                    Resource._UI.Chat._Bindings.MissedCall, vm => vm.Type == ChatMessageType.MissedCall)
                                                                        )
         {
             HasStableIds = true;
@@ -180,8 +181,8 @@ namespace DalbeVo.Adapters
             return base.GetItemViewType(position);
         }
 
-        private static bool IsEndShowed(DeliveryStatus status) => status == DeliveryStatus._read ||
-               status == DeliveryStatus._notified;
+        private static bool IsEndShowed(DeliveryStatus status) => status == DeliveryStatus.ReadByClient ||
+               status == DeliveryStatus.SentToClient;
 
         public Message ClickedItem { get; internal set; }
 

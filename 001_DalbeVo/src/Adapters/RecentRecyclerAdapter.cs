@@ -12,7 +12,7 @@ using DalbeVo.ViewHolders;
 namespace DalbeVo.Adapters
 {
     /// <summary>
-    /// Recent chats, ordered so that contacts with Auth equal to _apply come first, then by newest
+    /// Recent chats, ordered so that contacts with Auth equal to Request come first, then by newest
     /// last message, then by name.
     /// </summary>
     public class RecentRecyclerAdapter : AutoBindableAdapter<Contact>
@@ -25,7 +25,7 @@ namespace DalbeVo.Adapters
         )
         {
             items = SortedEventableListBuilder.Create<Contact>().
-                                                OrderByDescending(x => x.Auth == AuthState._apply).
+                                                OrderByDescending(x => x.Auth == UserAuth.Request).
                                                 ThenByDescending(x => x.LastMessageDate).ThenBy(x => x.Name).
 
                                                 Build(true);

@@ -12,6 +12,7 @@ using System;
 
 namespace DalbeVo.ViewHolders
 {
+    using Message = DalbeVo.ViewModels.Message;
     /// <summary>
     /// Base row for chat messages. It handles click and long-press selection, highlight and
     /// forwarded-mark binding, and resend rules.
@@ -151,7 +152,7 @@ namespace DalbeVo.ViewHolders
         /// Resend applies only to the user's own messages that failed, and only where the subclass
         /// allows it.
         /// </summary>
-        bool NeedResent => CanResend && currentModel.IsOwnSender() && currentModel.DeliveryStatus == DeliveryStatus.Failed;
+        bool NeedResent => CanResend && currentModel.IsOwnSender() && currentModel.DeliveryStatus == DeliveryStatus.Error;
 
         protected virtual bool CanResend => true;
 

@@ -56,7 +56,7 @@ namespace DalbeVo.ViewHolders
         /// </summary>
         protected bool CanReply => CurrentModel == null ? false : CurrentModel.ServerId != 0;
 
-        protected override void Bind(Message model)
+        protected override void Bind(ViewModels.Message model)
         {
             base.Bind(model);
 
@@ -107,13 +107,13 @@ namespace DalbeVo.ViewHolders
                 {
                     switch (a)
                     {
-                        case DeliveryStatus.InSending:
+                        case DeliveryStatus.Sending:
                             ivStatus.SetImageResource(Resource.Drawable.sending);
                             break;
-                        case DeliveryStatus.InQueue:
+                        case DeliveryStatus.SentToServer:
                             ivStatus.SetImageResource(Resource.Drawable.sent);
                             break;
-                        case DeliveryStatus.Delivered:
+                        case DeliveryStatus.SentToClient:
                             ivStatus.SetImageResource(Resource.Drawable.delivered);
                             break;
                         case DeliveryStatus.Error:
@@ -137,7 +137,7 @@ namespace DalbeVo.ViewHolders
                     senderBinding = ChatApplication.GetContactNameSubscription(currentModel.SenderId, s =>
                     {
                         tvSenderName.Text = s;
-                    });
+                    }, true);
 
                     ivSenderContainer.Visibility = ViewStates.Visible;
                     ivSenderIcon.SetImageResource(Resource.Drawable.letter_user);
@@ -242,7 +242,7 @@ namespace DalbeVo.ViewHolders
 
         protected bool IsFromGroupChat()
         {
-            return ChatApplication.GetContactType(currentModel.ChatId) == ContactType.TlGroup;
+            return ChatApplication.GetContactType(currentModel.ChatId) == ContactType.Group;
         }
 
         /// <summary>

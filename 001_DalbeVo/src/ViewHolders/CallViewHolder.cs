@@ -49,6 +49,8 @@ namespace DalbeVo.ViewHolders
         /// </summary>
         private BindableHolder<DateState> dateStateHolder = new BindableHolder<DateState>(null, null, DateState.Today, null, null);
 
+        public CallViewHolder(View itemView) : this(itemView, null) { }
+
         public CallViewHolder(View itemView, CallListAdapter adapter) : base(itemView)
         {
             CAdapter = adapter;
@@ -199,7 +201,7 @@ namespace DalbeVo.ViewHolders
                 nameSubscription = ChatApplication.GetContactNameSubscription(model.Id, v => tvName.Text = v, true);
 
                 var contactType = ChatApplication.GetContactType(model.Id);
-                if (contactType == ContactType.Chat)
+                if (contactType == ContactType.User)
                 {
                     ivIcon.SetImageResource(DalbeVo.Resource.Drawable.ic_person_primary_24dp);
                     dateSub = ChatApplication.GetLastKnownDateSubscription(l => { dateStateHolder.Value = GetDateState(); }, false);
@@ -261,7 +263,7 @@ namespace DalbeVo.ViewHolders
             if (currentModel.Internal)
             {
                 // Internal calls are only allowed to contacts with mutual (both) authorization.
-                if (ChatApplication.GetContactAuth(currentModel.Id) == UserAuth.both)
+                if (ChatApplication.GetContactAuth(currentModel.Id) == UserAuth.InContactList)
                 {
                     // The target is stored in a field because YesHandler may run later, from the
                     // dialog or after the permission callback.

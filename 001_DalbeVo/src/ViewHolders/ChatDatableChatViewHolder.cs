@@ -13,6 +13,7 @@ using System.Runtime.CompilerServices;
 
 namespace DalbeVo.ViewHolders
 {
+    using Message = DalbeVo.ViewModels.Message;
     /// <summary>
     /// Base for chat rows that may show a day header. The header appears only above the first
     /// message of a local calendar day and is relabelled when the known current date changes.

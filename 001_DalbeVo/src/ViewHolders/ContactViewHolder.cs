@@ -68,7 +68,7 @@ namespace DalbeVo.ViewHolders
             Console.WriteLine("Bind");
 
             var type = model.ContactType;
-            if (type == ContactType.TlGroup)
+            if (type == ContactType.Group)
             {
                 ivIcon.SetImageResource(Resource.Drawable.users_colored);
                 tvStatus.SetTextColor(new Color(ItemView.Context.Resources.GetColor(Resource.Color.app_gray_2)));
@@ -112,22 +112,24 @@ namespace DalbeVo.ViewHolders
             {
                 switch (t)
                 {
-                    case UserAuth.ContactRequest:
+                    case UserAuth.Request:
                         messageInfoContainer.Visibility = ViewStates.Gone;
                         ivAuthStatus.Visibility = ViewStates.Visible;
                         ivAuthStatus.SetImageResource(Resource.Drawable.direction_to);
                         break;
-                    case UserAuth.ContactOffer:
+                    case UserAuth.Wait:
                         messageInfoContainer.Visibility = ViewStates.Gone;
                         ivAuthStatus.Visibility = ViewStates.Visible;
                         ivAuthStatus.SetImageResource(Resource.Drawable.direction_from);
                         break;
-                    case UserAuth.UrgencyContactRequest:
+                    // The protocol names no urgent or confidence request, so these two cases take
+                    // the numbers after its last value.
+                    case (UserAuth)5:
                         messageInfoContainer.Visibility = ViewStates.Gone;
                         ivAuthStatus.Visibility = ViewStates.Visible;
                         ivAuthStatus.SetImageResource(Resource.Drawable.direction_urgency);
                         break;
-                    case UserAuth.ConfidenceContactRequest:
+                    case (UserAuth)6:
                         messageInfoContainer.Visibility = ViewStates.Gone;
                         ivAuthStatus.Visibility = ViewStates.Visible;
                         ivAuthStatus.SetImageResource(Resource.Drawable.direction_confidence);

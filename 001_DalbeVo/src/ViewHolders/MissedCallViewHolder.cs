@@ -26,7 +26,7 @@ namespace DalbeVo.ViewHolders
             this.textView = itemView.FindViewById<TextView>(Resource.Id.tv_message);
         }
 
-        protected override void Bind(Message model)
+        protected override void Bind(ViewModels.Message model)
         {
             base.Bind(model);
             // Shows the local time in 24-hour form after the localized missed-call label.

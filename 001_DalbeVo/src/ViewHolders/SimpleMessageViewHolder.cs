@@ -15,7 +15,7 @@ namespace DalbeVo.ViewHolders
     /// Text message bubble with an optional quote block. Tapping the quote jumps to the quoted
     /// message.
     /// </summary>
-    public sealed class SimpleMessageViewHolder : BaseMessageViewHolder, IRepliable
+    public sealed class SimpleMessageViewHolder : BaseMessageViewHolder, ChatAdapter.IRepliable
     {
         readonly TextView tvMessage;
         RelativeLayout QuoteContainer;
@@ -70,7 +70,7 @@ namespace DalbeVo.ViewHolders
             }
         }
 
-        protected override void Bind(Message model)
+        protected override void Bind(ViewModels.Message model)
         {
             base.Bind(model);
             if (IsFromMe())
@@ -121,7 +121,7 @@ namespace DalbeVo.ViewHolders
         /// Decodes the quote picture off the UI thread. The result is dropped if the holder was
         /// rebound to another message while decoding.
         /// </summary>
-        private async void LoadQuoteImage(Message model)
+        private async void LoadQuoteImage(ViewModels.Message model)
         {
             var data = model.QuoteData.ImageData.GetUnsafeBuffer();
             var b = await Task.Run(() => Android.Graphics.BitmapFactory.DecodeByteArray(data, 0, data.Length));
@@ -143,7 +143,7 @@ namespace DalbeVo.ViewHolders
 
         public View Indicator { get; }
 
-        bool IRepliable.CanReply => CanReply;
+        bool ChatAdapter.IRepliable.CanReply => CanReply;
 
         protected override string GetCopyText()
         {

@@ -52,29 +52,29 @@ namespace DalbeVo.ViewModels
                 // different threads cannot move the status backwards.
                 lock(deliveryStatus)
                 {
-                    // Status only moves forward: None, then InProgress, then Delivered, then Read.
-                    // A late Delivered after Read is dropped. Failed and any other value outside
-                    // the ladder are always applied.
+                    // Status only moves forward: Unknown, then Sending, then SentToServer, then
+                    // SentToClient, then ReadByClient. A late SentToClient after ReadByClient is
+                    // dropped. SentToServer, Error and any other value are always applied.
                     switch (value)
                     {
-                        case DeliveryStatus.Delivered:
-                            if (deliveryStatus.Value == DeliveryStatus.InProgress || deliveryStatus.Value == DeliveryStatus.None)
+                        case DeliveryStatus.SentToClient:
+                            if (deliveryStatus.Value == DeliveryStatus.SentToServer || deliveryStatus.Value == DeliveryStatus.Sending || deliveryStatus.Value == DeliveryStatus.Unknown)
                                 deliveryStatus.Value = value;
                             break;
 
-                        case DeliveryStatus.Read:
-                            if (deliveryStatus.Value == DeliveryStatus.Delivered || deliveryStatus.Value == DeliveryStatus.InProgress || deliveryStatus.Value == DeliveryStatus.None)
+                        case DeliveryStatus.ReadByClient:
+                            if (deliveryStatus.Value == DeliveryStatus.SentToClient || deliveryStatus.Value == DeliveryStatus.SentToServer || deliveryStatus.Value == DeliveryStatus.Sending || deliveryStatus.Value == DeliveryStatus.Unknown)
                                 deliveryStatus.Value = value;
                             break;
 
-                        case DeliveryStatus.InProgress:
-                            if (deliveryStatus.Value == DeliveryStatus.None)
+                        case DeliveryStatus.Sending:
+                            if (deliveryStatus.Value == DeliveryStatus.Unknown)
                                 deliveryStatus.Value = value;
                             break;
 
-                        // None is never applied, so a status cannot be reset to None through this
-                        // setter.
-                        case DeliveryStatus.None:
+                        // Unknown is never applied, so a status cannot be reset to Unknown through
+                        // this setter.
+                        case DeliveryStatus.Unknown:
                             break;
 
                         default:
@@ -180,24 +180,24 @@ namespace DalbeVo.ViewModels
         /// Only plain text and incoming-call messages have text that GetShortText can return for
         /// copying.
         /// </summary>
-        public bool CanCopy { get => Type == ChatMessageType.Message || Type == ChatMessageType.CallIncoming; }
+        public bool CanCopy { get => Type == ChatMessageType.Text || Type == ChatMessageType.MissedCall; }
 
         /// <summary>
         /// Replying and forwarding need a ServerId, so messages the server has not yet given an id
         /// (ServerId 0) are excluded.
         /// </summary>
-        public bool CanReply { get => (Type == ChatMessageType.Message || Type == ChatMessageType.CallIncoming || Type == ChatMessageType.File || Type == ChatMessageType.Image) && ServerId != 0; }
+        public bool CanReply { get => (Type == ChatMessageType.Text || Type == ChatMessageType.MissedCall || Type == ChatMessageType.File || Type == ChatMessageType.FileWithPreview) && ServerId != 0; }
 
-        public bool CanForward { get => (Type == ChatMessageType.Message || Type == ChatMessageType.File || Type == ChatMessageType.Image) && ServerId != 0; }
+        public bool CanForward { get => (Type == ChatMessageType.Text || Type == ChatMessageType.File || Type == ChatMessageType.FileWithPreview) && ServerId != 0; }
         
         public string GetShortText()
         {
             switch (Type)
             {
-                case ChatMessageType.Message:
+                case ChatMessageType.Text:
                     return Text;
 
-                case ChatMessageType.CallIncoming:
+                case ChatMessageType.MissedCall:
                     // Incoming-call entries show the local time of the call, e.g. a SentDate of
                     // 14:05 local gives "...в 14:05".
                     return "Пропущенный аудиозвонок в " + SentDate.ToLocalTime().ToString("HH:mm");
@@ -211,12 +211,12 @@ namespace DalbeVo.ViewModels
         {
             switch (Type)
             {
-                case ChatMessageType.Message:
+                case ChatMessageType.Text:
                     // Produces "[dd:MM:yyyy HH:mm] sender", a CRLF line break, then the text. The
                     // date parts use colons as separators.
                     return  "[" + SentDate.ToLocalTime().ToString("dd:MM:yyyy HH:mm") + "] " + ChatApplication.GetContactName(SenderId) + "\r\n" + Text;
 
-                case ChatMessageType.CallIncoming:
+                case ChatMessageType.MissedCall:
                     return "[" + SentDate.ToLocalTime().ToString("dd:MM:yyyy HH:mm") + "] " + ChatApplication.GetContactName(SenderId) + "\r\nПропущенный аудиозвонок в " + SentDate.ToLocalTime().ToString("HH:mm");
 
                 default:

@@ -78,7 +78,7 @@ namespace DalbeVo._UI.Main
             onlineDateHolder?.Dispose();
             // Groups have no last-seen time, so only user chats get an OnlineDateHolder feeding
             // the status line.
-            if (ChatApplication.GetContactType(ChatId) == DalbeVo.ViewModels.ContactType.Group)
+            if (ChatApplication.GetContactType(ChatId) == ContactType.Group)
             {
                 tvLastSeen.Text = "Групповой чат";
             }
@@ -115,7 +115,7 @@ namespace DalbeVo._UI.Main
             {
                 // Authorization is checked again on click even though the button is hidden for
                 // unauthorized contacts.
-                if (ChatApplication.GetContactAuth(ChatId) == UserAuth.Authorized)
+                if (ChatApplication.GetContactAuth(ChatId) == UserAuth.InContactList)
                 {
                     if (ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.RecordAudio) == Permission.Granted)
                     {
@@ -148,8 +148,8 @@ namespace DalbeVo._UI.Main
             };
 
             // The call button appears only for authorized contacts of type User, never for groups.
-            btCall.Visibility = ChatApplication.GetContactAuth(ChatId) == UserAuth.Authorized
-            && ChatApplication.GetContactType(ChatId) == DalbeVo.ViewModels.ContactType.User
+            btCall.Visibility = ChatApplication.GetContactAuth(ChatId) == UserAuth.InContactList
+            && ChatApplication.GetContactType(ChatId) == ContactType.User
 
 
 
@@ -169,7 +169,7 @@ namespace DalbeVo._UI.Main
                 {
                     // Authorization is rechecked because the dialog answer arrives later and the
                     // contact state may have changed.
-                    if (ChatApplication.GetContactAuth(ChatId) == UserAuth.Authorized)
+                    if (ChatApplication.GetContactAuth(ChatId) == UserAuth.InContactList)
                     {
                         CallActivity.StartCall(this, ChatId);
                     }

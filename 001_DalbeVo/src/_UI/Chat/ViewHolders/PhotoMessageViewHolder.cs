@@ -26,18 +26,18 @@ using DalbeVo.Utils.CustomViews;
 using Phoera.Binding.Object;
 using File = System.IO.File;
 using Math = System.Math;
-using Message = DalbeVo.ViewModels.Message;
 using Object = System.Object;
 using Path = System.IO.Path;
 
 
 namespace DalbeVo._UI.Chat.ViewHolders {
+    using Message = DalbeVo.ViewModels.Message;
     /// <summary>
     /// Chat item for a photo message. It shows a preview built from the message's embedded bytes,
     /// blurred until the full file is on disk, and drives download progress and opening of the
     /// saved file.
     /// </summary>
-    class PhotoMessageViewHolder : BaseMessageViewHolder, IRepliable {
+    class PhotoMessageViewHolder : BaseMessageViewHolder, ChatAdapter.IRepliable {
         protected override bool CanResend => false;
         protected override bool CanCopy => false;
 
@@ -48,7 +48,7 @@ namespace DalbeVo._UI.Chat.ViewHolders {
         private LoadStatus loadStatus;
         private LoadingTask currentTask;
 
-        bool IRepliable.CanReply => CanReply;
+        bool ChatAdapter.IRepliable.CanReply => CanReply;
 
         public View Container { get; }
 

@@ -34,7 +34,7 @@ namespace DalbeVo._UI.Main.Search
         public SearchableAdapter(List<BindableObject> fullList, Action<BindableObject> action) : base(null,
 
             VHF.ById<Contact>((v, a) => new SimpleContactVH(v, action), Resource.Layout.SimpleContactInfo),
-            VHF.ById<Call>((v, a) => new CallViewHolder(v), Resource.Layout.CallInfoItem),
+            VHF.ById<ViewModels.Call>((v, a) => new CallViewHolder(v), Resource.Layout.CallInfoItem),
             VHF.ById<Contact>((v, a) => new ContactViewHolder(v, action), Resource.Layout.ContactInfoItem)
 
         )
