@@ -36,6 +36,41 @@ namespace DalbeVo.Adapters
 
         private string _filter;
 
+        /// <summary>
+        /// Shows ChatApplication.ContactList as a tree: each group's row, then its contacts' rows.
+        /// A tap on a contact calls onClick.
+        /// </summary>
+        public ContactTreeRecyclerAdapter(Action<BindableObject> onClick) : base(null,
+            VHF.ById<ContactGroup>((v, a) => new GroupViewHolder(v), Resource.Layout.ContactGroupItem),
+            VHF.ById<Contact>((v, a) => new ContactViewHolder(v, onClick), Resource.Layout.ContactInfoItem))
+        {
+            this.list = ChatApplication.ContactList;
+            this.contactSubsHolders = new EventableList<EventableCollectionEventsSubscription<Contact>>();
+            this.fullList = new EventableList<BindableObject>();
+            this.filtered = SortedEventableListBuilder.Create<Contact>().OrderBy(x => x.Name).Build();
+
+            // The groups already there are laid out in order; later ones come through the handlers.
+            for (int i = 0; i < this.list.Count; i++)
+            {
+                this.CreateSub(i);
+                this.fullList.Add(this.list[i]);
+                if (this.list[i].IsExpanded)
+                    this.Expand(this.list[i]);
+            }
+
+            this.list.ElementAdded += this.List_ElementAdded;
+            this.list.ElementRemoved += this.List_ElementRemoved;
+            this.list.ElementMoved += this.List_ElementMoved;
+            this.list.ElementRangeRemoved += this.List_ElementRangeRemoved;
+            this.sub = this.fullList.CreateSubscription(true,
+                    (s, p) => this.NotifyItemInserted(p),
+                    (s, p, c) => this.NotifyItemRangeInserted(p, c),
+                    (s, p1, p2) => this.NotifyItemMoved(p1, p2),
+                    (s, p, i) => this.NotifyItemRemoved(p),
+                    (s, p, c) => this.NotifyItemRangeRemoved(p, c.Count)
+                );
+        }
+
         private void List_ElementRangeRemoved(EventableCollection<ContactGroup> sender, int index, List<ContactGroup> items)
         {
 			// The groups are cleared only when the source is left empty; a partial range removal
@@ -243,7 +278,7 @@ namespace DalbeVo.Adapters
                     if (this.fullList[i] is ContactGroup)
                     {
                         --index;
-                        if (index <= 0) //When the item is found, insert it
+                        if (index < 0) //When the item is found, insert it
                         {
                             this.fullList.Insert(i, item);
                             break;

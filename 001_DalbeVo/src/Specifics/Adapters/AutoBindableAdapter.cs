@@ -3,6 +3,7 @@ using Android.Views;
 using DalbeVo.Specifics.ViewHolders;
 using Java.Lang;
 using System;
+using System.Linq;
 
 namespace DalbeVo.Specifics.Adapters
 {
@@ -121,12 +122,13 @@ namespace DalbeVo.Specifics.Adapters
 		public abstract void OnResume();
 
 		/// <summary>
-		/// The other factory is used for items no factory accepts; at least one factory is
-		/// required.
+		/// BaseType is used for items no factory accepts; CHVHs is the first factory and the
+		/// others follow it. At least one factory is required.
 		/// </summary>
-		protected AutoBindableAdapter(VHF otherFactory, params VHF[] factories)
+		protected AutoBindableAdapter(VHF BaseType = null, VHF CHVHs = null, params VHF[] factories)
 		{
-			other = otherFactory;
+			other = BaseType;
+			factories = CHVHs == null ? factories : factories.Prepend(CHVHs).ToArray();
 
 			if (factories == null)
 			{
