@@ -36,6 +36,7 @@ namespace Android.App
     public sealed class ServiceAttribute : Attribute
     {
         public string Label { get; set; }
+        public string Permission { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]

@@ -35,6 +35,10 @@ namespace Android.Content
 
         public virtual Resources Resources => new Resources();
 
+        /// <summary>The files folder in StandIn.Device.DataDirectory, created on first use.</summary>
+        public virtual Java.IO.File FilesDir =>
+            new Java.IO.File(System.IO.Directory.CreateDirectory(System.IO.Path.Combine(StandIn.Device.DataDirectory, "files")).FullName);
+
         public virtual Java.Lang.Object GetSystemService(string name) => StandIn.Components.GetSystemService(this, name);
 
         public Java.Lang.Object GetSystemService(Java.Lang.Class serviceClass)

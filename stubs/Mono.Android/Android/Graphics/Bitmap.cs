@@ -1,6 +1,7 @@
 // Stand-in for android.graphics.Bitmap and BitmapFactory. The stand-in device has no image codec:
 // a bitmap keeps the encoded bytes it was decoded from and the size that their PNG, JPEG, GIF or
-// BMP header gives, and compresses back to those bytes.
+// BMP header gives, and compresses back to those bytes. Turning, scaling and blurring change the size
+// only.
 using System;
 using System.IO;
 using System.Threading.Tasks;
@@ -9,7 +10,7 @@ namespace Android.Graphics
 {
     public sealed class Bitmap : Java.Lang.Object
     {
-        readonly byte[] encoded;
+        internal byte[] encoded;
 
         internal Bitmap(byte[] encoded, int width, int height)
         {
@@ -26,6 +27,17 @@ namespace Android.Graphics
 
         public void Recycle() => IsRecycled = true;
 
+        public static Bitmap CreateBitmap(int width, int height, Config config) => new Bitmap(new byte[0], width, height);
+
+        public static Bitmap CreateBitmap(Bitmap source, int x, int y, int width, int height, Matrix m, bool filter)
+        {
+            bool turned = m != null && m.Degrees % 180 != 0;
+            return new Bitmap(source.encoded, turned ? height : width, turned ? width : height);
+        }
+
+        public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter) =>
+            new Bitmap(src.encoded, dstWidth, dstHeight);
+
         public async Task<bool> CompressAsync(CompressFormat format, int quality, Stream stream)
         {
             await stream.WriteAsync(encoded, 0, encoded.Length);
@@ -40,6 +52,27 @@ namespace Android.Graphics
 
             public static CompressFormat Jpeg { get; } = new CompressFormat();
         }
+
+        public sealed class Config : Java.Lang.Object
+        {
+            Config()
+            {
+            }
+
+            public static Config Argb8888 { get; } = new Config();
+        }
+    }
+
+    /// <summary>Keeps the rotation it was given.</summary>
+    public class Matrix : Java.Lang.Object
+    {
+        internal float Degrees;
+
+        public bool PostRotate(float degrees)
+        {
+            Degrees += degrees;
+            return true;
+        }
     }
 
     public class BitmapFactory : Java.Lang.Object
@@ -51,6 +84,35 @@ namespace Android.Graphics
             Array.Copy(data, offset, bytes, 0, length);
             var size = ImageSize(bytes);
             return size == null ? null : new Bitmap(bytes, size.Value.Width, size.Value.Height);
+        }
+
+        /// <summary>Null when the file is missing or no image it knows; OutWidth/OutHeight get the
+        /// size after InSampleSize.</summary>
+        public static Bitmap DecodeFile(string pathName, Options opts)
+        {
+            var bytes = File.Exists(pathName) ? File.ReadAllBytes(pathName) : new byte[0];
+            var size = ImageSize(bytes);
+            if (size == null)
+                return null;
+            int sample = Math.Max(1, opts?.InSampleSize ?? 1);
+            int width = size.Value.Width / sample, height = size.Value.Height / sample;
+            if (opts != null)
+            {
+                opts.OutWidth = width;
+                opts.OutHeight = height;
+            }
+            return opts?.InJustDecodeBounds == true ? null : new Bitmap(bytes, width, height);
+        }
+
+        public class Options : Java.Lang.Object
+        {
+            public bool InJustDecodeBounds { get; set; }
+
+            public int InSampleSize { get; set; }
+
+            public int OutWidth { get; set; }
+
+            public int OutHeight { get; set; }
         }
 
         static (int Width, int Height)? ImageSize(byte[] b)

@@ -22,6 +22,26 @@ namespace Android.Media
         public bool SpeakerphoneOn { get; set; }
     }
 
+    /// <summary>The stand-in device reads no EXIF: every attribute has its default.</summary>
+    public class ExifInterface : Java.Lang.Object
+    {
+        public const string TagOrientation = "Orientation";
+
+        public ExifInterface(string filename)
+        {
+        }
+
+        public int GetAttributeInt(string tag, int defaultValue) => defaultValue;
+    }
+
+    public enum Orientation
+    {
+        Normal = 1,
+        Rotate180 = 3,
+        Rotate90 = 6,
+        Rotate270 = 8,
+    }
+
     public enum Mode
     {
         Normal = 0,

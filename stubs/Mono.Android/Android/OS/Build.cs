@@ -7,6 +7,8 @@ namespace Android.OS
 
         public static string Manufacturer => "unknown";
 
+        public static string Model => "generic";
+
         public class VERSION : Java.Lang.Object
         {
             public static BuildVersionCodes SdkInt => BuildVersionCodes.O;

@@ -14,6 +14,8 @@ namespace Android.Content.Res
 
         public float GetDimension(int id) => ResourceTable.ParseDimension(ResourceTable.Value(id));
 
+        public Android.Util.DisplayMetrics DisplayMetrics => new Android.Util.DisplayMetrics();
+
         public int GetIdentifier(string name, string defType, string defPackage) => ResourceTable.Id(defType, name);
 
         public AssetFileDescriptor OpenRawResourceFd(int id)
