@@ -19,6 +19,7 @@ using Android.Webkit;
 using Android.Widget;
 using DalbeVo.Activities;
 using DalbeVo.Adapters;
+using DalbeVo.BW.Requests;
 using DalbeVo.Utils;
 using DalbeVo.ViewHolders;
 using DalbeVo.ViewModels;
