@@ -16,6 +16,24 @@ namespace Start
     {
         public static void Main(string[] args)
         {
+            Configure(args);
+            var stop = new ManualResetEventSlim();
+            Console.CancelKeyPress += (s, e) =>
+            {
+                e.Cancel = true;
+                stop.Set();
+            };
+            Launch();
+            Console.WriteLine("started; Ctrl+C ends");
+            stop.Wait();
+            Host.Stop();
+        }
+
+        /// <summary>
+        /// Gives the device its folders and the server's CA certificate, and points the app at the server.
+        /// </summary>
+        public static void Configure(string[] args)
+        {
             string data = Path.GetFullPath(Setting(args, "--data", Path.Combine(Path.GetTempPath(), "dalbevo-device")));
             string ca = Setting(args, "--ca", Path.Combine(Path.GetTempPath(), "dalbevo-chatserver", "ca.crt"));
             Device.DataDirectory = Path.Combine(data, "data");
@@ -27,18 +45,15 @@ namespace Start
             File.Copy(ca, Path.Combine(Device.TrustStoreDirectory, "chatserver-ca.crt"), true);
             ChatClient.Host = Setting(args, "--host", "127.0.0.1");
             ChatClient.Port = int.Parse(Setting(args, "--port", "17070"));
+        }
 
-            var stop = new ManualResetEventSlim();
-            Console.CancelKeyPress += (s, e) =>
-            {
-                e.Cancel = true;
-                stop.Set();
-            };
+        /// <summary>
+        /// Creates the app and opens its launcher activity on the main looper.
+        /// </summary>
+        public static void Launch()
+        {
             Host.Start(typeof(ChatApplication).Assembly);
             Host.Launch();
-            Console.WriteLine("started; Ctrl+C ends");
-            stop.Wait();
-            Host.Stop();
         }
 
         private static string Setting(string[] args, string option, string fallback)
