@@ -2446,14 +2446,15 @@ namespace DalbeVo
                 };
 
                 // Sender 0 never reaches the open chat adapter. Only the adapter of the chat
-                // actually shown is touched.
-                if (senderId != 0 && initialized && adapter?.ChatId == chatId)
+                // actually shown is touched; a replaced entry is also replaced in the chat's last
+                // messages when the chat is not open.
+                if (senderId != 0 && initialized && (adapter?.ChatId == chatId || !mustAdd))
                 {
                     // With mustAdd false, the message replaces an entry that already exists under
                     // localId, so localId must be non-null here. Nothing is appended.
                     if (!mustAdd)
                     {
-                        var data = adapter.data.GetMessageByLocalId(localId.Value);
+                        var data = adapter?.data.GetMessageByLocalId(localId.Value);
                         if (Contacts.TryGetValue(chatId, out var contact))
                         {
                             lock (contact.LastMessages)
@@ -2489,11 +2490,18 @@ namespace DalbeVo
                             data.FileData = null;
                             data.QuoteData = quoteData;
                             data.IsForwarded = isForwarded;
+                            // The server id joins the open chat's index, which its statuses use.
+                            if (serverId != 0)
+                            {
+                                adapter.data.AssignServerId(localId.Value, serverId, date);
+                            }
                         }
                     }
                     else if (needNotification || adapter.data.MinDate <= date)
                     {
-                        adapter.data.Messages.Add(msg);
+                        // The chat's list may only change on the UI thread; a message from the
+                        // network comes on another.
+                        UIThreadDispatcher.Dispatch(() => adapter.data.Messages.Add(msg));
                     }
                 }
 
@@ -2577,8 +2585,8 @@ namespace DalbeVo
 
                         // LastMessages is capped at 20 entries by removing from index 0. When the
                         // new message is dated after the entry at index 0, the add runs later on
-                        // the UI thread, and the method returns before reaching the synchronous
-                        // add below.
+                        // the UI thread, and the method returns before reaching the uncapped add
+                        // below, which also runs on the UI thread (at once when called there).
                         if (mustAdd)
                         {
                             lock (cnt.LastMessages)
@@ -2597,7 +2605,13 @@ namespace DalbeVo
                                     return id;
                                 }
 
-                                cnt.LastMessages.Add(msg);
+                                UIThreadDispatcher.Dispatch(() =>
+                                {
+                                    lock (cnt.LastMessages)
+                                    {
+                                        cnt.LastMessages.Add(msg);
+                                    }
+                                });
                             }
                         }
                     }
@@ -2672,6 +2686,44 @@ namespace DalbeVo
                     }).Start();
                 }
             }
+        }
+
+        /// <summary>
+        /// Sends an own message that failed once more under its local id; it counts as pending
+        /// again, so a failed send leaves it to the resend after the next connect.
+        /// </summary>
+        public static void ResendMessage(ViewModels.Message message)
+        {
+            lock (locker)
+            {
+                Storage.UpdateLocalMessageStatus(message.Id, DeliveryStatus.Sending, DateTime.UtcNow);
+                unsendMessages++;
+            }
+
+            var msg = new ChatMessage
+            {
+                ChatId = message.ChatId,
+                CustomBinData = Google.Protobuf.ByteString.CopyFrom(message.BinData ?? new byte[0]),
+                CustomTextData = message.TextData ?? "",
+                Id = message.Id,
+                SenderId = OwnId,
+                Text = message.Text,
+                Timestamp = DateTime.UtcNow.ToFileTimeUtc(),
+                Type = message.Type,
+                QuoteData = message.QuoteData,
+                IsForwarded = message.IsForwarded
+            };
+            new Thread(() =>
+            {
+                try
+                {
+                    ChatClient.DoRequests(new Message {ChatMessage = msg}).Wait();
+                }
+                catch
+                {
+                    ChatClient_Disconnected();
+                }
+            }).Start();
         }
 
         public void OnActivityCreated(Activity activity, Bundle savedInstanceState)

@@ -447,6 +447,30 @@ namespace DalbeVo
             });
         }
 
+        /// <summary>
+        /// Has the server copy the file that it keeps under fileId (a file message of chatId) into
+        /// the target chat as a forwarded file message; localId is the copy's local id. Throws
+        /// unless the server forwarded it.
+        /// </summary>
+        public static async Task<ForwardFileResponse> ForwardFileAsync(long fileId, string fileName, long fileSize,
+            long chatId, long senderId, long targetChat, long localId, byte[] preview)
+        {
+            var response = (await RequestAsync(new Message
+            {
+                ForwardFileRequest = new ForwardFileRequest
+                {
+                    ChatId = chatId, MessageId = fileId, FileName = fileName ?? "", FileSize = fileSize, SenderId = senderId,
+                    TargetChat = targetChat, LocalMessage = localId, Preview = ByteString.CopyFrom(preview ?? new byte[0])
+                }
+            }))?.ForwardFileResponse;
+            if (response == null || !response.Success)
+            {
+                throw new TransferException(response?.Message ?? "Соединение с сервером прервано");
+            }
+
+            return response;
+        }
+
         private static Message ReceiveFor(Client<object> connection, Message.BodyOneofCase expected)
         {
             while (true)

@@ -259,6 +259,9 @@ namespace ChatServer
                 case Message.BodyOneofCase.StartFileDownloadRequest:
                     StartDownload(c, user, m.StartFileDownloadRequest);
                     break;
+                case Message.BodyOneofCase.ForwardFileRequest:
+                    ForwardFile(c, user, m.ForwardFileRequest);
+                    break;
                 case Message.BodyOneofCase.ConfirmFileChunk:
                     var download = transfers.FirstOrDefault(t => t.Id == m.ConfirmFileChunk.Id && t.Connection == c && t.Upload == null);
                     if (download != null)
@@ -953,6 +956,41 @@ namespace ChatServer
                     { Id = transfer.Id, Success = true, ChunkSize = transfer.ChunkSize }
             });
             SendNextChunk(transfer);
+        }
+
+        /// <summary>
+        /// A file that the user may load is copied into a chat of the user with another as a
+        /// forwarded file message; MessageId names the file.
+        /// </summary>
+        private void ForwardFile(Connection c, User user, ForwardFileRequest r)
+        {
+            var source = state.Messages.FirstOrDefault(x => x.Id == r.MessageId && (x.SenderId == user.Id || x.ChatId == user.Id));
+            var response = new ForwardFileResponse();
+            if (source == null || !File.Exists(FilePath(source.Id)))
+            {
+                response.Message = "Файл не найден на сервере";
+            }
+            else if (!Mutual(user, UserById(r.TargetChat)))
+            {
+                response.Message = "Нельзя отправить файл в этот чат";
+            }
+            else
+            {
+                long messageId = state.NextMessageId;
+                File.Copy(FilePath(source.Id), FilePath(messageId));
+                var stored = Deliver(new StoredMessage
+                {
+                    SenderId = user.Id, ChatId = r.TargetChat, ClientId = r.LocalMessage, Text = source.Text,
+                    CustomTextData = $"{new FileInfo(FilePath(messageId)).Length}:{messageId}", CustomBinData = source.CustomBinData,
+                    Type = source.Type, TimestampOrigin = Now(), IsForwarded = true
+                });
+                response.Success = true;
+                response.ServerId = stored.Id;
+                response.FileId = stored.Id;
+                response.Timestamp = stored.Timestamp;
+            }
+
+            c.Send(new Message { ForwardFileResponse = response });
         }
 
         private void SendNextChunk(Transfer transfer)

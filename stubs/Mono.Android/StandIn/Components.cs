@@ -36,6 +36,8 @@ namespace StandIn
                 return NotificationManager.Instance;
             if (name == Context.AudioService)
                 return Android.Media.AudioManager.Instance;
+            if (name == Context.ClipboardService)
+                return ClipboardManager.Instance;
             lock (systemServices)
             {
                 if (!systemServices.TryGetValue(name, out var service))
@@ -62,13 +64,31 @@ namespace StandIn
         {
             var type = intent.Component?.Class.Type ?? AppTypes.FirstOrDefault(t => typeof(Activity).IsAssignableFrom(t)
                 && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(intent.Action)));
-            return type ?? throw new ActivityNotFoundException("No Activity found to handle " + intent.Action);
+            return type;
         }
+
+        /// <summary>Intents that no app activity takes go to the device's other apps (a viewer, a file
+        /// picker), which show nothing: StandIn.Host lists them.</summary>
+        internal static readonly List<Intent> Outside = new List<Intent>();
+        internal static (Activity Activity, int RequestCode) OutsideRequest;
 
         internal static void StartActivity(Intent intent)
         {
             var type = ActivityType(intent);
+            if (type == null)
+            {
+                lock (Gate)
+                    Outside.Add(intent);
+                return;
+            }
             Post(() => Launch(type, intent));
+        }
+
+        internal static void StartActivityForResult(Activity activity, Intent intent, int requestCode)
+        {
+            lock (Gate)
+                OutsideRequest = (activity, requestCode);
+            StartActivity(intent);
         }
 
         // Android's order: the top one pauses, the new one is created, started and resumed, then the

@@ -180,6 +180,58 @@ namespace StandIn
             return activity.OnOptionsItemSelected(item);
         });
 
+        /// <summary>The drawable resource that the image view shows, or 0.</summary>
+        public static int ImageResource(ImageView view) => view.Drawable?.ResourceId ?? 0;
+
+        /// <summary>The context menu that the activity shows (View.ShowContextMenu), or null.</summary>
+        public static IMenu ContextMenu(Activity activity) => Run(() => activity.ContextMenu);
+
+        /// <summary>Selects a visible item of the activity's context menu, which then closes; false when
+        /// there is no such item or the activity did not handle it.</summary>
+        public static bool ClickContextMenuItem(Activity activity, int itemId) => Run(() =>
+        {
+            var item = (Menu.Item)activity.ContextMenu?.FindItem(itemId);
+            activity.ContextMenu = null;
+            return item != null && item.IsVisible && activity.OnContextItemSelected(item);
+        });
+
+        /// <summary>Clicks the item of a list dialog (AlertDialog.Builder.SetItems) that has this text.</summary>
+        public static void ClickDialogItem(Dialog dialog, string text) => Run(() =>
+        {
+            for (int i = 0; i < dialog.Content.ChildCount; i++)
+            {
+                if (dialog.Content.GetChildAt(i) is TextView item && item.Id == Android.Resource.Id.Text1 && item.Text == text)
+                {
+                    item.PerformClick();
+                    return;
+                }
+            }
+            throw new InvalidOperationException("The dialog has no item " + text);
+        });
+
+        /// <summary>The intents that went to the device's other apps (a viewer, a file picker), the first first.</summary>
+        public static IReadOnlyList<Intent> OutsideIntents
+        {
+            get
+            {
+                lock (Components.Gate)
+                    return Components.Outside.ToArray();
+            }
+        }
+
+        /// <summary>The other app answers the last StartActivityForResult: the activity gets
+        /// OnActivityResult on the main looper.</summary>
+        public static void AnswerOutsideRequest(Result resultCode, Intent data)
+        {
+            var (activity, requestCode) = Components.OutsideRequest;
+            Run(() => activity.OnActivityResult(requestCode, resultCode, data));
+        }
+
+        /// <summary>Swipes the row all the way in the direction (ItemTouchHelper.Left or Right), as a
+        /// finger would; false when the list's ItemTouchHelper does not let the row move that way.</summary>
+        public static bool SwipeRow(Android.Support.V7.Widget.RecyclerView.ViewHolder holder, int direction) =>
+            Run(() => Android.Support.V7.Widget.Helper.ItemTouchHelper.Swipe(holder, direction));
+
         /// <summary>Presses the back key of the resumed activity.</summary>
         public static void PressBack() => Run(() => ResumedActivity?.OnBackPressed());
 

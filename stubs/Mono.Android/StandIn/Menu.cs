@@ -28,6 +28,14 @@ namespace StandIn
 
             public int ItemId { get; }
 
+            public bool IsVisible { get; private set; } = true;
+
+            public IMenuItem SetVisible(bool visible)
+            {
+                IsVisible = visible;
+                return this;
+            }
+
             internal string Title { get; }
         }
     }

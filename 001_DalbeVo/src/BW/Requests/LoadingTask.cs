@@ -1,15 +1,26 @@
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using DalbeVo._UI;
+using Phoera.Binding;
 
 namespace DalbeVo.BW.Requests
 {
     /// <summary>
     /// A file transfer of one message (by its local id) that outlives the row that shows it: a row
     /// bound again finds it with GetForId and follows its events, which come on the UI thread.
+    /// While any transfer runs, LoadingService shows the data-transfer notification.
     /// </summary>
     public class LoadingTask
     {
+        private static readonly Dictionary<long, LoadingTask> running = new Dictionary<long, LoadingTask>();
+
+        private readonly CancellationTokenSource cancel = new CancellationTokenSource();
+        private int ended;
+
         /// <summary>
         /// (message id, is uploading, file size) once the work reported success.
         /// </summary>
@@ -35,24 +46,87 @@ namespace DalbeVo.BW.Requests
         /// </summary>
         public static LoadingTask GetForId(long id)
         {
-            // TODO(h8..h12): look id up in the registry of running tasks.
-            return null;
+            lock (running)
+            {
+                return running.TryGetValue(id, out var task) ? task : null;
+            }
         }
 
         /// <summary>
-        /// Runs work(progress, done, error, token) in the background as the task of message id.
+        /// Runs work(progress, done, error, token) in the background as the task of message id. The
+        /// first done or error is its end: the task leaves the registry and raises OnDone or OnError
+        /// together, so a row bound in between sees either the running task or the finished message.
+        /// A work that ends without either, or throws, ends in an error.
         /// </summary>
         public static LoadingTask StartTask(
             Func<Action<float>, Action<long, long>, Action<string>, CancellationToken, Task> work, bool isUploading,
             long id)
         {
-            // TODO(h8..h12): register under id, run work; progress → ProgressValue + OnProgress, done → OnDone(a, isUploading, b), error → OnError(isUploading, msg), all on the UI thread; unregister when it ends.
-            return new LoadingTask();
+            var task = new LoadingTask();
+            lock (running)
+            {
+                running[id] = task;
+                if (running.Count == 1)
+                {
+                    Application.Context.StartService(new Intent(Application.Context, typeof(LoadingService)));
+                }
+            }
+
+            void End(Action raise)
+            {
+                if (Interlocked.Exchange(ref task.ended, 1) == 1)
+                {
+                    return;
+                }
+
+                UIThreadDispatcher.Dispatch(() =>
+                {
+                    lock (running)
+                    {
+                        if (GetForId(id) == task)
+                        {
+                            running.Remove(id);
+                        }
+
+                        if (running.Count == 0)
+                        {
+                            Application.Context.StopService(new Intent(Application.Context, typeof(LoadingService)));
+                        }
+                    }
+
+                    raise();
+                });
+            }
+
+            void Error(string message) => End(() => task.OnError?.Invoke(isUploading, message));
+
+            Task.Run(async () =>
+            {
+                try
+                {
+                    await work(p =>
+                        {
+                            task.ProgressValue = p;
+                            UIThreadDispatcher.Dispatch(() => task.OnProgress?.Invoke(p));
+                        },
+                        (messageId, size) => End(() => task.OnDone?.Invoke(messageId, isUploading, size)),
+                        Error, task.cancel.Token);
+                }
+                catch (Exception)
+                {
+                }
+
+                Error(task.cancel.IsCancellationRequested ? "Передача отменена" : "Ошибка передачи файла");
+            });
+            return task;
         }
 
+        /// <summary>
+        /// Asks the work to stop; its end raises OnError(isUploading, ...).
+        /// </summary>
         public void Cancel()
         {
-            // TODO(h8..h12): cancel the token; the work's end raises OnError(isUploading, ...).
+            cancel.Cancel();
         }
     }
 }

@@ -9,13 +9,14 @@ using Android.Widget;
 
 namespace Android.App
 {
-    public class Activity : ContextThemeWrapper
+    public class Activity : ContextThemeWrapper, View.IOnCreateContextMenuListener
     {
         internal enum State { New, Created, Started, Resumed, Stopped, Destroyed }
 
         internal State LifeState;
         internal IMenu OptionsMenu;
         internal ActionMode CurrentActionMode;
+        internal IMenu ContextMenu;
         FrameLayout content;
         Window window;
 
@@ -79,6 +80,22 @@ namespace Android.App
         }
 
         public virtual void OnBackPressed() => Finish();
+
+        /// <summary>A view of this activity asks it for its context menu (View.ShowContextMenu).</summary>
+        public void RegisterForContextMenu(View view) => view.ContextMenuListener = this;
+
+        public virtual void OnCreateContextMenu(IContextMenu menu, View v, IContextMenuContextMenuInfo menuInfo)
+        {
+        }
+
+        public virtual bool OnContextItemSelected(IMenuItem item) => false;
+
+        /// <summary>An intent for another app of the device: StandIn.Host.AnswerOutsideRequest gives its result.</summary>
+        public void StartActivityForResult(Intent intent, int requestCode) => StandIn.Components.StartActivityForResult(this, intent, requestCode);
+
+        protected internal virtual void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+        }
 
         public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
 
@@ -146,5 +163,11 @@ namespace Android.App
             DispatchFragments(0);
             OnDestroy();
         }
+    }
+
+    public enum Result
+    {
+        Canceled = 0,
+        Ok = -1,
     }
 }

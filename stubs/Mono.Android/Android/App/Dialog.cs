@@ -55,7 +55,8 @@ namespace Android.App
         {
             readonly Context context;
             string title, message, positive, negative;
-            EventHandler<DialogClickEventArgs> onPositive, onNegative;
+            string[] items = new string[0];
+            EventHandler<DialogClickEventArgs> onPositive, onNegative, onItem;
 
             public Builder(Context context)
             {
@@ -76,6 +77,15 @@ namespace Android.App
 
             public Builder SetCancelable(bool cancelable) => this;
 
+            /// <summary>A list of items (android.R.id.text1 rows); a click on one calls the handler
+            /// with its index and closes the dialog.</summary>
+            public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> handler)
+            {
+                this.items = items;
+                onItem = handler;
+                return this;
+            }
+
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler)
             {
                 positive = text;
@@ -95,6 +105,17 @@ namespace Android.App
                 var dialog = new AlertDialog(context);
                 dialog.Content.AddView(new TextView(context) { Id = Android.Resource.Id.Title, Text = title });
                 dialog.Content.AddView(new TextView(context) { Id = Android.Resource.Id.Message, Text = message });
+                for (int i = 0; i < items.Length; i++)
+                {
+                    int which = i;
+                    var item = new TextView(context) { Id = Android.Resource.Id.Text1, Text = items[i] };
+                    item.Click += (s, e) =>
+                    {
+                        onItem?.Invoke(dialog, new DialogClickEventArgs(which));
+                        dialog.Dismiss();
+                    };
+                    dialog.Content.AddView(item);
+                }
                 AddButton(dialog, Android.Resource.Id.Button1, positive, onPositive, DialogButtonType.Positive);
                 AddButton(dialog, Android.Resource.Id.Button2, negative, onNegative, DialogButtonType.Negative);
                 return dialog;

@@ -11,6 +11,7 @@ namespace Android.Content
     public abstract class Context : Java.Lang.Object
     {
         public const string AudioService = "audio";
+        public const string ClipboardService = "clipboard";
         public const string ConnectivityService = "connectivity";
         public const string JobSchedulerService = "jobscheduler";
         public const string KeyguardService = "keyguard";
@@ -34,6 +35,8 @@ namespace Android.Content
         public virtual PackageManager PackageManager => new PackageManager();
 
         public virtual Resources Resources => new Resources();
+
+        public virtual ContentResolver ContentResolver => new ContentResolver();
 
         /// <summary>The files folder in StandIn.Device.DataDirectory, created on first use.</summary>
         public virtual Java.IO.File FilesDir =>
@@ -75,6 +78,16 @@ namespace Android.Content
 
         protected ContextWrapper()
         {
+        }
+    }
+
+    /// <summary>Opens the files that file URIs and the app's FileProvider URIs name.</summary>
+    public class ContentResolver : Java.Lang.Object
+    {
+        public System.IO.Stream OpenInputStream(Android.Net.Uri uri)
+        {
+            var path = uri.Scheme == "content" ? uri.Path.Substring(uri.Path.IndexOf("/files/") + "/files".Length) : uri.Path;
+            return System.IO.File.OpenRead(path);
         }
     }
 }

@@ -7,6 +7,7 @@ namespace Android.Content
 {
     public class Intent : Java.Lang.Object
     {
+        public const string ActionGetContent = "android.intent.action.GET_CONTENT";
         public const string ActionBootCompleted = "android.intent.action.BOOT_COMPLETED";
         public const string ActionMyPackageReplaced = "android.intent.action.MY_PACKAGE_REPLACED";
         public const string ActionSend = "android.intent.action.SEND";

@@ -14,6 +14,11 @@ namespace Android.Graphics
         }
     }
 
+    /// <summary>What a view draws on; the stand-in draws nothing.</summary>
+    public class Canvas : Java.Lang.Object
+    {
+    }
+
     public class Typeface : Java.Lang.Object
     {
         Typeface(TypefaceStyle style)

@@ -15,6 +15,14 @@ namespace Android.Net
 
         public static Uri Parse(string uriString) => new Uri(uriString);
 
+        public static Uri FromFile(Java.IO.File file) => new Uri(new System.Uri(file.AbsolutePath).AbsoluteUri);
+
+        public string Scheme => text.Contains(':') ? text.Substring(0, text.IndexOf(':')) : null;
+
+        public string Path => System.Uri.TryCreate(text, System.UriKind.Absolute, out var uri) ? System.Uri.UnescapeDataString(uri.AbsolutePath) : null;
+
+        public string LastPathSegment => Path?.Split('/', System.StringSplitOptions.RemoveEmptyEntries) is { Length: > 0 } parts ? parts[^1] : null;
+
         public override string ToString() => text;
     }
 

@@ -19,6 +19,10 @@ namespace Android.Views
     public interface IMenuItem : IJavaObject
     {
         int ItemId { get; }
+
+        bool IsVisible { get; }
+
+        IMenuItem SetVisible(bool visible);
     }
 
     public interface IContextMenu : IMenu

@@ -46,6 +46,8 @@ namespace Android.Views
 
         public float Alpha { get; set; } = 1f;
 
+        public float TranslationX { get; set; }
+
         public Drawable Background { get; set; }
 
         public ViewGroup.LayoutParams LayoutParameters { get; set; }
@@ -126,8 +128,24 @@ namespace Android.Views
         {
         }
 
-        /// <summary>No context menu is registered on the stand-in device, so none is shown.</summary>
-        public bool ShowContextMenu() => false;
+        internal IOnCreateContextMenuListener ContextMenuListener;
+
+        /// <summary>The nearest view up the tree that an activity registered (RegisterForContextMenu)
+        /// builds the menu; the activity shows it when it has items.</summary>
+        public bool ShowContextMenu()
+        {
+            for (var view = this; view != null; view = view.Parent as View)
+            {
+                if (view.ContextMenuListener is Android.App.Activity activity)
+                {
+                    var menu = new StandIn.Menu();
+                    activity.OnCreateContextMenu(menu, view, null);
+                    activity.ContextMenu = menu.Size() > 0 ? menu : null;
+                    return activity.ContextMenu != null;
+                }
+            }
+            return false;
+        }
 
         public ViewPropertyAnimator Animate() => new ViewPropertyAnimator(this);
 

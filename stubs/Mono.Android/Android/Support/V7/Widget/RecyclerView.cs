@@ -18,6 +18,7 @@ namespace Android.Support.V7.Widget
         Adapter adapter;
         LayoutManager layout;
         bool laidOut;
+        internal Helper.ItemTouchHelper TouchHelper;
 
         public RecyclerView(Context context) : base(context)
         {
