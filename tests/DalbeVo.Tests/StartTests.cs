@@ -24,6 +24,7 @@ namespace DalbeVo.Tests
         {
             Start.Program.Launch();
             Host.WaitUntil(() => Host.ResumedActivity is AuthActivity, 30000);
+            Assert.NotNull(SignedIn.Find<Android.Widget.EditText>(Resource.Id.auth_email));
             Assert.True(ChatApplication.Initialized);
             Assert.Equal(0, ChatApplication.OwnId);
         }

@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit.Sdk;
 
 namespace DalbeVo.Tests
@@ -92,8 +93,32 @@ namespace DalbeVo.Tests
             var output = new List<string>();
             var all = new[] { "--scenario", scenario, "--data", device, "--port", server.Port.ToString(), "--ca", server.CaFile, "--" }
                 .Concat(args).ToArray();
-            using (var process = Start("DalbeVo.Tests.dll", all, l => { lock (output) output.Add(l); }, l => { lock (output) output.Add(l); }))
+            var started = new TaskCompletionSource<Process>();
+            Action<string> add = l =>
             {
+                lock (output) output.Add(l);
+                if (l.StartsWith(AskLog))
+                {
+                    // The child waits on its stdin for the answer to AskServerLog.
+                    Task.Run(async () =>
+                    {
+                        string answer;
+                        try
+                        {
+                            answer = server.WaitForLog(l.Substring(AskLog.Length)).Groups[1].Value;
+                        }
+                        catch (XunitException)
+                        {
+                            answer = "";
+                        }
+
+                        (await started.Task).StandardInput.WriteLine(answer);
+                    });
+                }
+            };
+            using (var process = Start("DalbeVo.Tests.dll", all, add, l => { lock (output) output.Add(l); }))
+            {
+                started.SetResult(process);
                 bool ended = process.WaitForExit(180000);
                 if (!ended)
                 {
@@ -114,12 +139,26 @@ namespace DalbeVo.Tests
             }
         }
 
+        private const string AskLog = "?server-log ";
+
+        /// <summary>
+        /// In an app process that RunApp started: the first group of the first line of the server's
+        /// log that matches the pattern (e.g. the e-mailed confirmation code), waiting for it; ""
+        /// when none comes. The parent test process reads the log and answers.
+        /// </summary>
+        public static string AskServerLog(string pattern)
+        {
+            Console.WriteLine(AskLog + pattern);
+            return Console.ReadLine() ?? "";
+        }
+
         internal static Process Start(string assembly, string[] args, Action<string> output, Action<string> error)
         {
             var info = new ProcessStartInfo("dotnet")
             {
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
+                RedirectStandardInput = true,
                 UseShellExecute = false,
             };
             info.ArgumentList.Add("exec");

@@ -1,5 +1,7 @@
 // Stand-in for android.support.v4.view.PagerAdapter and ViewPager: the pager asks its adapter for
-// every page on its first layout pass (posted to the main looper) and keeps the current one.
+// every page on its first layout pass (posted to the main looper) and keeps the current one;
+// a change of the current one raises PageSelected.
+using System;
 using Android.Content;
 using Android.OS;
 using Android.Util;
@@ -19,6 +21,7 @@ namespace Android.Support.V4.View
     public class ViewPager : ViewGroup
     {
         PagerAdapter adapter;
+        int currentItem;
 
         public ViewPager(Context context) : base(context)
         {
@@ -28,7 +31,19 @@ namespace Android.Support.V4.View
         {
         }
 
-        public int CurrentItem { get; set; }
+        public int CurrentItem
+        {
+            get => currentItem;
+            set
+            {
+                if (currentItem == value)
+                    return;
+                currentItem = value;
+                PageSelected?.Invoke(this, new PageSelectedEventArgs(value));
+            }
+        }
+
+        public event EventHandler<PageSelectedEventArgs> PageSelected;
 
         public PagerAdapter Adapter
         {
@@ -37,7 +52,7 @@ namespace Android.Support.V4.View
             {
                 adapter = value;
                 RemoveAllViews();
-                CurrentItem = 0;
+                currentItem = 0;
                 var posted = value;
                 Looper.MainLooper.Post(() =>
                 {
@@ -46,6 +61,16 @@ namespace Android.Support.V4.View
                             posted.InstantiateItem(this, i);
                 }, 0);
             }
+        }
+
+        public class PageSelectedEventArgs : EventArgs
+        {
+            public PageSelectedEventArgs(int position)
+            {
+                Position = position;
+            }
+
+            public int Position { get; }
         }
     }
 }
