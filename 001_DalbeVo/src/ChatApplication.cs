@@ -2329,6 +2329,7 @@ namespace DalbeVo
                         if (firstOrDefault != null)
                         {
                             firstOrDefault.ServerId = serverId;
+                            firstOrDefault.SentDate = time;
                             firstOrDefault.DeliveryStatus = DeliveryStatus.SentToServer;
                         }
                     }

@@ -500,7 +500,8 @@ namespace DalbeVo.Activities
         {
             var chatId = ChatId;
             var type = preview != null ? ChatMessageType.FileWithPreview : ChatMessageType.File;
-            var fileData = new FileData { FileSize = bytes.Length };
+            var shown = preview == null ? null : BitmapFactory.DecodeByteArray(preview, 0, preview.Length);
+            var fileData = new FileData { FileSize = bytes.Length, PreviewWidth = shown?.Width, PreviewHeight = shown?.Height };
             var status = DeliveryStatus.Sending;
             var localId = ChatApplication.AddMessage(ChatApplication.OwnId, chatId, name, DateTime.UtcNow, 0, ref status,
                 preview, fileData.ToString(), type);

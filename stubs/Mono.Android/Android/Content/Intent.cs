@@ -16,6 +16,10 @@ namespace Android.Content
 
         Bundle extras;
 
+        public Intent()
+        {
+        }
+
         public Intent(string action)
         {
             Action = action;

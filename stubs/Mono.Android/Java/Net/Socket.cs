@@ -47,6 +47,8 @@ namespace Java.Net
         /// <summary>Connects within timeout milliseconds (0 waits for ever).</summary>
         public virtual void Connect(SocketAddress endpoint, int timeout)
         {
+            if (!StandIn.Device.NetworkConnected)
+                throw new IOException("Network is unreachable");
             var address = (InetSocketAddress)endpoint;
             var connecting = new System.Net.Sockets.Socket(SocketType.Stream, ProtocolType.Tcp);
             using (var cancel = new CancellationTokenSource(timeout > 0 ? timeout : Timeout.Infinite))

@@ -58,8 +58,14 @@ namespace Android.Support.V7.Widget
 
         public LayoutManager GetLayoutManager() => layout;
 
+        /// <summary>Every item is shown already; the row at the position comes into view again as a
+        /// reused view does when a list scrolls to it: recycled and bound anew.</summary>
         public void ScrollToPosition(int position)
         {
+            if (!laidOut || position < 0 || position >= holders.Count)
+                return;
+            adapter.OnViewRecycled(holders[position]);
+            adapter.OnBindViewHolder(holders[position], position);
         }
 
         public ViewHolder FindViewHolderForAdapterPosition(int position) => position >= 0 && position < holders.Count ? holders[position] : null;

@@ -1,0 +1,528 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Content;
+using Android.Support.V7.Widget;
+using Android.Views;
+using Android.Widget;
+using DalbeVo.Activities;
+using DalbeVo.BW.Requests;
+using DalbeVo.ViewHolders;
+using StandIn;
+using Xunit;
+
+namespace DalbeVo.Tests
+{
+    using Message = DalbeVo.ViewModels.Message;
+
+    /// <summary>
+    /// The chat screen's jobs, with two accounts (two devices) that are contacts of each other.
+    /// </summary>
+    public class ChatTests : IClassFixture<ChatServerProcess>
+    {
+        private readonly ChatServerProcess server;
+
+        public ChatTests(ChatServerProcess server)
+        {
+            this.server = server;
+        }
+
+        private static string Scenario(string method) => nameof(ChatTests) + "." + method;
+
+        /// <summary>
+        /// The first asks the second to be a contact, the second accepts in the chat's banner.
+        /// </summary>
+        private void MakeContacts(Account a, Account b)
+        {
+            Processes.RunApp(server, a.Device, Scenario(nameof(AskContact)), b.XChatId, b.Name);
+            Processes.RunApp(server, b.Device, Scenario(nameof(AcceptInChat)), a.XChatId);
+        }
+
+        /// <summary>
+        /// Two signed-in devices whose accounts have each other in their contact lists.
+        /// </summary>
+        private (Account A, Account B) Contacts()
+        {
+            var a = SignedIn.NewDevice(server, "Анна");
+            var b = SignedIn.NewDevice(server, "Борис");
+            MakeContacts(a, b);
+            return (a, b);
+        }
+
+        public static void AskContact(string[] args)
+        {
+            Start.Program.Launch();
+            Host.WaitUntil(() => ChatApplication.HaveConnection, 20000);
+            Ask(long.Parse(args[0]), args[1]);
+        }
+
+        private static void Ask(long id, string name)
+        {
+            ChatClient.DoRequests(new DalbeVo.Message { AddUserRequest = new AddUserRequest { XChatId = id.ToString(), Name = name } }).Wait();
+            Host.WaitUntil(() => ChatApplication.Contacts.TryGetValue(id, out var c) && c.Auth == UserAuth.Wait, 20000);
+        }
+
+        public static void AcceptInChat(string[] args)
+        {
+            long other = long.Parse(args[0]);
+            Start.Program.Launch();
+            Host.WaitUntil(() => ChatApplication.Contacts.TryGetValue(other, out var c) && c.Auth == UserAuth.Request, 20000);
+            var chat = OpenChat(other);
+            Host.Run(() =>
+            {
+                Assert.Equal(ViewStates.Visible, chat.FindViewById(Resource.Id.ll_system_message).Visibility);
+                chat.FindViewById(Resource.Id.btn_accept).PerformClick();
+            });
+            Host.WaitUntil(() => ChatApplication.Contacts[other].Auth == UserAuth.InContactList &&
+                                 chat.FindViewById(Resource.Id.ll_system_message).Visibility == ViewStates.Gone, 20000);
+        }
+
+        /// <summary>
+        /// Runs the two scenarios at once; each gets the other's id and a folder to meet in.
+        /// </summary>
+        private void Together(Account a, string scenarioA, Account b, string scenarioB)
+        {
+            var meet = Processes.NewFolder("meet");
+            var second = Task.Run(() => Processes.RunApp(server, b.Device, scenarioB, a.XChatId, meet));
+            Processes.RunApp(server, a.Device, scenarioA, b.XChatId, meet);
+            second.GetAwaiter().GetResult();
+        }
+
+        [Fact]
+        public void TextMessageReachesTheOtherAccountAndItsStatusesFollow()
+        {
+            var (a, b) = Contacts();
+            Together(a, Scenario(nameof(SendText)), b, Scenario(nameof(ReceiveText)));
+        }
+
+        public static void SendText(string[] args)
+        {
+            var chat = Launch(args);
+            Await(args[1], "b is live");
+            var status = Host.Run(() =>
+            {
+                Type(chat, "Привет, Борис");
+                var icon = FindRow(chat, "Привет, Борис").ItemView.FindViewById<ImageView>(Resource.Id.iv_status);
+                Assert.Equal(Resource.Drawable.sending, Host.ImageResource(icon));
+                return icon;
+            });
+            Host.WaitUntil(() => Host.ImageResource(status) == Resource.Drawable.delivered, 20000);
+            Tell(args[1], "a saw delivered");
+            Host.WaitUntil(() => Host.ImageResource(status) == Resource.Drawable.read, 20000);
+            Tell(args[1], "a saw read");
+        }
+
+        public static void ReceiveText(string[] args)
+        {
+            long other = long.Parse(args[0]);
+            Start.Program.Launch();
+            Host.WaitUntil(() => ChatApplication.HaveConnection, 20000);
+            Tell(args[1], "b is live");
+            Host.WaitUntil(() => Host.Notifications.ContainsKey(1), 30000);
+            Assert.Equal(1, ChatApplication.Contacts[other].UnreadAmount);
+            Assert.Contains(ChatApplication.Contacts[other], Host.Run(() => ChatApplication.Recent.ToList()));
+            Await(args[1], "a saw delivered");
+            Host.Run(() => Host.Notifications[1].ContentIntent.Send());
+            Host.WaitUntil(() => Host.ResumedActivity is ChatActivity, 20000);
+            var chat = (ChatActivity) Host.ResumedActivity;
+            Assert.Equal(other, chat.ChatId);
+            Row(chat, "Привет, Борис");
+            Host.WaitUntil(() => ChatApplication.Contacts[other].UnreadAmount == 0 && !Host.Notifications.ContainsKey(1));
+            Await(args[1], "a saw read");
+        }
+
+        [Fact]
+        public void ReplyQuotesTheMessageAndItsQuoteLeadsBackToIt()
+        {
+            var (a, b) = Contacts();
+            Processes.RunApp(server, a.Device, Scenario(nameof(Reply)), b.XChatId);
+            Processes.RunApp(server, b.Device, Scenario(nameof(SeeReply)), a.XChatId);
+        }
+
+        public static void Reply(string[] args)
+        {
+            var chat = Launch(args);
+            var asked = Sent(chat, "Когда встречаемся?");
+            Sent(chat, "Жду ответа");
+            Assert.True(Host.SwipeRow(asked, Android.Support.V7.Widget.Helper.ItemTouchHelper.Right));
+            Host.Run(() =>
+            {
+                Assert.Equal(ViewStates.Visible, chat.FindViewById(Resource.Id.ll_reply).Visibility);
+                Assert.Equal("Вы", chat.FindViewById<TextView>(Resource.Id.tv_reply_author).Text);
+            });
+            var answer = Sent(chat, "В пять");
+            Host.Run(() =>
+            {
+                Assert.Equal(ViewStates.Gone, chat.FindViewById(Resource.Id.ll_reply).Visibility);
+                Assert.Equal(ViewStates.Visible, answer.ItemView.FindViewById(Resource.Id.rl_quote).Visibility);
+                Assert.Equal("Когда встречаемся?", answer.ItemView.FindViewById<TextView>(Resource.Id.tv_quote_text).Text);
+                answer.ItemView.FindViewById(Resource.Id.rl_quote).PerformClick();
+            });
+            Host.WaitUntil(() => asked.CurrentModel.IsHighlighted);
+        }
+
+        public static void SeeReply(string[] args)
+        {
+            var chat = Launch(args);
+            var answer = Row(chat, "В пять");
+            Host.Run(() =>
+            {
+                Assert.Equal("Анна", answer.ItemView.FindViewById<TextView>(Resource.Id.tv_quote_author).Text);
+                Assert.Equal("Когда встречаемся?", answer.ItemView.FindViewById<TextView>(Resource.Id.tv_quote_text).Text);
+            });
+        }
+
+        [Fact]
+        public void ForwardedMessageArrivesMarkedInAnotherChat()
+        {
+            var (a, b) = Contacts();
+            var c = SignedIn.NewDevice(server, "Вера");
+            MakeContacts(a, c);
+            Processes.RunApp(server, b.Device, Scenario(nameof(SendTo)), a.XChatId, "Адрес: Лесная, 5");
+            Processes.RunApp(server, a.Device, Scenario(nameof(ForwardTo)), b.XChatId, "Вера");
+            Processes.RunApp(server, c.Device, Scenario(nameof(SeeForwarded)), a.XChatId);
+        }
+
+        public static void SendTo(string[] args) => Sent(Launch(args), args[1]);
+
+        public static void ForwardTo(string[] args)
+        {
+            var chat = Launch(args);
+            var row = Row(chat, "Адрес: Лесная, 5");
+            Host.Run(() => row.ItemView.PerformClick());
+            Assert.True(Host.ClickContextMenuItem(chat, Resource.Id.chat_forward));
+            Host.ClickDialogItem(Host.Dialogs.Last(), args[1]);
+            var target = ChatApplication.Contacts.Values.Single(x => x.Name == args[1]);
+            Host.WaitUntil(() => target.LastMessages.Any(m => m.IsForwarded && m.Text == "Адрес: Лесная, 5" &&
+                                                               m.DeliveryStatus == DeliveryStatus.SentToServer), 20000);
+        }
+
+        public static void SeeForwarded(string[] args)
+        {
+            var row = Row(Launch(args), "Адрес: Лесная, 5");
+            Host.Run(() => Assert.Equal(ViewStates.Visible, row.ItemView.FindViewById(Resource.Id.forwardMark).Visibility));
+        }
+
+        [Fact]
+        public void MessagesAreSelectedAndCopied()
+        {
+            var (a, b) = Contacts();
+            Processes.RunApp(server, a.Device, Scenario(nameof(SelectAndCopy)), b.XChatId);
+        }
+
+        public static void SelectAndCopy(string[] args)
+        {
+            var chat = Launch(args);
+            var first = Sent(chat, "раз");
+            var second = Sent(chat, "два");
+            string Clip() => ((ClipboardManager) chat.GetSystemService(Context.ClipboardService)).PrimaryClip.GetItemAt(0).Text;
+
+            Host.Run(() => first.ItemView.PerformClick());
+            Assert.True(Host.ClickContextMenuItem(chat, Resource.Id.chat_copy));
+            Assert.Equal("раз", Host.Run(Clip));
+
+            Host.Run(() =>
+            {
+                first.ItemView.PerformLongClick();
+                second.ItemView.PerformClick();
+                Assert.Equal("2", chat.getActionMode().Title);
+                Assert.True(chat.getActionMode().Menu.FindItem(Resource.Id.chat_copy).IsVisible);
+                Assert.False(chat.getActionMode().Menu.FindItem(Resource.Id.chat_reply).IsVisible);
+            });
+            Assert.True(Host.ClickMenuItem(chat, Resource.Id.chat_copy));
+            Host.Run(() =>
+            {
+                Assert.Null(chat.getActionMode());
+                Assert.Equal(first.CurrentModel.GetFullText() + "\r\n\r\n" + second.CurrentModel.GetFullText(), Clip());
+                Assert.EndsWith("\r\nдва", Clip());
+
+                first.ItemView.PerformLongClick();
+                Assert.NotNull(chat.getActionMode());
+                first.ItemView.PerformClick();
+                Assert.Null(chat.getActionMode());
+                Assert.Null(first.ItemView.Background);
+            });
+        }
+
+        [Fact]
+        public void RefusedMessageShowsItsErrorAndIsSentAgain()
+        {
+            var a = SignedIn.NewDevice(server, "Анна");
+            var b = SignedIn.NewDevice(server, "Борис");
+            Processes.RunApp(server, a.Device, Scenario(nameof(AskContact)), b.XChatId, b.Name);
+            Together(a, Scenario(nameof(SendRefused)), b, Scenario(nameof(AcceptLater)));
+        }
+
+        public static void SendRefused(string[] args)
+        {
+            var chat = Launch(args);
+            Type(chat, "Можно?");
+            var row = Row(chat, "Можно?");
+            var status = Host.Run(() => row.ItemView.FindViewById<ImageView>(Resource.Id.iv_status));
+            Host.WaitUntil(() => Host.ImageResource(status) == Resource.Drawable.error, 20000);
+            Tell(args[1], "refused");
+            Host.WaitUntil(() => ChatApplication.Contacts[long.Parse(args[0])].Auth == UserAuth.InContactList, 30000);
+            Host.Run(() => row.ItemView.PerformClick());
+            Assert.True(Host.ClickContextMenuItem(chat, Resource.Id.chat_resend));
+            Host.WaitUntil(() => Host.ImageResource(status) == Resource.Drawable.sent, 20000);
+        }
+
+        public static void AcceptLater(string[] args)
+        {
+            Await(args[1], "refused");
+            AcceptInChat(args);
+        }
+
+        [Fact]
+        public void UnsentMessagesAreResentOrCheckedAfterReconnecting()
+        {
+            var (a, b) = Contacts();
+            Processes.RunApp(server, a.Device, Scenario(nameof(SendOffline)), b.XChatId);
+        }
+
+        public static void SendOffline(string[] args)
+        {
+            var chat = Launch(args);
+            Host.SetNetwork(false);
+            Type(chat, "Свежее");
+            Type(chat, "Давнее");
+            BaseMessageViewHolder fresh = Row(chat, "Свежее"), old = Row(chat, "Давнее");
+            // Both sends have given up (a second try comes a second later).
+            Thread.Sleep(3000);
+            Assert.Equal(DeliveryStatus.Sending, fresh.CurrentModel.DeliveryStatus);
+            // The older one waited for more than three minutes: the server may have it, so it is asked about.
+            Storage.UpdateLocalMessageStatus(old.CurrentModel.Id, DeliveryStatus.Sending, DateTime.UtcNow.AddMinutes(-5));
+            Host.SetNetwork(true);
+            Host.WaitUntil(() => fresh.CurrentModel.DeliveryStatus == DeliveryStatus.SentToServer, 30000);
+            Host.WaitUntil(() => old.CurrentModel.DeliveryStatus == DeliveryStatus.Error, 30000);
+        }
+
+        [Fact]
+        public void OlderHistoryPagesInFromStorage()
+        {
+            var (a, b) = Contacts();
+            Processes.RunApp(server, a.Device, Scenario(nameof(PageHistory)), b.XChatId);
+        }
+
+        public static void PageHistory(string[] args)
+        {
+            var chat = Launch(args);
+            for (int i = 1; i <= 35; i++)
+            {
+                Type(chat, "№" + i);
+            }
+
+            Row(chat, "№35");
+            Host.Run(chat.Finish);
+            Assert.Equal(20, Host.Run(() => ChatApplication.Contacts[long.Parse(args[0])].LastMessages.Count));
+            chat = OpenChat(long.Parse(args[0]));
+            var list = chat.FindViewById<RecyclerView>(Resource.Id.rv_messages);
+            // Each scroll to the top brings the next older page.
+            Host.WaitUntil(() =>
+            {
+                list.ScrollToPosition(0);
+                return FindRow(chat, "№1") != null;
+            }, 20000);
+            Host.Run(() =>
+            {
+                var adapter = chat.GetAdapter(chat.ChatId);
+                Assert.Equal(35, adapter.ItemCount);
+                Assert.Equal(new[] { "№1", "№2", "№35" }, new[] { 0, 1, 34 }.Select(i => adapter.GetMessage(i).Text));
+            });
+        }
+
+        [Fact]
+        public void FileIsUploadedThenDownloadedAndOpened()
+        {
+            var (a, b) = Contacts();
+            Processes.RunApp(server, a.Device, Scenario(nameof(SendFile)), b.XChatId, "отчёт.pdf");
+            Processes.RunApp(server, b.Device, Scenario(nameof(DownloadFile)), a.XChatId, "отчёт.pdf");
+        }
+
+        /// <summary>
+        /// 200 kB that differ from byte to byte, so the chunks must come in order.
+        /// </summary>
+        private static byte[] Content(string name) => Enumerable.Range(0, 200000).Select(i => (byte) (i * 7 + name.Length)).ToArray();
+
+        /// <summary>
+        /// The other app picks the file, a real file in the device's storage.
+        /// </summary>
+        private static void Pick(ChatActivity chat, int button, string name, byte[] bytes)
+        {
+            var path = Path.Combine(Device.ExternalStorageDirectory, name);
+            File.WriteAllBytes(path, bytes);
+            Host.Run(() => chat.FindViewById(button).PerformClick());
+            Assert.Equal(Intent.ActionGetContent, Host.OutsideIntents.Last().Action);
+            Host.AnswerOutsideRequest(Android.App.Result.Ok, new Intent().SetData(Android.Net.Uri.FromFile(new Java.IO.File(path))));
+        }
+
+        public static void SendFile(string[] args)
+        {
+            var chat = Launch(args);
+            Pick(chat, Resource.Id.iv_attach_file, args[1], Content(args[1]));
+            var row = Row(chat, args[1]);
+            var status = Host.Run(() => row.ItemView.FindViewById<ImageView>(Resource.Id.iv_status));
+            Host.WaitUntil(() => Host.ImageResource(status) == Resource.Drawable.sent, 20000);
+            Host.Run(() =>
+            {
+                Assert.Null(LoadingTask.GetForId(row.CurrentModel.Id));
+                Assert.Equal("195.31 КБ", row.ItemView.FindViewById<TextView>(Resource.Id.message_file_size).Text);
+                Assert.Equal(Resource.Drawable.ic_chat_download, Host.ImageResource(row.ItemView.FindViewById<ImageView>(Resource.Id.message_image)));
+            });
+        }
+
+        public static void DownloadFile(string[] args)
+        {
+            var chat = Launch(args);
+            var row = Row(chat, args[1]);
+            bool serviceShown = false;
+            Host.Run(() =>
+            {
+                row.ItemView.FindViewById(Resource.Id.rl_message_container).PerformClick();
+                var task = LoadingTask.GetForId(row.CurrentModel.Id);
+                task.OnProgress += p => serviceShown |= Host.Services.Any(x => x is _UI.LoadingService) && Host.Notifications.ContainsKey(6);
+                Assert.NotNull(row.ItemView.FindViewById(Resource.Id.progressBar).Animation);
+            });
+            var icon = Host.Run(() => row.ItemView.FindViewById<ImageView>(Resource.Id.message_image));
+            Host.WaitUntil(() => Host.ImageResource(icon) == Resource.Drawable.ic_chat_download_complete, 20000);
+            Assert.True(serviceShown);
+            Host.WaitUntil(() => !Host.Notifications.ContainsKey(6));
+            var path = Path.Combine(Device.ExternalStorageDirectory, "Download", "XChat", args[1]);
+            Assert.Equal(Content(args[1]), File.ReadAllBytes(path));
+            Host.WaitUntil(() => Storage.GetLastMessages(chat.ChatId).Any(m => m.CustomTextData.Contains("\"Loaded\":true")));
+
+            Host.Run(() => row.ItemView.FindViewById(Resource.Id.rl_message_container).PerformClick());
+            var open = Host.OutsideIntents.Last();
+            Assert.Equal(Intent.ActionView, open.Action);
+            Assert.Equal("application/pdf", open.Type);
+            Assert.Equal(path, open.Data.Path.Substring("/files".Length));
+        }
+
+        [Fact]
+        public void PhotoShowsItsPreviewAndLoadsByItselfWhenTheSettingIsOn()
+        {
+            var (a, b) = Contacts();
+            Together(a, Scenario(nameof(SendPhoto)), b, Scenario(nameof(LoadPhotoByItself)));
+        }
+
+        /// <summary>
+        /// A PNG image of 800 x 600 as the stand-in device reads it.
+        /// </summary>
+        private static byte[] Photo()
+        {
+            var bytes = Content("photo.png");
+            new byte[] { 0x89, (byte) 'P', (byte) 'N', (byte) 'G', 13, 10, 26, 10, 0, 0, 0, 13, (byte) 'I', (byte) 'H', (byte) 'D', (byte) 'R', 0, 0, 3, 32, 0, 0, 2, 88 }
+                .CopyTo(bytes, 0);
+            return bytes;
+        }
+
+        public static void SendPhoto(string[] args)
+        {
+            var chat = Launch(args);
+            Await(args[1], "b is live");
+            Pick(chat, Resource.Id.iv_attach_photo, "море.png", Photo());
+            var row = Row(chat, "море.png");
+            Host.WaitUntil(() => row.CurrentModel.ServerId != 0 && row.CurrentModel.FileData.PreviewWidth > 0, 20000);
+            Host.Run(() => Assert.IsType<Android.Graphics.Drawables.BitmapDrawable>(
+                row.ItemView.FindViewById<ImageView>(Resource.Id.iv_message_photo).Drawable));
+        }
+
+        public static void LoadPhotoByItself(string[] args)
+        {
+            Start.Program.Launch();
+            Host.WaitUntil(() => ChatApplication.HaveConnection, 20000);
+            ChatApplication.ImageAutoLoadEnabled = true;
+            Tell(args[1], "b is live");
+            var path = Path.Combine(Device.ExternalStorageDirectory, "Download", "XChat", "море.png");
+            Host.WaitUntil(() => File.Exists(path) && Storage.GetLastMessages(long.Parse(args[0]))
+                .Any(m => m.CustomTextData.Contains("\"Loaded\":true")), 30000);
+            Assert.Equal(Photo(), File.ReadAllBytes(path));
+
+            var row = Row(OpenChat(long.Parse(args[0])), "море.png");
+            Host.Run(() =>
+            {
+                Assert.Equal(ViewStates.Gone, row.ItemView.FindViewById(Resource.Id.iv_message_photo_load).Visibility);
+                row.ItemView.FindViewById(Resource.Id.iv_message_photo).PerformClick();
+            });
+            Assert.Equal("image/png", Host.OutsideIntents.Last().Type);
+        }
+
+        // The scenarios' helpers -------------------------------------------------------------------
+
+        /// <summary>
+        /// Starts the app and opens the chat with the contact whose id is the first argument.
+        /// </summary>
+        private static ChatActivity Launch(string[] args)
+        {
+            Start.Program.Launch();
+            Host.WaitUntil(() => ChatApplication.HaveConnection, 20000);
+            return OpenChat(long.Parse(args[0]));
+        }
+
+        private static ChatActivity OpenChat(long chatId)
+        {
+            Host.Run(() => Host.Application.StartActivity(new Intent(Host.Application, typeof(ChatActivity))
+                .SetType(chatId.ToString()).AddFlags(ActivityFlags.NewTask)));
+            Host.WaitUntil(() => Host.ResumedActivity is ChatActivity c && c.ChatId == chatId);
+            return (ChatActivity) Host.ResumedActivity;
+        }
+
+        /// <summary>
+        /// Sends the text and waits until the server has it.
+        /// </summary>
+        private static BaseMessageViewHolder Sent(ChatActivity chat, string text)
+        {
+            Type(chat, text);
+            var row = Row(chat, text);
+            Host.WaitUntil(() => row.CurrentModel.ServerId != 0, 20000);
+            return row;
+        }
+
+        private static void Type(ChatActivity chat, string text)
+        {
+            Host.Run(() =>
+            {
+                chat.FindViewById<EditText>(Resource.Id.et_message).Text = text;
+                chat.FindViewById(Resource.Id.iv_send).PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// The row that shows the message with this text, the newest such, or null.
+        /// </summary>
+        private static BaseMessageViewHolder FindRow(ChatActivity chat, string text)
+        {
+            var list = chat.FindViewById<RecyclerView>(Resource.Id.rv_messages);
+            return Enumerable.Range(0, list.GetAdapter().ItemCount)
+                .Select(i => list.FindViewHolderForAdapterPosition(i) as BaseMessageViewHolder)
+                .LastOrDefault(h => h?.CurrentModel?.Text == text);
+        }
+
+        /// <summary>
+        /// The row that shows the message with this text, once it is there.
+        /// </summary>
+        private static BaseMessageViewHolder Row(ChatActivity chat, string text)
+        {
+            Host.WaitUntil(() => FindRow(chat, text) != null, 20000);
+            return Host.Run(() => FindRow(chat, text));
+        }
+
+        private static void Tell(string meet, string what) => File.WriteAllText(Path.Combine(meet, what), "");
+
+        private static void Await(string meet, string what)
+        {
+            var until = DateTime.UtcNow.AddSeconds(60);
+            while (!File.Exists(Path.Combine(meet, what)))
+            {
+                if (DateTime.UtcNow > until)
+                {
+                    throw new TimeoutException("waited in vain for: " + what);
+                }
+
+                Thread.Sleep(50);
+            }
+        }
+    }
+}
