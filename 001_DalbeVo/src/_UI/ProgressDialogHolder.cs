@@ -9,6 +9,7 @@ namespace DalbeVo._UI
     public class ProgressDialogHolder : IDisposable
     {
         private readonly string message;
+        private Dialog dialog;
 
         public ProgressDialogHolder(string message)
         {
@@ -17,12 +18,15 @@ namespace DalbeVo._UI
 
         public void Show(Activity activity)
         {
-            // TODO(h8..h12): show a non-cancelable progress dialog with message over activity.
+            Dispose();
+            dialog = new AlertDialog.Builder(activity).SetMessage(message).SetCancelable(false).Create();
+            dialog.Show();
         }
 
         public void Dispose()
         {
-            // TODO(h8..h12): dismiss the shown dialog, if any.
+            dialog?.Dismiss();
+            dialog = null;
         }
     }
 }

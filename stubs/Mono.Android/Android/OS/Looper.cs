@@ -58,6 +58,8 @@ namespace Android.OS
 
         void Loop()
         {
+            // As on a device, an await on the main thread continues there.
+            SynchronizationContext.SetSynchronizationContext(new MainContext());
             while (true)
             {
                 Action next;
@@ -115,6 +117,11 @@ namespace Android.OS
                 return best;
             wait = queue[best].Due - now;
             return -1;
+        }
+
+        sealed class MainContext : SynchronizationContext
+        {
+            public override void Post(SendOrPostCallback d, object state) => main.Post(() => d(state), 0);
         }
 
         /// <summary>Waits until no posted action is due or running; false on timeout.</summary>
