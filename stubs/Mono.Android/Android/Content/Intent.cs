@@ -12,6 +12,7 @@ namespace Android.Content
         public const string ActionSend = "android.intent.action.SEND";
         public const string ActionView = "android.intent.action.VIEW";
         public const string ExtraStream = "android.intent.extra.STREAM";
+        public const string ExtraText = "android.intent.extra.TEXT";
 
         Bundle extras;
 
