@@ -83,7 +83,9 @@ namespace StandIn
                     _ => new XElement(v.Value is int ? "int" : "long", new XAttribute("name", v.Key), new XAttribute("value", v.Value)),
                 }));
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
-                new XDocument(map).Save(path);
+                // Written whole and then put in place, as Android does, so an ended process leaves no half file.
+                new XDocument(map).Save(path + ".tmp");
+                System.IO.File.Move(path + ".tmp", path, true);
                 return true;
             }
         }

@@ -99,15 +99,20 @@ namespace Phoera.Binding.Collections
             if (old < 0)
                 return;
             var item = items[old];
-            items.RemoveAt(old);
-            watches.RemoveAt(old);
-            bool fits = (old == 0 || comparison(items[old - 1], item) <= 0)
-                        && (old == items.Count || comparison(item, items[old]) <= 0);
-            int index = fits ? old : FindIndex(item);
-            items.Insert(index, item);
-            watches.Insert(index, watch);
-            if (index != old)
+            // An element that still fits stays where it is, so the list is not touched under a
+            // caller that goes through it.
+            int index = old;
+            if ((old > 0 && comparison(items[old - 1], item) > 0)
+                || (old < items.Count - 1 && comparison(item, items[old + 1]) > 0))
+            {
+                items.RemoveAt(old);
+                watches.RemoveAt(old);
+                index = FindIndex(item);
+                items.Insert(index, item);
+                watches.Insert(index, watch);
                 RaiseMoved(old, index);
+            }
+
             RaiseChanged(index);
         }
     }
