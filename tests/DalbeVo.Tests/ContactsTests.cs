@@ -31,41 +31,12 @@ namespace DalbeVo.Tests
         private string Run(string device, string scenario, params object[] args) =>
             Processes.RunApp(server, device, nameof(ContactsTests) + "." + scenario, args.Select(a => a.ToString()).ToArray());
 
-        // Registers an account through the server and keeps its client certificate on the device.
-        private long SignIn(string device, string name)
-        {
-            string email = name + Guid.NewGuid().ToString("N") + "@example.org";
-            var session = Regex.Match(Run(device, nameof(Register), email, name), "SESSION=(\\w+)").Groups[1].Value;
-            var code = server.WaitForLog("confirmation code for " + Regex.Escape(email) + ": (\\d+)").Groups[1].Value;
-            return long.Parse(Regex.Match(Run(device, nameof(Confirm), email, code, session), "ID=(\\d+)").Groups[1].Value);
-        }
-
-        public static void Register(string[] args)
-        {
-            Host.Start(typeof(ChatApplication).Assembly);
-            var r = ChatClient.RequestAsync(new Message { RegisterUser = new RegisterUser { Email = args[0], Password = "pw", Name = args[1] } }).Result;
-            Console.WriteLine("SESSION=" + r.AuthRegResponse.AuthToken);
-        }
-
-        public static void Confirm(string[] args)
-        {
-            Host.Start(typeof(ChatApplication).Assembly);
-            var token = ChatClient.RequestAsync(new Message { ConfirmEmail = new ConfirmEmail { Email = args[0], Code = args[1], AuthToken = args[2] } }).Result;
-            var cert = ChatClient.RequestAsync(new Message { CSR = new CSR { Device = "test", Code = token.AuthRegResponse.AuthToken } }).Result.CertData;
-            ChatApplication.ConnectionCertificate = cert.Cert.ToByteArray();
-            ChatApplication.ConnectionKey = cert.Key.ToByteArray();
-            ChatApplication.OwnId = cert.Id;
-            Console.WriteLine("ID=" + cert.Id);
-        }
-
         /// <summary>Two signed-in devices whose users have each other in their lists.</summary>
         private (string A, long IdA, string B, long IdB) Friends()
         {
-            string a = Processes.NewFolder("device"), b = Processes.NewFolder("device");
-            long idA = SignIn(a, "anna"), idB = SignIn(b, "boris");
-            Run(a, nameof(AddContact), idB, UserAuth.Wait);
-            Run(b, nameof(AddContact), idA, UserAuth.InContactList);
-            return (a, idA, b, idB);
+            Account a = SignedIn.NewDevice(server, "anna"), b = SignedIn.NewDevice(server, "boris");
+            SignedIn.MakeContacts(server, a, b);
+            return (a.Device, a.Id, b.Device, b.Id);
         }
 
         private static void LaunchMain()
@@ -88,6 +59,26 @@ namespace DalbeVo.Tests
             return (T) Host.ResumedActivity;
         }
 
+        /// <summary>Shows the main screen's tab (chats, calls, contacts) and presses the floating button.</summary>
+        private static Activity Fab(int tab)
+        {
+            var main = Host.ResumedActivity;
+            Host.Run(() => main.FindViewById<Android.Support.V4.View.ViewPager>(Resource.Id.main_pager).CurrentItem = tab);
+            Click(main, Resource.Id.main_fab);
+            Host.WaitUntil(() => Host.ResumedActivity != main);
+            return Host.ResumedActivity;
+        }
+
+        /// <summary>The rows of a main screen tab.</summary>
+        private static View[] Rows(Activity main, int tab) => Host.Run(() =>
+        {
+            var list = ((ViewGroup) main.FindViewById<ViewGroup>(Resource.Id.main_pager).GetChildAt(tab))
+                .FindViewById<RecyclerView>(Resource.Id.recyclerView1);
+            return Enumerable.Range(0, list.ChildCount).Select(list.GetChildAt).ToArray();
+        });
+
+        private static string RowText(View row, int id) => Host.Run(() => row.FindViewById<TextView>(id)?.Text);
+
         private static void Type(Activity activity, int id, string text) =>
             Host.Run(() => activity.FindViewById<EditText>(id).Text = text);
 
@@ -98,8 +89,10 @@ namespace DalbeVo.Tests
         [Fact]
         public void AddingAContactAsksTheOtherUserWhoseAddingAuthorises()
         {
-            var (a, _, b, idB) = Friends();
-            Run(a, nameof(Authorised), idB);
+            Account a = SignedIn.NewDevice(server, "anna"), b = SignedIn.NewDevice(server, "boris");
+            Run(a.Device, nameof(AddContact), b.Id, UserAuth.Wait);
+            Run(b.Device, nameof(AddContact), a.Id, UserAuth.InContactList);
+            Run(a.Device, nameof(Authorised), b.Id);
         }
 
         /// <summary>Adds the user (args[0]) through AddContactActivity and waits for the given UserAuth.</summary>
@@ -115,7 +108,7 @@ namespace DalbeVo.Tests
                 Assert.Equal(id, ChatApplication.Recent[0].Id);
             }
 
-            var add = Open<AddContactActivity>(new Intent(Host.Application, typeof(AddContactActivity)));
+            var add = (AddContactActivity) Fab(2);
             Type(add, Resource.Id.etContactId, "1");
             Click(add, Resource.Id.btAddContact);
             Host.WaitUntil(() => Text(add, Resource.Id.tvAddContactError) == "Пользователь не найден" && Host.Dialogs.Count == 0, 20000);
@@ -131,6 +124,46 @@ namespace DalbeVo.Tests
         {
             long id = long.Parse(args[0]);
             LaunchWithFriend(id);
+        }
+
+        [Fact]
+        public void MainTabsListChatsCallsAndGroupedContacts()
+        {
+            var (a, idA, _, idB) = Friends();
+            var c = SignedIn.NewDevice(server, "clara");
+            Processes.RunApp(server, c.Device, nameof(SignedIn) + "." + nameof(SignedIn.AddContactScenario), idA.ToString());
+            Run(a, nameof(Tabs), idB, c.Id);
+        }
+
+        public static void Tabs(string[] args)
+        {
+            long idB = long.Parse(args[0]), idC = long.Parse(args[1]);
+            LaunchWithFriend(idB);
+            Host.WaitUntil(() => ChatApplication.GetContactAuth(idC) == UserAuth.Request, 20000);
+            var main = Host.ResumedActivity;
+            Host.Run(() => ChatApplication.AddCallEntry(idB, CallType.Missed, DateTime.UtcNow, null));
+
+            // Chats: the one who asks, with no messages yet, shows with the request icon.
+            Host.WaitUntil(() => Rows(main, 0).Length == 1);
+            Assert.Equal("clara", RowText(Rows(main, 0)[0], Resource.Id.tv_name));
+            Assert.Equal(ViewStates.Visible, Rows(main, 0)[0].FindViewById<View>(Resource.Id.iv_auth_status).Visibility);
+
+            // Calls, then the contacts under their group.
+            Host.WaitUntil(() => Rows(main, 1).Length == 1 && Rows(main, 2).Length == 3);
+            Assert.Equal("Контакты (2)", RowText(Rows(main, 2)[0], Resource.Id.tv_header));
+            var contacts = Rows(main, 2);
+            Assert.Equal(new[] { "boris", "clara" }, contacts.Skip(1).Select(r => RowText(r, Resource.Id.tv_name)));
+            Assert.Equal(ViewStates.Gone, contacts[1].FindViewById<View>(Resource.Id.iv_auth_status).Visibility);
+
+            Assert.Equal("ContactsDefault", Fab(0).Intent.GetStringExtra("SearchAction"));
+            Host.PressBack();
+            Host.WaitUntil(() => Host.ResumedActivity == main);
+            var calls = Fab(1);
+            Assert.Equal("CallsFromContactList", calls.Intent.GetStringExtra("SearchAction"));
+            Assert.Equal(1, Host.Run(() => calls.FindViewById<RecyclerView>(Resource.Id.rvSearch).ChildCount));
+            Host.PressBack();
+            Host.WaitUntil(() => Host.ResumedActivity == main);
+            Assert.IsType<AddContactActivity>(Fab(2));
         }
 
         [Fact]
