@@ -69,7 +69,7 @@ namespace DalbeVo.Tests
             long other = long.Parse(args[0]);
             Start.Program.Launch();
             Host.WaitUntil(() => ChatApplication.Contacts.TryGetValue(other, out var c) && c.Auth == UserAuth.Request, 20000);
-            var chat = OpenChat(other);
+            var chat = OpenChat(other, 0);
             Host.Run(() =>
             {
                 Assert.Equal(ViewStates.Visible, chat.FindViewById(Resource.Id.ll_system_message).Visibility);
@@ -311,10 +311,9 @@ namespace DalbeVo.Tests
             var chat = Launch(args);
             for (int i = 1; i <= 35; i++)
             {
-                Type(chat, "№" + i);
+                Sent(chat, "№" + i);
             }
 
-            Row(chat, "№35");
             Host.Run(chat.Finish);
             Assert.Equal(20, Host.Run(() => ChatApplication.Contacts[long.Parse(args[0])].LastMessages.Count));
             chat = OpenChat(long.Parse(args[0]));
@@ -461,10 +460,23 @@ namespace DalbeVo.Tests
             return OpenChat(long.Parse(args[0]));
         }
 
-        private static ChatActivity OpenChat(long chatId)
+        /// <summary>
+        /// Taps the contact's row in a tab of the main screen (0 chats, 2 contacts), which opens the chat.
+        /// </summary>
+        private static ChatActivity OpenChat(long chatId, int tab = 2)
         {
-            Host.Run(() => Host.Application.StartActivity(new Intent(Host.Application, typeof(ChatActivity))
-                .SetType(chatId.ToString()).AddFlags(ActivityFlags.NewTask)));
+            Host.WaitUntil(() => Host.ResumedActivity is MainActivity && ChatApplication.Contacts.ContainsKey(chatId), 30000);
+            var main = Host.ResumedActivity;
+            View ContactRow() => Host.Run(() =>
+            {
+                main.FindViewById<Android.Support.V4.View.ViewPager>(Resource.Id.main_pager).CurrentItem = tab;
+                var list = ((ViewGroup) main.FindViewById<ViewGroup>(Resource.Id.main_pager).GetChildAt(tab))
+                    .FindViewById<RecyclerView>(Resource.Id.recyclerView1);
+                return Enumerable.Range(0, list.ChildCount).Select(list.GetChildAt)
+                    .FirstOrDefault(r => r.FindViewById<TextView>(Resource.Id.tv_name)?.Text == ChatApplication.Contacts[chatId].Name);
+            });
+            Host.WaitUntil(() => ContactRow() != null, 20000);
+            Host.Run(() => ContactRow().PerformClick());
             Host.WaitUntil(() => Host.ResumedActivity is ChatActivity c && c.ChatId == chatId);
             return (ChatActivity) Host.ResumedActivity;
         }

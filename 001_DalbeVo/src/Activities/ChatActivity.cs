@@ -18,6 +18,7 @@ using DalbeVo.Utils;
 using DalbeVo.ViewHolders;
 using DalbeVo.ViewModels;
 using Google.Protobuf;
+using Phoera.Binding.Collections;
 using Phoera.Binding.Object;
 
 namespace DalbeVo.Activities
@@ -56,6 +57,7 @@ namespace DalbeVo.Activities
         private View btnAccept;
         private View btnDecline;
         private BindingSubscription<string> nameSub;
+        private EventableCollectionEventsSubscription<Message> lastMessagesSub;
         private bool resumed;
 
         /// <summary>
@@ -80,6 +82,10 @@ namespace DalbeVo.Activities
             list = FindViewById<RecyclerView>(Resource.Id.rv_messages);
             list.SetLayoutManager(layoutManager = new LinearLayoutManager(this));
             ChatApplication.CurrentChat = adapter = MessagePartitionerAdapter.CreateAdapter(this, ChatId);
+            // A message that came while the chat opened joins the chat's last messages after the
+            // adapter copied them: it is taken from there.
+            lastMessagesSub = ChatApplication.Contacts[ChatId].LastMessages.CreateSubscription(true,
+                (l, i) => TakeLate(l, i, 1), (l, i, c) => TakeLate(l, i, c));
             list.SetAdapter(adapter);
             list.ScrollToPosition(adapter.ItemCount - 1);
             RegisterForContextMenu(list);
@@ -107,6 +113,18 @@ namespace DalbeVo.Activities
             InitSystemMessage(ChatApplication.GetContactAuth(ChatId));
         }
 
+        private void TakeLate(EventableCollection<Message> lastMessages, int index, int count)
+        {
+            for (int i = index; i < index + count && i < lastMessages.Count; i++)
+            {
+                var message = lastMessages[i];
+                if (adapter.data.GetMessageByLocalId(message.Id) == null && adapter.data.MinDate <= message.SentDate)
+                {
+                    adapter.data.Messages.Add(message);
+                }
+            }
+        }
+
         protected override void OnResume()
         {
             base.OnResume();
@@ -127,6 +145,7 @@ namespace DalbeVo.Activities
         {
             base.OnDestroy();
             nameSub?.Dispose();
+            lastMessagesSub?.Dispose();
             if (CurrentChat == this)
             {
                 CurrentChat = null;
