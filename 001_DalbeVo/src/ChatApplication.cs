@@ -2517,16 +2517,8 @@ namespace DalbeVo
                 {
                     if (status != DeliveryStatus.ReadByClient)
                     {
-                        needAddUnread = true;
-
-                        // Chat 0 and sender 0 are never recorded as unread in storage.
-                        if (chatId != 0 && senderId != 0)
-                        {
-                            Storage.AddUnreadMessage(chatId, serverId);
-                        }
-
                         // NewMessageRecieved lets the open chat claim the message, which is then
-                        // treated as read at once.
+                        // treated as read at once, so it does not count as unread.
                         if (chatId != 0 && senderId != 0 && curChat?.ChatId == chatId &&
                             curChat.NewMessageRecieved())
                         {
@@ -2534,6 +2526,14 @@ namespace DalbeVo
                         }
                         else
                         {
+                            needAddUnread = true;
+
+                            // Chat 0 and sender 0 are never recorded as unread in storage.
+                            if (chatId != 0 && senderId != 0)
+                            {
+                                Storage.AddUnreadMessage(chatId, serverId);
+                            }
+
                             // A burned message from someone else goes into the call log as a
                             // missed call and does not raise a message notification.
                             if (type == ChatMessageType.MissedCall)

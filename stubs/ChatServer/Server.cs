@@ -771,6 +771,7 @@ namespace ChatServer
         /// </summary>
         private void UpdateDeliveryStatus(User user, UpdateDeliveryStatus r)
         {
+            Log($"user {user.Id} reports {r.Status}: {string.Join(",", r.Ids)}");
             if (r.Status != DeliveryStatus.SentToClient && r.Status != DeliveryStatus.ReadByClient)
             {
                 return;

@@ -448,6 +448,141 @@ namespace DalbeVo.Tests
             Assert.Equal("image/png", Host.OutsideIntents.Last().Type);
         }
 
+        // The rules the jobs rest on ---------------------------------------------------------------
+
+        [Fact]
+        public void DeliveryStatusOnlyMovesForward()
+        {
+            var message = new Message();
+            message.DeliveryStatus = DeliveryStatus.Sending;
+            message.DeliveryStatus = DeliveryStatus.SentToClient;
+            message.DeliveryStatus = DeliveryStatus.Sending;
+            message.DeliveryStatus = DeliveryStatus.Unknown;
+            Assert.Equal(DeliveryStatus.SentToClient, message.DeliveryStatus);
+            message.DeliveryStatus = DeliveryStatus.ReadByClient;
+            message.DeliveryStatus = DeliveryStatus.SentToClient;
+            Assert.Equal(DeliveryStatus.ReadByClient, message.DeliveryStatus);
+            message.DeliveryStatus = DeliveryStatus.Error;
+            Assert.Equal(DeliveryStatus.Error, message.DeliveryStatus);
+        }
+
+        [Fact]
+        public void FileDataFallsBackToSizeAndFileIdOrPath()
+        {
+            var remote = new Message { TextData = "2048:17" }.FileData;
+            Assert.Equal((2048L, 17L, false), (remote.FileSize, remote.FileId, remote.Loaded));
+            var local = new Message { TextData = "10:/sdcard/Download/XChat/a:b.txt" }.FileData;
+            Assert.Equal((10L, "/sdcard/Download/XChat/a:b.txt", true), (local.FileSize, local.FilePath, local.Loaded));
+            var json = new Message { TextData = new ViewModels.FileData { FileId = 5, FileSize = 7, PreviewWidth = 3 }.ToString() }.FileData;
+            Assert.Equal((5L, 7L, 3), (json.FileId, json.FileSize, json.PreviewWidth.Value));
+        }
+
+        [Fact]
+        public void ChatMessageCollectionUpdatesStatusesByLocalAndServerId()
+        {
+            var start = new DateTime(2024, 5, 1, 10, 0, 0, DateTimeKind.Utc);
+            var sent = new Message { Id = 1, SentDate = start.AddMinutes(1), DeliveryStatus = DeliveryStatus.Sending };
+            var got = new Message { Id = 2, ServerId = 50, SentDate = start.AddMinutes(2), DeliveryStatus = DeliveryStatus.SentToServer };
+            var list = Adapters.MessagePartitionerAdapter.CreateSortedListTemplate();
+            list.AddRange(new[] { got, sent });
+            var data = new ChatMessageCollection(list);
+
+            data.UpdateStatus(50, DeliveryStatus.SentToClient);
+            data.UpdateStatus(1, DeliveryStatus.ReadByClient);
+            Assert.Equal((DeliveryStatus.SentToClient, DeliveryStatus.Sending), (got.DeliveryStatus, sent.DeliveryStatus));
+
+            data.UpdateLocalStatus(1, DeliveryStatus.Error, null);
+            Assert.Equal(DeliveryStatus.Error, sent.DeliveryStatus);
+            data.AssignServerId(1, 60, start.AddMinutes(3));
+            data.UpdateStatus(60, DeliveryStatus.ReadByClient);
+            Assert.Equal((60L, DeliveryStatus.ReadByClient), (sent.ServerId, sent.DeliveryStatus));
+            Assert.Equal(new[] { got, sent }, list);
+
+            var older = new Message { Id = 3, ServerId = 40, SentDate = start };
+            list.Add(older);
+            Assert.Same(older, data.GetMessageByServerId(40));
+            Assert.Equal(start, data.MinDate);
+            list.Remove(older);
+            Assert.Null(data.GetMessageByLocalId(3));
+            Assert.Equal(start.AddMinutes(2), data.MinDate);
+        }
+
+        [Fact]
+        public void AddMessageCountsUnreadNotifiesAndKeepsRecent()
+        {
+            var (a, b) = Contacts();
+            Processes.RunApp(server, b.Device, Scenario(nameof(UnreadAndRecent)), a.XChatId);
+        }
+
+        public static void UnreadAndRecent(string[] args)
+        {
+            long other = long.Parse(args[0]);
+            Start.Program.Launch();
+            Host.WaitUntil(() => Host.ResumedActivity is MainActivity && ChatApplication.Contacts.ContainsKey(other), 30000);
+            var contact = ChatApplication.Contacts[other];
+            var now = DateTime.UtcNow;
+            DeliveryStatus Add(long sender, int minutes, long serverId, DeliveryStatus status, ChatMessageType type = ChatMessageType.Text)
+            {
+                ChatApplication.AddMessage(sender, other, "№" + serverId, now.AddMinutes(minutes), serverId, ref status, type: type);
+                return status;
+            }
+
+            // From the other one into a closed chat: delivered, unread, notified, and the chat joins Recent.
+            Assert.Equal(DeliveryStatus.SentToClient, Add(other, 0, 900001, DeliveryStatus.SentToServer));
+            Host.WaitUntil(() => ChatApplication.Recent.Contains(contact) && Host.Notifications.ContainsKey(1));
+            // Neither one already read, nor an own one, counts; an older one leaves the last date.
+            Assert.Equal(DeliveryStatus.ReadByClient, Add(other, -60, 900002, DeliveryStatus.ReadByClient));
+            Assert.Equal(DeliveryStatus.Sending, Add(ChatApplication.OwnId, 1, 0, DeliveryStatus.Sending));
+            Add(other, -30, 900003, DeliveryStatus.SentToServer);
+            Assert.Equal((2, 2, now.AddMinutes(1)), (contact.UnreadAmount, Storage.GetUnreadAmount(other), contact.LastMessageDate));
+
+            // A missed call goes to the call log instead of the notification.
+            Host.Run(() => ChatApplication.CurrentApp.ClearMessageNotification());
+            Add(other, 2, 900004, DeliveryStatus.SentToServer, ChatMessageType.MissedCall);
+            Assert.Contains(Storage.GetCallMessages(), c => c.ChatId == other && c.Direction == CallType.Missed);
+            Assert.False(Host.Notifications.ContainsKey(1));
+
+            // The chat in front claims a new message: read at once, so not unread.
+            var chat = OpenChat(other, 0);
+            Host.WaitUntil(() => contact.UnreadAmount == 0 && Storage.GetUnreadAmount(other) == 0);
+            Assert.Equal(DeliveryStatus.ReadByClient, Add(other, 3, 900005, DeliveryStatus.SentToServer));
+            Row(chat, "№900005");
+            Assert.Equal((0, 0), (contact.UnreadAmount, Storage.GetUnreadAmount(other)));
+            Assert.False(Host.Notifications.ContainsKey(1));
+        }
+
+        [Fact]
+        public void ABatchIsReportedOneReportAStatus()
+        {
+            var (a, b) = Contacts();
+            var c = SignedIn.NewDevice(server, "Вера");
+            MakeContacts(c, b);
+            Processes.RunApp(server, a.Device, Scenario(nameof(SendTo)), b.XChatId, "раз");
+            Processes.RunApp(server, a.Device, Scenario(nameof(SendTo)), b.XChatId, "два");
+            Processes.RunApp(server, c.Device, Scenario(nameof(SendTo)), b.XChatId, "от Веры");
+            var meet = Processes.NewFolder("meet");
+            var run = Task.Run(() => Processes.RunApp(server, b.Device, Scenario(nameof(ReadOneChatOfABatch)), a.XChatId, c.XChatId, meet));
+            server.WaitForLog($@"user {b.Id} reports ReadByClient: \d+,\d+$");
+            server.WaitForLog($@"user {b.Id} reports SentToClient: \d+$");
+            Tell(meet, "reported");
+            run.GetAwaiter().GetResult();
+        }
+
+        /// <summary>
+        /// Offline, the chat with the first contact is opened; then the batch comes.
+        /// </summary>
+        public static void ReadOneChatOfABatch(string[] args)
+        {
+            long first = long.Parse(args[0]), second = long.Parse(args[1]);
+            Device.NetworkConnected = false;
+            Start.Program.Launch();
+            var chat = OpenChat(first);
+            Host.SetNetwork(true);
+            Row(chat, "два");
+            Host.WaitUntil(() => ChatApplication.Contacts[second].UnreadAmount == 1, 20000);
+            Await(args[2], "reported");
+        }
+
         // The scenarios' helpers -------------------------------------------------------------------
 
         /// <summary>
