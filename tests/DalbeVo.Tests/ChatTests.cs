@@ -397,6 +397,39 @@ namespace DalbeVo.Tests
             Assert.Equal(Intent.ActionView, open.Action);
             Assert.Equal("application/pdf", open.Type);
             Assert.Equal(path, open.Data.Path.Substring("/files".Length));
+
+            // Forwarded, the server copies the file it keeps into the chat.
+            Host.Run(() => row.ItemView.PerformClick());
+            Assert.True(Host.ClickContextMenuItem(chat, Resource.Id.chat_forward));
+            Host.ClickDialogItem(Host.Dialogs.Last(), "Анна");
+            Host.WaitUntil(() => Storage.GetLastMessages(chat.ChatId).Any(m => m.IsForwarded && m.Text == args[1] &&
+                m.ServerId != 0 && m.Status == DeliveryStatus.SentToServer && m.CustomTextData.Contains("\"FileId\":" + m.ServerId)), 20000);
+        }
+
+        [Fact]
+        public void FileSharedByAnotherAppIsSentIntoTheChosenChat()
+        {
+            var (a, b) = Contacts();
+            Processes.RunApp(server, a.Device, Scenario(nameof(ShareFile)), b.XChatId);
+        }
+
+        public static void ShareFile(string[] args)
+        {
+            long other = long.Parse(args[0]);
+            Start.Program.Launch();
+            Host.WaitUntil(() => Host.ResumedActivity is MainActivity && ChatApplication.Contacts.ContainsKey(other), 30000);
+            var path = Path.Combine(Device.ExternalStorageDirectory, "план.pdf");
+            File.WriteAllBytes(path, Content("план.pdf"));
+            Host.Run(() => Host.Application.StartActivity(new Intent(Host.Application, typeof(SplashActivity))
+                .SetAction(Intent.ActionSend).SetType("application/pdf")
+                .PutExtra(Intent.ExtraStream, Android.Net.Uri.FromFile(new Java.IO.File(path))).AddFlags(ActivityFlags.NewTask)));
+            Host.WaitUntil(() => Host.ResumedActivity is _UI.Main.Search.SearchActivity, 20000);
+            var list = Host.ResumedActivity.FindViewById<RecyclerView>(Resource.Id.rvSearch);
+            Host.WaitUntil(() => list.ChildCount == 1);
+            Host.Run(() => list.GetChildAt(0).PerformClick());
+            Host.WaitUntil(() => Host.ResumedActivity is ChatActivity);
+            Host.WaitUntil(() => Storage.GetLastMessages(other).Any(m => m.Text == "план.pdf" && m.Type == ChatMessageType.File &&
+                                                                         m.Status == DeliveryStatus.SentToServer), 20000);
         }
 
         [Fact]

@@ -111,6 +111,13 @@ namespace DalbeVo.Activities
             btnAccept.Click += (s, e) => Authorize(true);
             btnDecline.Click += (s, e) => Authorize(false);
             InitSystemMessage(ChatApplication.GetContactAuth(ChatId));
+
+            // A file that another app shared comes with the share's extras (SearchActivity).
+            if (savedInstanceState == null && Intent.GetBooleanExtra("IsTransfer", false) &&
+                Intent.GetParcelableExtra(Intent.ExtraStream) is Android.Net.Uri shared)
+            {
+                SendFile(shared, Intent.GetStringExtra("ContentType")?.StartsWith("image/") == true);
+            }
         }
 
         private void TakeLate(EventableCollection<Message> lastMessages, int index, int count)
