@@ -53,15 +53,9 @@ namespace DalbeVo.Tests
 
         public static void AskContact(string[] args)
         {
-            Start.Program.Launch();
-            Host.WaitUntil(() => ChatApplication.HaveConnection, 20000);
-            Ask(long.Parse(args[0]), args[1]);
-        }
-
-        private static void Ask(long id, string name)
-        {
-            ChatClient.DoRequests(new DalbeVo.Message { AddUserRequest = new AddUserRequest { XChatId = id.ToString(), Name = name } }).Wait();
-            Host.WaitUntil(() => ChatApplication.Contacts.TryGetValue(id, out var c) && c.Auth == UserAuth.Wait, 20000);
+            LaunchConnected();
+            ChatClient.DoRequests(new DalbeVo.Message { AddUserRequest = new AddUserRequest { XChatId = args[0], Name = args[1] } }).Wait();
+            Host.WaitUntil(() => ChatApplication.Contacts.TryGetValue(long.Parse(args[0]), out var c) && c.Auth == UserAuth.Wait, 20000);
         }
 
         public static void AcceptInChat(string[] args)
@@ -117,19 +111,17 @@ namespace DalbeVo.Tests
         public static void ReceiveText(string[] args)
         {
             long other = long.Parse(args[0]);
-            Start.Program.Launch();
-            Host.WaitUntil(() => ChatApplication.HaveConnection, 20000);
+            LaunchConnected();
             Tell(args[1], "b is live");
-            Host.WaitUntil(() => Host.Notifications.ContainsKey(1), 30000);
-            Assert.Equal(1, ChatApplication.Contacts[other].UnreadAmount);
-            Assert.Contains(ChatApplication.Contacts[other], Host.Run(() => ChatApplication.Recent.ToList()));
+            var contact = ChatApplication.Contacts[other];
+            Host.WaitUntil(() => Host.Notifications.ContainsKey(1) && contact.UnreadAmount == 1 && ChatApplication.Recent.Contains(contact), 30000);
             Await(args[1], "a saw delivered");
             Host.Run(() => Host.Notifications[1].ContentIntent.Send());
             Host.WaitUntil(() => Host.ResumedActivity is ChatActivity, 20000);
             var chat = (ChatActivity) Host.ResumedActivity;
             Assert.Equal(other, chat.ChatId);
             Row(chat, "Привет, Борис");
-            Host.WaitUntil(() => ChatApplication.Contacts[other].UnreadAmount == 0 && !Host.Notifications.ContainsKey(1));
+            Host.WaitUntil(() => contact.UnreadAmount == 0 && !Host.Notifications.ContainsKey(1));
             Await(args[1], "a saw read");
         }
 
@@ -417,7 +409,7 @@ namespace DalbeVo.Tests
         {
             long other = long.Parse(args[0]);
             Start.Program.Launch();
-            Host.WaitUntil(() => Host.ResumedActivity is MainActivity && ChatApplication.Contacts.ContainsKey(other), 30000);
+            MainWith(other);
             var path = Path.Combine(Device.ExternalStorageDirectory, "план.pdf");
             File.WriteAllBytes(path, Content("план.pdf"));
             Host.Run(() => Host.Application.StartActivity(new Intent(Host.Application, typeof(SplashActivity))
@@ -463,8 +455,7 @@ namespace DalbeVo.Tests
 
         public static void LoadPhotoByItself(string[] args)
         {
-            Start.Program.Launch();
-            Host.WaitUntil(() => ChatApplication.HaveConnection, 20000);
+            LaunchConnected();
             ChatApplication.ImageAutoLoadEnabled = true;
             Tell(args[1], "b is live");
             var path = Path.Combine(Device.ExternalStorageDirectory, "Download", "XChat", "море.png");
@@ -551,7 +542,7 @@ namespace DalbeVo.Tests
         {
             long other = long.Parse(args[0]);
             Start.Program.Launch();
-            Host.WaitUntil(() => Host.ResumedActivity is MainActivity && ChatApplication.Contacts.ContainsKey(other), 30000);
+            MainWith(other);
             var contact = ChatApplication.Contacts[other];
             var now = DateTime.UtcNow;
             DeliveryStatus Add(long sender, int minutes, long serverId, DeliveryStatus status, ChatMessageType type = ChatMessageType.Text)
@@ -623,17 +614,28 @@ namespace DalbeVo.Tests
         /// </summary>
         private static ChatActivity Launch(string[] args)
         {
-            Start.Program.Launch();
-            Host.WaitUntil(() => ChatApplication.HaveConnection, 20000);
+            LaunchConnected();
             return OpenChat(long.Parse(args[0]));
         }
+
+        private static void LaunchConnected()
+        {
+            Start.Program.Launch();
+            Host.WaitUntil(() => ChatApplication.HaveConnection, 20000);
+        }
+
+        /// <summary>
+        /// Waits for the main screen with the contact known.
+        /// </summary>
+        private static void MainWith(long contact) =>
+            Host.WaitUntil(() => Host.ResumedActivity is MainActivity && ChatApplication.Contacts.ContainsKey(contact), 30000);
 
         /// <summary>
         /// Taps the contact's row in a tab of the main screen (0 chats, 2 contacts), which opens the chat.
         /// </summary>
         private static ChatActivity OpenChat(long chatId, int tab = 2)
         {
-            Host.WaitUntil(() => Host.ResumedActivity is MainActivity && ChatApplication.Contacts.ContainsKey(chatId), 30000);
+            MainWith(chatId);
             var main = Host.ResumedActivity;
             View ContactRow() => Host.Run(() =>
             {
