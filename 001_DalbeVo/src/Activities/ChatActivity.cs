@@ -132,10 +132,15 @@ namespace DalbeVo.Activities
             }
         }
 
+        /// <summary>
+        /// The chat in front is the current one, also when another chat screen was opened over it.
+        /// </summary>
         protected override void OnResume()
         {
             base.OnResume();
             resumed = true;
+            CurrentChat = this;
+            ChatApplication.CurrentChat = adapter;
         }
 
         /// <summary>
