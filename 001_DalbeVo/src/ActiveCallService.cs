@@ -1,6 +1,8 @@
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Android.Support.V4.App;
+using DalbeVo.Activities;
 
 namespace DalbeVo
 {
@@ -11,12 +13,30 @@ namespace DalbeVo
     [Service]
     public class ActiveCallService : Service
     {
+        private const string ExtraSubtitle = "Subtitle";
+
         /// <summary>
         /// Starts the service, or updates its notification with the new subtitle (the call time).
         /// </summary>
         public static void Start(string subtitle, Context ctx)
         {
-            // TODO(h8..h12): StartService with subtitle; OnStartCommand: StartForeground(ChatApplication.CallNotificationId, notification on CallNotificationChannel, text subtitle, tap → CallActivity).
+            ctx.StartService(new Intent(ctx, typeof(ActiveCallService)).PutExtra(ExtraSubtitle, subtitle));
+        }
+
+        public override StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId)
+        {
+            ChatApplication.CreateActiveCallNotificationChannel(NotificationManager.FromContext(this));
+            var call = new Intent(this, typeof(CallActivity)).SetAction(ChatApplication.ReturnToCallAction);
+            var notification = new NotificationCompat.Builder(this, ChatApplication.CallNotificationChannel)
+                .SetContentTitle(CallActivity.CurrentActivity?.Name ?? "")
+                .SetContentText(intent.GetStringExtra(ExtraSubtitle))
+                .SetSmallIcon(Resource.Drawable.ic_menu_call)
+                .SetCategory("call")
+                .SetOnlyAlertOnce(true)
+                .SetContentIntent(PendingIntent.GetActivity(this, 0, call, PendingIntentFlags.UpdateCurrent))
+                .Build();
+            StartForeground(ChatApplication.CallNotificationId, notification);
+            return StartCommandResult.NotSticky;
         }
 
         public override IBinder OnBind(Intent intent) => null;

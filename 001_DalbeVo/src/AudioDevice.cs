@@ -8,20 +8,21 @@ namespace DalbeVo
     /// </summary>
     public class AudioDevice
     {
-        public static readonly AudioDevice Phone = new AudioDevice(false);
-        public static readonly AudioDevice Speaker = new AudioDevice(true);
+        public static readonly AudioDevice Phone = new AudioDevice(false, Resource.Drawable.ic_speaker_off);
+        public static readonly AudioDevice Speaker = new AudioDevice(true, Resource.Drawable.ic_speaker);
 
         private readonly bool speaker;
 
-        private AudioDevice(bool speaker)
+        private AudioDevice(bool speaker, int icon)
         {
             this.speaker = speaker;
+            Icon = icon;
         }
 
         /// <summary>
         /// The drawable of the sound button while this device is on.
         /// </summary>
-        public int Icon => 0; // TODO(h8..h12): a drawable for each device (speaker on / off).
+        public int Icon { get; }
 
         public void Enable() => Manager.SpeakerphoneOn = speaker;
 

@@ -1,18 +1,36 @@
+using Android.App;
+using Android.Media;
+
 namespace DalbeVo
 {
     /// <summary>
     /// Holds the audio focus during a call.
     /// </summary>
-    public static class AudioFocusListener
+    public class AudioFocusListener : Java.Lang.Object, AudioManager.IOnAudioFocusChangeListener
     {
+        private static AudioFocusListener last;
+
         public static void GetAudioFocus()
         {
-            // TODO(h8..h12): request transient audio focus for the voice-call stream, keep the request.
+            ReleaseLastFocus();
+            last = new AudioFocusListener();
+            AudioManager.FromContext(Application.Context).RequestAudioFocus(last, Stream.VoiceCall, AudioFocus.GainTransient);
         }
 
         public static void ReleaseLastFocus()
         {
-            // TODO(h8..h12): abandon the focus that GetAudioFocus requested, if any.
+            if (last != null)
+            {
+                AudioManager.FromContext(Application.Context).AbandonAudioFocus(last);
+                last = null;
+            }
+        }
+
+        /// <summary>
+        /// The call keeps its sound whatever else asks for the focus.
+        /// </summary>
+        public void OnAudioFocusChange(AudioFocus focusChange)
+        {
         }
     }
 }

@@ -1647,18 +1647,23 @@ namespace DalbeVo
                 var id = Storage.AddCallEntry(chatId, type, time, number);
                 if (initialized)
                 {
-                    lock (locker)
+                    // The call list changes on the UI thread only; a missed call comes on the
+                    // connection's thread.
+                    UIThreadDispatcher.Dispatch(() =>
                     {
-                        Calls.InsertAndShrinkTo(new Call
+                        lock (locker)
                         {
-                            CallDate = time,
-                            CallType = type,
-                            Id = chatId,
-                            Internal = chatId != 0,
-                            Number = number,
-                            MessageId = id
-                        }, 30);
-                    }
+                            Calls.InsertAndShrinkTo(new Call
+                            {
+                                CallDate = time,
+                                CallType = type,
+                                Id = chatId,
+                                Internal = chatId != 0,
+                                Number = number,
+                                MessageId = id
+                            }, 30);
+                        }
+                    });
                 }
             }
             catch (Exception)
@@ -2522,10 +2527,15 @@ namespace DalbeVo
                         else
                         {
                             // A burned message from someone else goes into the call log as a
-                            // missed call and does not raise a message notification.
+                            // missed call and does not raise a message notification; one relayed
+                            // live raises the missed-call notification, as its push would.
                             if (type == ChatMessageType.MissedCall)
                             {
                                 AddCallEntry(chatId, CallType.Missed, date, textData);
+                                if (needNotification)
+                                {
+                                    CurrentApp.AddMissedCallNotification();
+                                }
                             }
                             else if (needNotification)
                             {

@@ -21,7 +21,7 @@ namespace DalbeVo
 
         public SipThreadWrapper()
         {
-            Thread = new Thread(DratazaCoreIterate);
+            Thread = new Thread(DratazaCoreIterate) { IsBackground = true };
             Thread.Start();
         }
 

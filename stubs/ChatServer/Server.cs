@@ -1012,39 +1012,50 @@ namespace ChatServer
         }
 
         /// <summary>
-        /// Passes a call's signal to the other side. AcceptCall stops the ringing on the callee's
-        /// other devices; a refusing CallResult, a CancelCall or an EndCall ends the call, and a
-        /// call that the caller cancels before it was accepted is kept as a missed call.
+        /// Passes a call's signal to the other side. The callee's ConfirmCall or AcceptCall takes the
+        /// call, and the callee's other devices stop ringing (CancelCall). A refusing CallResult, a
+        /// CancelCall or an EndCall ends it; when the caller ends a call that was not taken, the
+        /// callee gets CancelCall instead, and the call is kept as a missed call. A signal without a
+        /// channel is for the user's newest call.
         /// </summary>
         private void CallSignal(Connection c, User user, Message m)
         {
             string channel = m.ConfirmCall?.Channel ?? m.CancelCall?.Channel;
-            var call = calls.FirstOrDefault(x => (x.CallerId == user.Id || x.CalleeId == user.Id) &&
-                                                 (channel == null || x.Channel == channel));
+            var call = calls.LastOrDefault(x => (x.CallerId == user.Id || x.CalleeId == user.Id) &&
+                                                (channel == null || x.Channel == channel));
             if (call == null)
             {
                 return;
             }
 
             long other = call.CallerId == user.Id ? call.CalleeId : call.CallerId;
+            var cancel = new Message { CancelCall = new CancelCall { Channel = call.Channel } };
             bool ends = m.BodyCase == Message.BodyOneofCase.CancelCall || m.BodyCase == Message.BodyOneofCase.EndCall ||
                         m.BodyCase == Message.BodyOneofCase.CallResult && m.CallResult != CallResult.Accepted;
-            if (m.BodyCase == Message.BodyOneofCase.AcceptCall ||
-                m.BodyCase == Message.BodyOneofCase.CallResult && m.CallResult == CallResult.Accepted)
+            bool takes = m.BodyCase == Message.BodyOneofCase.ConfirmCall || m.BodyCase == Message.BodyOneofCase.AcceptCall ||
+                         m.BodyCase == Message.BodyOneofCase.CallResult && m.CallResult == CallResult.Accepted;
+            if (takes && user.Id == call.CalleeId && !call.Accepted)
             {
                 call.Accepted = true;
-                ToLive(user.Id, new Message { CancelCall = new CancelCall { Channel = call.Channel } }, c);
+                Log($"call {call.Channel} taken ({m.BodyCase})");
+                ToLive(user.Id, cancel, c);
             }
 
-            ToLive(other, m);
+            bool missed = ends && user.Id == call.CallerId && !call.Accepted;
+            ToLive(other, missed ? cancel : m);
             if (!ends)
             {
                 return;
             }
 
+            if (user.Id == call.CalleeId && !call.Accepted)
+            {
+                ToLive(user.Id, cancel, c);
+            }
+
             calls.Remove(call);
             Log($"call {call.Channel} ended ({m.BodyCase})");
-            if (m.BodyCase == Message.BodyOneofCase.CancelCall && user.Id == call.CallerId && !call.Accepted)
+            if (missed)
             {
                 Deliver(new StoredMessage { SenderId = call.CallerId, ChatId = call.CalleeId, Type = ChatMessageType.MissedCall, TimestampOrigin = Now() });
             }

@@ -1,13 +1,20 @@
 using System;
+using System.Threading;
 using Android.App;
+using Android.Content;
+using Android.Media;
 using Android.OS;
 using Android.Support.V7.App;
+using Android.Support.V7.Widget;
+using Android.Views;
+using Android.Widget;
 
 namespace DalbeVo.Activities
 {
     /// <summary>
     /// The ringing screen of an incoming call, from the extra "ChatId" (long, a contact) or
-    /// "Number" (string, an outside number).
+    /// "Number" (string, an outside number). It rings while it shows, in place of
+    /// IncomingCallService.
     /// </summary>
     [Activity(Label = "@string/app_name")]
     public class IncomingCallActivity : AppCompatActivity
@@ -22,16 +29,67 @@ namespace DalbeVo.Activities
         /// </summary>
         public static Action OnCallAccepted;
 
+        private long chatId;
+        private string number;
+        private Ringtone ringtone;
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
             Current = this;
-            // TODO(h8..h12): layout with the caller's name (ChatApplication.GetContactName) or number; ring; accept → CallActivity.AcceptCall, decline → end the call (MessageBuilder call result, SipConnection).
+            SetContentView(Resource.Layout.activity_incoming_call);
+            Window.AddFlags(WindowManagerFlags.ShowWhenLocked | WindowManagerFlags.TurnScreenOn);
+
+            chatId = Intent.GetLongExtra("ChatId", 0);
+            number = Intent.GetStringExtra("Number");
+            FindViewById<TextView>(Resource.Id.tv_name).Text = chatId != 0 ? ChatApplication.GetContactName(chatId) : number;
+            FindViewById<CardView>(Resource.Id.btn_accept).Click += (s, e) => Accept();
+            FindViewById<CardView>(Resource.Id.btn_decline).Click += (s, e) => Decline();
+
+            StopService(new Intent(this, typeof(IncomingCallService)));
+            if (ChatApplication.CurrentApp.IsRingerEnabled)
+            {
+                ringtone = RingtoneManager.GetRingtone(this, RingtoneManager.GetActualDefaultRingtoneUri(this, RingtoneType.Ringtone));
+                ringtone.Play();
+            }
+        }
+
+        /// <summary>
+        /// Confirms the call to the server, which then routes its SIP leg here, and opens the call
+        /// screen; that closes this one.
+        /// </summary>
+        private void Accept()
+        {
+            ringtone?.Stop();
+            SipConnection.Connection.Register();
+            new Thread(ChatApplication.SendConfirmCall).Start();
+            OnCallAccepted = () =>
+            {
+                OnCallAccepted = null;
+                FinishAndRemoveTask();
+            };
+            if (chatId != 0)
+            {
+                CallActivity.AcceptCall(this, chatId);
+            }
+            else
+            {
+                CallActivity.AcceptCall(this, number);
+            }
+        }
+
+        private void Decline()
+        {
+            SipConnection.Signal(new Message { CallResult = CallResult.Rejected });
+            SipConnection.CurrentChannel = null;
+            SipConnection.Connection.EndCall(false);
+            FinishAndRemoveTask();
         }
 
         protected override void OnDestroy()
         {
             base.OnDestroy();
+            ringtone?.Stop();
             if (Current == this)
             {
                 Current = null;

@@ -2,7 +2,8 @@
 // stand-in Java objects instead of a Java VM. It also stands in for the Java libraries behind the
 // bindings (the voice engine is a device-level host): a call on a stand-in Java object stores what a
 // setter passes and a getter returns it, else the default of its return type (a new stand-in object
-// for an object type). It places no real calls and raises no events.
+// for an object type), and each method keeps its last arguments for the host (StandIn.JavaCalls).
+// It places no real calls and raises no events.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -169,6 +170,14 @@ namespace Android.Runtime
 
 namespace StandIn
 {
+    /// <summary>What the app last passed to a method of a stand-in Java object (the voice engine's
+    /// core, for one), for the host to see: strings as text, other objects as they are kept.</summary>
+    public static class JavaCalls
+    {
+        public static object[] Last(Android.Runtime.IJavaObject target, string method)
+            => JavaHeap.LastCall(target.Handle, method)?.Select(p => p is JavaHeap.Instance i && i.Class == "java/lang/String" ? i.Value : p).ToArray();
+    }
+
     // The stand-in's Java heap: the objects, the references that name them, the member ids that
     // GetMethodID/GetFieldID hand out by class, name and signature, and each object's managed peer.
     internal static class JavaHeap
@@ -179,6 +188,7 @@ namespace StandIn
             public object Value; // a string's text, an array's items, a class object's name
             public readonly Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             public Android.Runtime.IJavaObject Peer;
+            public readonly Dictionary<string, object[]> Calls = new Dictionary<string, object[]>(); // each method's last arguments
 
             public Instance(string className, object value = null)
             {
@@ -316,6 +326,12 @@ namespace StandIn
                 (string name, string sig) = members[(int)id];
                 var types = Parse(sig, out string returns);
                 var words = Regex.Split(name, "(?<!^)(?=[A-Z])").ToList();
+                if (types.Count > 0 && args != null) {
+                    var passed = new object[types.Count];
+                    for (int i = 0; i < passed.Length; i++)
+                        passed[i] = Unpack(args[i], types[i]);
+                    target.Calls[name] = passed;
+                }
                 if (returns == "V") {
                     if (types.Count == 1 && args != null)
                         target.Values[string.Concat(words.Skip(1))] = Unpack(args[0], types[0]);
@@ -331,6 +347,12 @@ namespace StandIn
                     key = verb;
                 return Read(target, key, returns);
             }
+        }
+
+        internal static object[] LastCall(IntPtr self, string method)
+        {
+            lock (gate)
+                return Deref(self).Calls.TryGetValue(method, out var passed) ? passed : null;
         }
 
         internal static object GetField(IntPtr self, IntPtr id)

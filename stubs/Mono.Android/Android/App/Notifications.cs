@@ -16,6 +16,8 @@ namespace Android.App
 
         public PendingIntent ContentIntent { get; set; }
 
+        public PendingIntent FullScreenIntent { get; set; }
+
         public string ChannelId { get; internal set; }
 
         public string Category { get; set; }

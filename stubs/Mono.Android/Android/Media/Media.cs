@@ -20,6 +20,37 @@ namespace Android.Media
         public RingerMode RingerMode { get; set; } = RingerMode.Normal;
 
         public bool SpeakerphoneOn { get; set; }
+
+        /// <summary>Who holds the audio focus (the device grants every request).</summary>
+        internal IOnAudioFocusChangeListener FocusOwner;
+
+        public AudioFocusRequest RequestAudioFocus(IOnAudioFocusChangeListener l, Stream streamType, AudioFocus durationHint)
+        {
+            FocusOwner = l;
+            return AudioFocusRequest.Granted;
+        }
+
+        public AudioFocusRequest AbandonAudioFocus(IOnAudioFocusChangeListener l)
+        {
+            if (FocusOwner == l)
+                FocusOwner = null;
+            return AudioFocusRequest.Granted;
+        }
+
+        public interface IOnAudioFocusChangeListener : Android.Runtime.IJavaObject
+        {
+            void OnAudioFocusChange(AudioFocus focusChange);
+        }
+    }
+
+    public enum AudioFocus
+    {
+        GainTransient = 2,
+    }
+
+    public enum AudioFocusRequest
+    {
+        Granted = 1,
     }
 
     /// <summary>The stand-in device reads no EXIF: every attribute has its default.</summary>
@@ -100,6 +131,8 @@ namespace Android.Media
         public bool IsPlaying { get; private set; }
 
         public void Play() => IsPlaying = true;
+
+        public void Stop() => IsPlaying = false;
     }
 
     public class RingtoneManager : Java.Lang.Object
@@ -112,6 +145,7 @@ namespace Android.Media
     [Flags]
     public enum RingtoneType
     {
+        Ringtone = 1,
         Notification = 2,
     }
 

@@ -8,5 +8,7 @@ namespace Android.OS
         public bool HasVibrator => true;
 
         public void Vibrate(long[] pattern, int repeat) => LastPattern = pattern;
+
+        public void Cancel() => LastPattern = null;
     }
 }

@@ -52,7 +52,16 @@ namespace Android.Views
 
         public IViewParent Parent { get; internal set; }
 
-        public Animation Animation { get; private set; }
+        public Animations.Animation Animation { get; private set; }
+
+        /// <summary>The stand-in lays nothing out: a view has no position or size.</summary>
+        public int Left => 0;
+
+        public int Top => 0;
+
+        public int Width => 0;
+
+        public int Height => 0;
 
         public int PaddingLeft { get; private set; }
 
@@ -131,7 +140,7 @@ namespace Android.Views
 
         public ViewPropertyAnimator Animate() => new ViewPropertyAnimator(this);
 
-        public void StartAnimation(Animation animation) => Animation = animation;
+        public void StartAnimation(Animations.Animation animation) => Animation = animation;
 
         public void ClearAnimation() => Animation = null;
 

@@ -33,6 +33,12 @@ namespace Android.Support.V4.App
                 return this;
             }
 
+            public Builder SetFullScreenIntent(PendingIntent intent, bool highPriority)
+            {
+                notification.FullScreenIntent = intent;
+                return this;
+            }
+
             public Builder SetAutoCancel(bool autoCancel) => Flag(NotificationFlags.AutoCancel, autoCancel);
 
             public Builder SetOnlyAlertOnce(bool onlyAlertOnce) => Flag(NotificationFlags.OnlyAlertOnce, onlyAlertOnce);
