@@ -1,11 +1,14 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using Android.App;
 using Android.Content;
+using Android.Media;
 using Android.Support.V7.Widget;
 using Android.Widget;
 using DalbeVo.Activities;
 using DalbeVo._UI.Call;
+using DalbeVo._UI.Main;
 using Org.Drataza.Core;
 using StandIn;
 using Xunit;
@@ -21,9 +24,19 @@ namespace DalbeVo.Tests
             this.server = server;
         }
 
-        private void Run(string scenario, string device = null)
+        private void Run(string scenario, string device = null, params object[] args)
         {
-            Processes.RunApp(server, device ?? Processes.NewFolder("device"), nameof(CallTests) + "." + scenario);
+            Processes.RunApp(server, device ?? Processes.NewFolder("device"), nameof(CallTests) + "." + scenario,
+                args.Select(a => a.ToString()).ToArray());
+        }
+
+        /// <summary>Two signed-in devices whose users are each other's contacts.</summary>
+        private (Account A, Account B) Contacts()
+        {
+            var a = SignedIn.NewDevice(server, "anna");
+            var b = SignedIn.NewDevice(server, "boris");
+            SignedIn.MakeContacts(server, a, b);
+            return (a, b);
         }
 
         /// <summary>Raises a ChatClient event as a message from the server would.</summary>
@@ -39,6 +52,67 @@ namespace DalbeVo.Tests
         {
             Start.Program.Launch();
             Host.WaitUntil(() => ChatApplication.Initialized, 30000);
+        }
+
+        /// <summary>Launches the signed-in app and waits for the contact and the live connection.</summary>
+        private static void LaunchWithContact(long id)
+        {
+            Start.Program.Launch();
+            Host.WaitUntil(() => Host.ResumedActivity is MainActivity && ChatApplication.HaveConnection &&
+                                 ChatApplication.GetContactAuth(id) == UserAuth.InContactList, 30000);
+        }
+
+        /// <summary>The voice engine reports a state of its current call to the app's listener.</summary>
+        private static void EngineReports(DratazaCallState state) => Host.Run(() =>
+            ((IDratazaCoreListener) SipConnection.Connection).CallState(SipConnection.Core, SipConnection.Core.CurrentCall, state, ""));
+
+        private static string CallNotification() => Host.Notifications.TryGetValue(ChatApplication.CallNotificationId, out var n)
+            ? n.Extras.GetString(Notification.ExtraText) : null;
+
+        /// <summary>The first group of the first server log line that matches, waiting for it.</summary>
+        private static string ServerLog(string pattern)
+        {
+            string found = Processes.AskServerLog(pattern);
+            Assert.False(found == "", "no server log line matches " + pattern);
+            return found;
+        }
+
+        private static void Confirm() => Host.Run(() => ((AlertDialog) Host.Dialogs.Last()).GetButton((int) DialogButtonType.Positive).PerformClick());
+
+        [Fact]
+        public void OutgoingCallToContact()
+        {
+            var (a, b) = Contacts();
+            Run(nameof(CallContact), a.Device, a.Id, b.Id);
+        }
+
+        public static void CallContact(string[] args)
+        {
+            long b = long.Parse(args[1]);
+            LaunchWithContact(b);
+            Host.Run(() => Host.ResumedActivity.StartActivity(new Intent(Host.Application, typeof(ProfileActivity)).PutExtra("ChatId", b)));
+            Host.WaitUntil(() => Host.ResumedActivity is ProfileActivity);
+            Click(Resource.Id.llProfileCall);
+            Confirm();
+            Host.WaitUntil(() => Host.ResumedActivity is CallActivity && CallNotification() == "Соединение...");
+            Assert.Equal($"sip:{args[0]}@127.0.0.1", SipConnection.Core.DefaultProxyConfig.Identity);
+            Assert.Equal($"sip:s{b}@127.0.0.1", JavaCalls.Last(SipConnection.Core, "invite")[0]);
+            string channel = ServerLog($@"call (\S+): {args[0]} → {b}");
+
+            EngineReports(DratazaCallState.StreamsRunning);
+            Host.WaitUntil(() => CallNotification() == "00:01");
+            Click(Resource.Id.btn_mic);
+            Assert.True(SipConnection.Core.IsMicMuted);
+            Click(Resource.Id.btn_sound);
+            Assert.True(AudioManager.FromContext(Host.Application).SpeakerphoneOn);
+            Click(Resource.Id.btn_numpad);
+            Host.Run(() => Host.ResumedActivity.FindViewById<GridLayout>(Resource.Id.grid_numpad).GetChildAt(4).PerformClick());
+            Assert.Equal('5', JavaCalls.Last(SipConnection.Core, "sendDtmf")[0]);
+
+            Click(Resource.Id.btn_end_call2);
+            Host.WaitUntil(() => CallActivity.CurrentActivity == null && ChatApplication.Calls.Count == 1 && CallNotification() == null);
+            Assert.Equal((CallType.Outgoing, b), (ChatApplication.Calls[0].CallType, ChatApplication.Calls[0].Id));
+            ServerLog($@"call ({channel}) ended \(EndCall\)");
         }
 
         [Fact]
