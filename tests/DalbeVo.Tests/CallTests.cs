@@ -1,6 +1,9 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Media;
@@ -9,6 +12,10 @@ using Android.Widget;
 using DalbeVo.Activities;
 using DalbeVo._UI.Call;
 using DalbeVo._UI.Main;
+using DalbeVo.Fragments;
+using Android.Support.V4.View;
+using Android.Views;
+using System.Collections.Generic;
 using Org.Drataza.Core;
 using StandIn;
 using Xunit;
@@ -77,6 +84,14 @@ namespace DalbeVo.Tests
             return found;
         }
 
+        // The two devices of a call tell each other how far they are with files in a folder of the test.
+        private static void Tell(string folder, string what) => File.WriteAllText(Path.Combine(folder, what), "");
+
+        private static void WaitFor(string folder, string what) =>
+            Assert.True(SpinWait.SpinUntil(() => File.Exists(Path.Combine(folder, what)), 60000), "the other device is not " + what);
+
+        private static string Text(int id) => Host.Run(() => Host.ResumedActivity.FindViewById<TextView>(id).Text);
+
         private static void Confirm() => Host.Run(() => ((AlertDialog) Host.Dialogs.Last()).GetButton((int) DialogButtonType.Positive).PerformClick());
 
         [Fact]
@@ -131,12 +146,160 @@ namespace DalbeVo.Tests
                 pad.GetChildAt(0).PerformClick();
             });
             Click(Resource.Id.bt_call);
+            Host.WaitIdle();
+            Assert.Equal("Вы не можете совершать внешние звонки", Host.LastToast);
+            Assert.IsType<InputNumberActivity>(Host.ResumedActivity);
+
+            // The server's user info allows outside calls.
+            Host.Run(() => ChatApplication.CurrentApp.ChatClient_OnUserInfo(new UserInfo { HaveExternalCalls = true }));
+            Click(Resource.Id.bt_call);
             Host.WaitUntil(() => Host.ResumedActivity is CallActivity);
             Assert.StartsWith("sip:+71@", (string) JavaCalls.Last(SipConnection.Core, "invite")[0]);
             Click(Resource.Id.btn_end_call);
             Host.WaitUntil(() => CallActivity.CurrentActivity == null && ChatApplication.Calls.Count == 1);
             Assert.Equal(CallType.Outgoing, ChatApplication.Calls[0].CallType);
             Assert.Equal("+71", ChatApplication.Calls[0].Number);
+        }
+
+        [Fact]
+        public void IncomingCallInTheForegroundIsAnsweredOrDeclined()
+        {
+            var (a, b) = Contacts();
+            string folder = Processes.NewFolder("signals");
+            Parallel.Invoke(() => Run(nameof(PlaceTwoCalls), a.Device, folder, b.Id),
+                () => Run(nameof(AnswerThenDecline), b.Device, folder, a.Id, a.Name));
+        }
+
+        public static void PlaceTwoCalls(string[] args)
+        {
+            long b = long.Parse(args[1]);
+            LaunchWithContact(b);
+            foreach (var answer in new[] { "answered", "declined" })
+            {
+                WaitFor(args[0], answer == "answered" ? "ready" : "answered");
+                Host.Run(() => CallActivity.StartCall(Host.Application, b));
+                Host.WaitUntil(() => Host.ResumedActivity is CallActivity);
+                WaitFor(args[0], answer);
+                Click(Resource.Id.btn_end_call);
+                Host.WaitUntil(() => CallActivity.CurrentActivity == null);
+            }
+        }
+
+        public static void AnswerThenDecline(string[] args)
+        {
+            long a = long.Parse(args[1]);
+            LaunchWithContact(a);
+            Tell(args[0], "ready");
+            Host.WaitUntil(() => Host.ResumedActivity is IncomingCallActivity, 30000);
+            Assert.Equal(args[2], Text(Resource.Id.tv_name));
+            string channel = SipConnection.CurrentChannel;
+            Click(Resource.Id.btn_accept);
+            Host.WaitUntil(() => Host.ResumedActivity is CallActivity && IncomingCallActivity.Current == null);
+            Assert.Equal((false, args[2]), (CallActivity.CurrentActivity.Outgoing, Text(Resource.Id.tv_name)));
+            ServerLog($@"call ({channel}) taken \(ConfirmCall\)");
+            Click(Resource.Id.btn_end_call);
+            Host.WaitUntil(() => CallActivity.CurrentActivity == null && ChatApplication.Calls.Count == 1);
+            Assert.Equal((CallType.Incoming, a), (ChatApplication.Calls[0].CallType, ChatApplication.Calls[0].Id));
+            ServerLog($@"call ({channel}) ended \(EndCall\)");
+            Tell(args[0], "answered");
+
+            Host.WaitUntil(() => Host.ResumedActivity is IncomingCallActivity, 30000);
+            channel = SipConnection.CurrentChannel;
+            Click(Resource.Id.btn_decline);
+            Host.WaitUntil(() => IncomingCallActivity.Current == null && SipConnection.CurrentChannel == null);
+            ServerLog($@"call ({channel}) ended \(CallResult\)");
+            Tell(args[0], "declined");
+        }
+
+        [Fact]
+        public void IncomingCallInTheBackgroundRingsAndIsMissedWhenTheCallerHangsUp()
+        {
+            var (a, b) = Contacts();
+            string folder = Processes.NewFolder("signals");
+            Parallel.Invoke(() => Run(nameof(CallAndHangUp), a.Device, folder, b.Id),
+                () => Run(nameof(RingInTheBackground), b.Device, folder, a.Id, a.Name));
+        }
+
+        public static void CallAndHangUp(string[] args)
+        {
+            long b = long.Parse(args[1]);
+            LaunchWithContact(b);
+            WaitFor(args[0], "ready");
+            Host.Run(() => CallActivity.StartCall(Host.Application, b));
+            Host.WaitUntil(() => Host.ResumedActivity is CallActivity);
+            WaitFor(args[0], "ringing");
+            Click(Resource.Id.btn_end_call);
+            Host.WaitUntil(() => CallActivity.CurrentActivity == null);
+        }
+
+        public static void RingInTheBackground(string[] args)
+        {
+            long a = long.Parse(args[1]);
+            LaunchWithContact(a);
+            Host.Run(() => Host.ResumedActivity.Finish());
+            Host.WaitUntil(() => Host.Activities.Count == 0);
+            Tell(args[0], "ready");
+            Host.WaitUntil(() => Host.Notifications.ContainsKey(ChatApplication.IncomingCallNotificationId), 30000);
+            var ringing = Host.Notifications[ChatApplication.IncomingCallNotificationId];
+            Assert.Equal(args[2], ringing.Extras.GetString(Notification.ExtraTitle));
+            Assert.Contains(Host.Services, s => s is IncomingCallService);
+            Host.Run(() => ringing.FullScreenIntent.Send());
+            Host.WaitUntil(() => Host.ResumedActivity is IncomingCallActivity && !Host.Services.Any(s => s is IncomingCallService));
+            Assert.Equal(args[2], Text(Resource.Id.tv_name));
+            Tell(args[0], "ringing");
+
+            Host.WaitUntil(() => IncomingCallActivity.Current == null && SipConnection.CurrentChannel == null &&
+                                 ChatApplication.Calls.Any(c => c.CallType == CallType.Missed && c.Id == a), 30000);
+            Assert.Contains(Host.Notifications.Values, n => n.Extras.GetString(Notification.ExtraText) == "Пропущенный звонок");
+        }
+
+        [Fact]
+        public void CallLogListsNewestFirstDeletesTheChosenAndCallsBack()
+        {
+            var (a, b) = Contacts();
+            Run(nameof(KeepCallLog), a.Device, a.Id, b.Id);
+        }
+
+        public static void KeepCallLog(string[] args)
+        {
+            long b = long.Parse(args[1]);
+            LaunchWithContact(b);
+            foreach (var call in new Action[] { () => CallActivity.StartCall(Host.Application, "111"),
+                         () => CallActivity.StartCall(Host.Application, "222"), () => CallActivity.StartCall(Host.Application, b) })
+            {
+                Host.Run(call);
+                Host.WaitUntil(() => Host.ResumedActivity is CallActivity);
+                Click(Resource.Id.btn_end_call);
+                Host.WaitUntil(() => Host.ResumedActivity is MainActivity);
+            }
+
+            var main = (MainActivity) Host.ResumedActivity;
+            var calls = Host.Run(() =>
+            {
+                var pager = main.FindViewById<ViewPager>(Resource.Id.main_pager);
+                var fragments = ((IEnumerable<BaseFragment>) pager.Adapter).ToList();
+                pager.CurrentItem = fragments.FindIndex(f => f is CallListFragment);
+                return fragments.OfType<CallListFragment>().Single();
+            });
+            var log = calls.View.FindViewById<RecyclerView>(Resource.Id.recyclerView1);
+            View Row(int i) => log.FindViewHolderForAdapterPosition(i).ItemView;
+            string[] Names() => Host.Run(() => Enumerable.Range(0, log.GetAdapter().ItemCount)
+                .Select(i => Row(i).FindViewById<TextView>(Resource.Id.callName).Text).ToArray());
+            Host.WaitUntil(() => Names().SequenceEqual(new[] { "boris", "222", "111" }));
+
+            Host.Run(() => Row(1).PerformLongClick());
+            Host.Run(() => Row(2).PerformClick());
+            Assert.Equal("2", Host.Run(() => calls.getActionMode().Title));
+            Host.ClickMenuItem(main, Resource.Id.menu_delete);
+            Confirm();
+            Host.WaitUntil(() => Names().SequenceEqual(new[] { "boris" }));
+            Assert.Equal(new long[] { b }, Storage.GetCallMessages().Select(c => c.ChatId));
+
+            Host.Run(() => Row(0).PerformClick());
+            Confirm();
+            Host.WaitUntil(() => Host.ResumedActivity is CallActivity);
+            Assert.Equal($"sip:s{b}@127.0.0.1", JavaCalls.Last(SipConnection.Core, "invite")[0]);
+            Click(Resource.Id.btn_end_call);
         }
 
         [Fact]
@@ -160,6 +323,16 @@ namespace DalbeVo.Tests
         public static void CancelOnlyCurrent(string[] args)
         {
             Launch();
+            // In the background only the service rings; the cancel stops it and ends the call.
+            Host.Run(() => Host.ResumedActivity.Finish());
+            Host.WaitUntil(() => Host.Activities.Count == 0);
+            Raise("OnIncomingCall", new StartCall { Internal = false, Name = "456", Channel = "background" });
+            Host.WaitUntil(() => Host.Services.Any(s => s is IncomingCallService));
+            Raise("OnCallCanceled", new CancelCall { Channel = "background" });
+            Host.WaitUntil(() => !Host.Services.Any(s => s is IncomingCallService) && SipConnection.CurrentChannel == null);
+            Assert.False(Host.Notifications.ContainsKey(ChatApplication.IncomingCallNotificationId));
+
+            Host.Launch();
             Assert.Equal(true, Raise("OnIncomingCall", new StartCall { Internal = false, Name = "456", Channel = "ringing" }));
             Host.WaitUntil(() => Host.ResumedActivity is IncomingCallActivity);
             Raise("OnCallCanceled", new CancelCall { Channel = "other" });

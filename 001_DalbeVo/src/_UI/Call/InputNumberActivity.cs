@@ -58,6 +58,11 @@ namespace DalbeVo._UI.Call {
             InitKeyboard();
 
             btCall.Click += (s, e) => {
+                // Outside numbers are called only by accounts that the server allows it.
+                if (!ChatApplication.CanMakeExtCalls) {
+                    Toast.MakeText(this, "Вы не можете совершать внешние звонки", ToastLength.Long).Show();
+                    return;
+                }
                 // The call needs the microphone. Without permission it is requested, and the call
                 // is started from OnRequestPermissionsResult.
                 if(ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.RecordAudio)!= Permission.Granted){
