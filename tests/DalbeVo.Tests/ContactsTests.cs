@@ -7,6 +7,8 @@ using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
 using DalbeVo.Activities;
+using DalbeVo.Adapters;
+using DalbeVo.ViewModels;
 using DalbeVo._UI.Main;
 using DalbeVo._UI.Main.AddContact;
 using DalbeVo._UI.Main.Search;
@@ -263,6 +265,125 @@ namespace DalbeVo.Tests
             long id = long.Parse(args[0]);
             LaunchMain();
             Host.WaitUntil(() => Storage.GetLastMessages(id).Any(m => m.Text == "shared text"), 20000);
+        }
+
+        // The rules the jobs rest on.
+
+        private static Contact NewContact(long id, string name, UserAuth auth = UserAuth.InContactList,
+            DateTime lastMessage = default, ContactType type = ContactType.User) =>
+            new Contact { Id = id, Name = name, Auth = auth, LastMessageDate = lastMessage, ContactType = type };
+
+        [Fact]
+        public void RecentPutsRequestsFirstThenNewestMessageThenName()
+        {
+            var recent = ChatApplication.Recent;
+            var old = NewContact(-1, "b", lastMessage: new DateTime(2020, 1, 1));
+            var newer = NewContact(-2, "c", lastMessage: new DateTime(2021, 1, 1));
+            var sameDate = NewContact(-3, "a", lastMessage: new DateTime(2021, 1, 1));
+            var asking = NewContact(-4, "z", UserAuth.Request);
+            recent.AddRange(new[] { old, newer, sameDate, asking });
+            try
+            {
+                Assert.Equal(new[] { asking, sameDate, newer, old }, recent.ToArray());
+                old.LastMessageDate = new DateTime(2022, 1, 1);
+                Assert.Equal(new[] { asking, old, sameDate, newer }, recent.ToArray());
+            }
+            finally
+            {
+                recent.Clear();
+            }
+        }
+
+        [Fact]
+        public void GroupsSortByNameAndHoldGroupChatsFirstThenNames()
+        {
+            var group = new ContactGroup { Name = "Работа" };
+            group.Contacts.AddRange(new[] { NewContact(-1, "b"), NewContact(-2, "a"), NewContact(-3, "z", type: ContactType.Group) });
+            Assert.Equal(new[] { "z", "a", "b" }, group.Contacts.Select(c => c.Name));
+            Assert.Equal(3, group.Count);
+
+            var list = ChatApplication.ContactList;
+            list.AddRange(new[] { group, new ContactGroup { Name = "Друзья" } });
+            try
+            {
+                Assert.Equal(new[] { "Друзья", "Работа" }, list.Select(g => g.Name));
+            }
+            finally
+            {
+                list.Clear();
+            }
+        }
+
+        [Fact]
+        public void FiltersNarrowWidenAndClear()
+        {
+            var anna = NewContact(-11, "Anna", lastMessage: new DateTime(2021, 1, 1));
+            var hanna = NewContact(-12, "Hanna", lastMessage: new DateTime(2020, 1, 1));
+            var boris = NewContact(-13, "Boris");
+            ChatApplication.Recent.AddRange(new[] { anna, hanna, boris });
+            var group = new ContactGroup { Name = "g" };
+            group.Contacts.AddRange(new[] { anna, hanna, boris });
+            ChatApplication.ContactList.Add(group);
+            foreach (var c in new[] { anna, hanna, boris })
+                ChatApplication.Contacts[c.Id] = c;
+            try
+            {
+                var recent = new RecentRecyclerAdapter(null, null);
+                var tree = new ContactTreeRecyclerAdapter(null);
+                Assert.Equal(4, tree.ItemCount);
+                foreach (var (filter, count) in new[] { ("NNA", 2), ("HANNA", 1), ("a", 2), ("xyz", 0) })
+                {
+                    recent.PerformFilter(filter);
+                    tree.PerformFilter(filter);
+                    Assert.Equal(count, recent.ItemCount);
+                    Assert.Equal(count, tree.ItemCount);
+                }
+
+                recent.PerformFilter(null);
+                tree.PerformFilter(null);
+                Assert.Equal(3, recent.ItemCount);
+                Assert.Equal(4, tree.ItemCount);
+
+                // The search matches a contact by its name, an outside call by its number.
+                Assert.True(SearchActivity.Matches(hanna, "ANN"));
+                Assert.True(SearchActivity.Matches(new ViewModels.Call { Number = "+7900" }, "790"));
+                Assert.False(SearchActivity.Matches(boris, "ann"));
+            }
+            finally
+            {
+                ChatApplication.Recent.Clear();
+                ChatApplication.ContactList.Clear();
+                ChatApplication.Contacts.Clear();
+            }
+        }
+
+        [Fact]
+        public void ContactNamesFallBackAndADeletedContactKeepsItsName()
+        {
+            Processes.RunApp(server, Processes.NewFolder("device"), nameof(ContactsTests) + "." + nameof(ContactNames));
+        }
+
+        public static void ContactNames(string[] args)
+        {
+            Host.Start(typeof(ChatApplication).Assembly);
+            Storage.AddContact("Stored", DateTime.MinValue, 7, ContactType.User, UserAuth.InContactList);
+            Storage.AddKnownName(8, "Known");
+            ChatApplication.OwnName = "Me";
+            ChatApplication.OwnId = 5;
+            // Before the app's lists are loaded the names come from storage.
+            Assert.Equal("Stored", ChatApplication.GetContactName(7));
+            Assert.Equal("Known", ChatApplication.GetContactName(8));
+            Assert.Equal("9", ChatApplication.GetContactName(9));
+            Assert.Equal("Me", ChatApplication.GetContactName(5));
+
+            Host.Run(() => ChatApplication.Initialize(false));
+            Assert.Equal("Stored", ChatApplication.GetContactName(7));
+            Assert.Equal("10", ChatApplication.GetContactName(10));
+            Host.Run(() => ChatApplication.DeleteContact(7, "Stored"));
+            Assert.False(ChatApplication.IsInContactList(7));
+            Assert.Null(Storage.GetContact(7));
+            Assert.Equal("Stored", ChatApplication.GetContactName(7));
+            Assert.Equal("Stored", Storage.GetKnownName(7).Name);
         }
     }
 }
