@@ -19,7 +19,7 @@ namespace StandIn
         internal static readonly List<Activity> Stack = new List<Activity>();
         internal static readonly List<Service> Services = new List<Service>();
         static readonly List<(BroadcastReceiver Receiver, IntentFilter Filter, Context Context)> receivers = new List<(BroadcastReceiver, IntentFilter, Context)>();
-        static readonly Dictionary<int, object> jobs = new Dictionary<int, object>();
+        internal static readonly Dictionary<int, (object Token, JobInfo Job)> Jobs = new Dictionary<int, (object, JobInfo)>();
         static readonly Dictionary<string, Java.Lang.Object> systemServices = new Dictionary<string, Java.Lang.Object>();
         static int startId;
 
@@ -249,21 +249,26 @@ namespace StandIn
         {
             var token = new object();
             lock (Gate)
-                jobs[job.Id] = token;
+                Jobs[job.Id] = (token, job);
             void Run()
             {
                 lock (Gate)
                 {
-                    if (!jobs.TryGetValue(job.Id, out var current) || current != token)
+                    if (!Jobs.TryGetValue(job.Id, out var current) || current.Token != token)
                         return;
                 }
-                var service = (JobService)Activator.CreateInstance(job.Service.Class.Type);
-                service.OnCreate();
-                service.OnStartJob(new JobParameters(job.Id));
+                RunJob(job);
                 if (job.IntervalMillis > 0)
                     Looper.MainLooper.Post(Run, job.IntervalMillis);
             }
             Looper.MainLooper.Post(Run, job.IntervalMillis);
+        }
+
+        internal static void RunJob(JobInfo job)
+        {
+            var service = (JobService)Activator.CreateInstance(job.Service.Class.Type);
+            service.OnCreate();
+            service.OnStartJob(new JobParameters(job.Id));
         }
     }
 }

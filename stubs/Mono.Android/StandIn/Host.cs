@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using Android.App;
+using Android.App.Job;
 using Android.Content;
 using Android.Net;
 using Android.OS;
@@ -152,6 +153,25 @@ namespace StandIn
                 lock (NotificationManager.Instance.Posted)
                     return new Dictionary<int, Notification>(NotificationManager.Instance.Posted);
             }
+        }
+
+        /// <summary>The scheduled jobs by id: the JobService that each starts and its period (0: once).</summary>
+        public static IReadOnlyDictionary<int, (Type Service, long IntervalMillis)> Jobs
+        {
+            get
+            {
+                lock (Components.Gate)
+                    return Components.Jobs.ToDictionary(j => j.Key, j => (j.Value.Job.Service.Class.Type, j.Value.Job.IntervalMillis));
+            }
+        }
+
+        /// <summary>Runs the scheduled job now, on the main looper, as the scheduler does when it is due.</summary>
+        public static void RunJob(int id)
+        {
+            JobInfo job;
+            lock (Components.Gate)
+                job = Components.Jobs[id].Job;
+            Run(() => Components.RunJob(job));
         }
 
         /// <summary>The text of the last toast shown.</summary>
