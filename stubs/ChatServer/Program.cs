@@ -2,6 +2,8 @@
 // framing of the protocol. It listens on 127.0.0.1; port and data folder are settings:
 //   ChatServer [--port N] [--data DIR]   or CHATSERVER_PORT / CHATSERVER_DATA (defaults 17070 and
 //   <temp>/dalbevo-chatserver). Port 0 takes a free port; the line "listening on 127.0.0.1:N" names it.
+//   --android-version N (or CHATSERVER_ANDROID_VERSION) keeps N in its state as the version code of
+//   the newest Android app, which UserInfo tells the app.
 // The data folder keeps ca.pfx and server.pfx (made on first start), ca.crt (the CA certificate in
 // PEM, for the device's trust store), state.json and files/.
 using System;
@@ -27,7 +29,8 @@ namespace ChatServer
                 Path.Combine(Path.GetTempPath(), "dalbevo-chatserver")));
             Directory.CreateDirectory(data);
             var certificates = new Certificates(data);
-            var server = new Server(data, certificates);
+            string androidVersion = Setting(args, "--android-version", "CHATSERVER_ANDROID_VERSION", null);
+            var server = new Server(data, certificates, androidVersion == null ? null : long.Parse(androidVersion));
             var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Server.Log($"data folder {data}, CA certificate {certificates.CaFile}");

@@ -49,13 +49,18 @@ namespace ChatServer
             public int ChunkSize;
         }
 
-        public Server(string folder, Certificates certificates)
+        public Server(string folder, Certificates certificates, long? androidVersion = null)
         {
             this.certificates = certificates;
             statePath = Path.Combine(folder, "state.json");
             filesFolder = Path.Combine(folder, "files");
             Directory.CreateDirectory(filesFolder);
             state = State.Load(statePath);
+            if (androidVersion.HasValue)
+            {
+                state.AndroidVersion = androidVersion.Value;
+                state.Save(statePath);
+            }
         }
 
         public static void Log(string text)
@@ -504,7 +509,10 @@ namespace ChatServer
             c.Send(new Message
             {
                 UserInfo = new UserInfo
-                    { Name = user.Name, Id = user.Id, XChatId = user.Id.ToString(), Email = user.Email }
+                    {
+                    Name = user.Name, Id = user.Id, XChatId = user.Id.ToString(), Email = user.Email,
+                    AndroidVersion = state.AndroidVersion
+                }
             });
             c.Send(new Message
             {

@@ -64,6 +64,9 @@ namespace ChatServer
 
     public class State
     {
+        /// <summary>The version code of the newest Android app, told in UserInfo (the option --android-version).</summary>
+        public long AndroidVersion { get; set; }
+
         public long NextUserId { get; set; } = 1000;
         public long NextMessageId { get; set; } = 1;
         public List<User> Users { get; set; } = new List<User>();

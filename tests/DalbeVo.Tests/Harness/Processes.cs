@@ -17,10 +17,15 @@ namespace DalbeVo.Tests
         private readonly Process process;
         private readonly List<string> log = new List<string>();
 
-        public ChatServerProcess()
+        public ChatServerProcess() : this(Processes.NewFolder("server"))
         {
-            Folder = Processes.NewFolder("server");
-            process = Processes.Start("ChatServer.dll", new[] { "--port", "0", "--data", Folder }, Add, Add);
+        }
+
+        /// <summary>A server on the data folder (the same folder again is a restart), with more of its settings.</summary>
+        internal ChatServerProcess(string folder, params string[] settings)
+        {
+            Folder = folder;
+            process = Processes.Start("ChatServer.dll", new[] { "--port", "0", "--data", Folder }.Concat(settings).ToArray(), Add, Add);
             Port = int.Parse(WaitForLog(@"listening on 127\.0\.0\.1:(\d+)").Groups[1].Value);
         }
 
