@@ -1199,10 +1199,14 @@ namespace DalbeVo
             CodeLock = new Digit[0];
             HaveShownCodeLockMessage = false;
             SslWrapper.RecreateFactory();
-            Recent.Clear();
-            ContactList.Clear();
+            // The lists change on the UI thread only; the wipe comes on a connection's thread.
+            UIThreadDispatcher.Dispatch(() =>
+            {
+                Recent.Clear();
+                ContactList.Clear();
+                Calls.Clear();
+            });
             Contacts.Clear();
-            Calls.Clear();
 
             // justClear keeps the wipe from navigating to the login screen.
             if (!justClear)
