@@ -60,7 +60,8 @@ namespace DalbeVo
         public static event Action<SipData> OnSipDataReciever;
 
         /// <summary>
-        /// False means this device can't take the call; the server is told it is in another call.
+        /// False means this device can't take the call; unless it is the current call, the server is
+        /// told it is in another call.
         /// </summary>
         public static event Func<StartCall, bool> OnIncomingCall;
         public static event Action<UserInfo> OnUserInfo;
@@ -512,7 +513,10 @@ namespace DalbeVo
                         OnSipDataReciever?.Invoke(message.SipData);
                         break;
                     case Message.BodyOneofCase.StartCall:
-                        if (OnIncomingCall?.Invoke(message.StartCall) != true)
+                        // The call that this device already has, told again (a push's CallInfo asks
+                        // on two connections), is no other call.
+                        if (OnIncomingCall?.Invoke(message.StartCall) != true &&
+                            message.StartCall.Channel != SipConnection.CurrentChannel)
                         {
                             reply?.Invoke(new Message { CallResult = CallResult.InTalk });
                         }
