@@ -108,6 +108,9 @@ namespace DalbeVo.Tests
                 // The request has come: the user who asked is first in the chats.
                 Host.WaitUntil(() => ChatApplication.GetContactAuth(id) == UserAuth.Request, 20000);
                 Assert.Equal(id, ChatApplication.Recent[0].Id);
+                // Its push puts up the contact-request notification.
+                FirebaseHost.Deliver(new System.Collections.Generic.Dictionary<string, string> { ["Data"] = "{\"MsgType\":5}" });
+                Host.WaitUntil(() => Host.Notifications.ContainsKey(5));
             }
 
             var add = (AddContactActivity) Fab(2);
