@@ -1199,10 +1199,14 @@ namespace DalbeVo
             CodeLock = new Digit[0];
             HaveShownCodeLockMessage = false;
             SslWrapper.RecreateFactory();
-            Recent.Clear();
-            ContactList.Clear();
+            // The lists change on the UI thread only; the wipe comes on a connection's thread.
+            UIThreadDispatcher.Dispatch(() =>
+            {
+                Recent.Clear();
+                ContactList.Clear();
+                Calls.Clear();
+            });
             Contacts.Clear();
-            Calls.Clear();
 
             // justClear keeps the wipe from navigating to the login screen.
             if (!justClear)
@@ -1917,11 +1921,15 @@ namespace DalbeVo
 
                     cnt.LastMessages.OnlyInUiThread = true;
                     // Like Initialize, a contact joins Recent if it has messages or is permitted.
+                    // Recent changes on the UI thread, as in AddMessage: a contact list comes on
+                    // the connection's thread.
                     if (cnt.LastMessages.Count > 0 || cnt.Auth == UserAuth.Request)
                     {
-
-                        if (!Recent.Contains(cnt))
-                            Recent.Add(cnt);
+                        UIThreadDispatcher.Dispatch(() =>
+                        {
+                            if (!Recent.Contains(cnt))
+                                Recent.Add(cnt);
+                        });
                     }
 
                     return cnt;
