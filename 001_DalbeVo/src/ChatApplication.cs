@@ -1917,11 +1917,14 @@ namespace DalbeVo
 
                     cnt.LastMessages.OnlyInUiThread = true;
                     // Like Initialize, a contact joins Recent if it has messages or is permitted.
+                    // Recent is UI-only, and a contact list arrives on the connection's thread.
                     if (cnt.LastMessages.Count > 0 || cnt.Auth == UserAuth.Request)
                     {
-
-                        if (!Recent.Contains(cnt))
-                            Recent.Add(cnt);
+                        UIThreadDispatcher.Dispatch(() =>
+                        {
+                            if (!Recent.Contains(cnt))
+                                Recent.Add(cnt);
+                        });
                     }
 
                     return cnt;

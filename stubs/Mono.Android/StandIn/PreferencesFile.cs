@@ -83,7 +83,9 @@ namespace StandIn
                     _ => new XElement(v.Value is int ? "int" : "long", new XAttribute("name", v.Key), new XAttribute("value", v.Value)),
                 }));
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
-                new XDocument(map).Save(path);
+                // Written aside and then moved in, so a process that ends mid-write leaves the old file.
+                new XDocument(map).Save(path + ".tmp");
+                System.IO.File.Move(path + ".tmp", path, true);
                 return true;
             }
         }
