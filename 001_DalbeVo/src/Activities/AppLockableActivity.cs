@@ -11,7 +11,8 @@ namespace DalbeVo.Activities
         protected override void OnResume()
         {
             base.OnResume();
-            // TODO(h8..h12): if ChatApplication.CodeLock is set and MustPerformAppLock(), open AppLockActivity (default mode) over this screen.
+            // Once unlocked the screen simply shows; leaving the PIN screen closes the app's screens.
+            AppLockActivity.ExecuteAsAppLock(this, x => { }, x => x.FinishAffinity(), false);
         }
     }
 }

@@ -183,6 +183,35 @@ namespace StandIn
         /// <summary>Presses the back key of the resumed activity.</summary>
         public static void PressBack() => Run(() => ResumedActivity?.OnBackPressed());
 
+        /// <summary>Presses the home key: the activity in front pauses and stops, and the app, its
+        /// UI hidden, is told to trim memory (TRIM_MEMORY_UI_HIDDEN).</summary>
+        public static void PressHome() => Run(() =>
+        {
+            var top = ResumedActivity;
+            top?.PerformPause();
+            top?.PerformStop();
+            Application.OnTrimMemory(TrimMemory.UiHidden);
+        });
+
+        /// <summary>Brings the app's task back to the front: its top activity starts and resumes.</summary>
+        public static void ReturnToApp()
+        {
+            Run(() =>
+            {
+                var top = Components.Top;
+                if (top?.LifeState == Activity.State.Stopped)
+                {
+                    top.PerformStart();
+                    top.PerformResume();
+                }
+            });
+            WaitIdle();
+        }
+
+        /// <summary>Puts an enrolled finger on the fingerprint sensor: the scan that the app waits on
+        /// succeeds. False when no scan waits or the device has no enrolled fingerprints.</summary>
+        public static bool TouchFingerprint() => Android.Support.V4.Hardware.Fingerprint.FingerprintManagerCompat.Touch();
+
         /// <summary>Tells the device that the network came or went, and broadcasts CONNECTIVITY_ACTION.</summary>
         public static void SetNetwork(bool connected)
         {

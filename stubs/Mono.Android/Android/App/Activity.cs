@@ -1,6 +1,8 @@
 // Stand-in for android.app.Activity: a screen. StandIn.Components creates it and runs its
 // lifecycle on the main looper; its content is built from the app's layout XML.
 using System;
+using System.Linq;
+using System.Reflection;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
@@ -49,6 +51,18 @@ namespace Android.App
         public void Finish() => StandIn.Components.Finish(this);
 
         public void FinishAndRemoveTask() => Finish();
+
+        /// <summary>Finishes this activity and those below it of the same task affinity, the bottom one first.</summary>
+        public void FinishAffinity()
+        {
+            var affinity = GetType().GetCustomAttribute<ActivityAttribute>()?.TaskAffinity;
+            foreach (var activity in StandIn.Host.Activities.TakeWhile(a => a != this))
+            {
+                if (activity.GetType().GetCustomAttribute<ActivityAttribute>()?.TaskAffinity == affinity)
+                    activity.Finish();
+            }
+            Finish();
+        }
 
         public void RunOnUiThread(Action action)
         {
