@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
 using Android.Content;
+using Android.Preferences;
 using Android.Support.V7.Widget;
+using Android.Views;
 using Android.Widget;
 using DalbeVo.Activities;
 using StandIn;
@@ -19,30 +21,158 @@ namespace DalbeVo.Tests
         }
 
         [Fact]
-        public void PinIsSetInSettingsAndUnlocksOnReturn()
+        public void ImageAutoLoadSwitchInSettingsIsKept()
         {
-            Processes.RunApp(server, Processes.NewFolder("device"), nameof(LockTests) + "." + nameof(SetPinAndUnlock));
+            string device = Processes.NewFolder("device");
+            Processes.RunApp(server, device, nameof(LockTests) + "." + nameof(SwitchImageAutoLoad));
+            Processes.RunApp(server, device, nameof(LockTests) + "." + nameof(ImageAutoLoadKept));
         }
 
-        public static void SetPinAndUnlock(string[] args)
+        public static void SwitchImageAutoLoad(string[] args)
+        {
+            OpenSettings();
+            Assert.False(ImageSwitch().Checked);
+            ClickSettingsItem("Автозагрузка изображений");
+            Assert.True(ChatApplication.ImageAutoLoadEnabled);
+        }
+
+        public static void ImageAutoLoadKept(string[] args)
+        {
+            OpenSettings();
+            Assert.True(ImageSwitch().Checked);
+            Assert.True(ChatApplication.ImageAutoLoadEnabled);
+        }
+
+        [Fact]
+        public void PinIsSetChangedAndRemovedInSettings()
+        {
+            Processes.RunApp(server, Processes.NewFolder("device"), nameof(LockTests) + "." + nameof(SetChangeAndRemovePin));
+        }
+
+        public static void SetChangeAndRemovePin(string[] args)
         {
             OpenSettings();
             Assert.Equal(new[] { "Установить PIN-код", "Автозагрузка изображений" }, SettingsItems());
             ClickSettingsItem("Установить PIN-код");
             EnterCode("1234");
             Assert.Equal("Повторите PIN-код", LockTitle());
+            EnterCode("1243");
+            Assert.Equal("PIN-коды не совпадают. Введите новый PIN-код", LockTitle());
+            EnterCode("1234");
             EnterCode("1234");
             Host.WaitUntil(() => Host.ResumedActivity is SettingsActivity);
             Assert.Equal(new[] { Digit.One, Digit.Two, Digit.Three, Digit.Four }, ChatApplication.CodeLock);
             Assert.Equal(new[] { "Изменить PIN-код", "Удалить PIN-код", "Автозагрузка изображений" }, SettingsItems());
 
+            ClickSettingsItem("Изменить PIN-код");
+            EnterCode("5678");
+            Assert.Equal("Неверный PIN-код", LockTitle());
+            EnterCode("1234");
+            Assert.Equal("Введите новый PIN-код", LockTitle());
+            EnterCode("5678");
+            EnterCode("5678");
+            Host.WaitUntil(() => Host.ResumedActivity is SettingsActivity);
+            Assert.Equal(new[] { Digit.Five, Digit.Six, Digit.Seven, Digit.Eight }, ChatApplication.CodeLock);
+
+            ClickSettingsItem("Удалить PIN-код");
+            EnterCode("1234");
+            Assert.Equal("Неверный PIN-код", LockTitle());
+            Host.PressBack();
+            Host.WaitUntil(() => Host.ResumedActivity is SettingsActivity);
+            Assert.Equal(4, ChatApplication.CodeLock.Length);
+            ClickSettingsItem("Удалить PIN-код");
+            EnterCode("5678");
+            Host.WaitUntil(() => Host.ResumedActivity is SettingsActivity);
+            Assert.Empty(ChatApplication.CodeLock);
+            Assert.Equal(new[] { "Установить PIN-код", "Автозагрузка изображений" }, SettingsItems());
+        }
+
+        [Fact]
+        public void LockAsksForThePinOnReturn()
+        {
+            Processes.RunApp(server, Processes.NewFolder("device"), nameof(LockTests) + "." + nameof(UnlockOnReturn));
+        }
+
+        public static void UnlockOnReturn(string[] args)
+        {
+            OpenSettings();
+            ChatApplication.CodeLock = new[] { Digit.Two, Digit.Zero, Digit.Two, Digit.Five };
             Host.PressHome();
             Host.ReturnToApp();
             Assert.IsType<AppLockActivity>(Host.ResumedActivity);
-            EnterCode("4321");
+            EnterCode("2052");
             Assert.Equal("Неверный PIN-код", LockTitle());
-            EnterCode("1234");
+            EnterCode("2025");
             Host.WaitUntil(() => Host.ResumedActivity is SettingsActivity);
+
+            Host.PressHome();
+            Host.ReturnToApp();
+            Assert.IsType<AppLockActivity>(Host.ResumedActivity);
+            Host.PressBack();
+            Host.WaitUntil(() => Host.Activities.Count == 0);
+        }
+
+        [Fact]
+        public void FingerprintUnlocksOnlyWhereFingerprintsAreEnrolled()
+        {
+            Processes.RunApp(server, Processes.NewFolder("device"), nameof(LockTests) + "." + nameof(FingerprintUnlock));
+        }
+
+        public static void FingerprintUnlock(string[] args)
+        {
+            Device.FingerprintHardware = true;
+            Device.KeyguardSecure = true;
+            Device.FingerprintsEnrolled = true;
+            OpenSettings();
+            ChatApplication.CodeLock = new[] { Digit.Seven, Digit.Seven, Digit.Seven, Digit.Seven };
+            Host.PressHome();
+            Host.ReturnToApp();
+            Assert.IsType<AppLockActivity>(Host.ResumedActivity);
+            Assert.Equal(ViewStates.Visible, FingerprintHint());
+            Assert.True(Host.TouchFingerprint());
+            Host.WaitUntil(() => Host.ResumedActivity is SettingsActivity);
+
+            Device.FingerprintsEnrolled = false;
+            Host.PressHome();
+            Host.ReturnToApp();
+            Assert.IsType<AppLockActivity>(Host.ResumedActivity);
+            Assert.Equal(ViewStates.Gone, FingerprintHint());
+            Assert.False(Host.TouchFingerprint());
+            Host.WaitIdle();
+            Assert.IsType<AppLockActivity>(Host.ResumedActivity);
+        }
+
+        [Fact]
+        public void CodeLockIsKeptAsOneBytePerDigitAndDecidesTheSettingsItems()
+        {
+            string device = Processes.NewFolder("device");
+            Processes.RunApp(server, device, nameof(LockTests) + "." + nameof(StoreCodeLock));
+            Processes.RunApp(server, device, nameof(LockTests) + "." + nameof(ReadCodeLock));
+        }
+
+        public static void StoreCodeLock(string[] args)
+        {
+            Start.Program.Launch();
+            Assert.Equal(new[] { "Установить PIN-код", "Автозагрузка изображений" }, EnabledSettings());
+            ChatApplication.CodeLock = new[] { Digit.Nine, Digit.Zero, Digit.Five, Digit.One };
+            string stored = PreferenceManager.GetDefaultSharedPreferences(Host.Application).GetString("CodeLock", null);
+            Assert.Equal(new byte[] { 9, 0, 5, 1 }, Convert.FromBase64String(stored));
+            Assert.Equal(new[] { "Изменить PIN-код", "Удалить PIN-код", "Автозагрузка изображений" }, EnabledSettings());
+        }
+
+        public static void ReadCodeLock(string[] args)
+        {
+            Start.Program.Launch();
+            Assert.Equal(new[] { Digit.Nine, Digit.Zero, Digit.Five, Digit.One }, ChatApplication.CodeLock);
+        }
+
+        [Fact]
+        public void AppLockIsDueOnlyMoreThanFiveSecondsAfterTheLastPause()
+        {
+            ChatApplication.lastActivityTime = DateTime.Now.AddSeconds(-4);
+            Assert.False(ChatApplication.MustPerformAppLock());
+            ChatApplication.lastActivityTime = DateTime.Now.AddSeconds(-6);
+            Assert.True(ChatApplication.MustPerformAppLock());
         }
 
         private static void OpenSettings()
@@ -89,6 +219,21 @@ namespace DalbeVo.Tests
             }
 
             Host.WaitIdle();
+        }
+
+        private static SwitchCompat ImageSwitch()
+        {
+            return Host.Run(() => Host.ResumedActivity.FindViewById<SwitchCompat>(Resource.Id.settingsSwitch));
+        }
+
+        private static string[] EnabledSettings()
+        {
+            return SettingsActivity.settings.Where(s => s.IsEnabled(Host.Application)).Select(s => s.title).ToArray();
+        }
+
+        private static ViewStates FingerprintHint()
+        {
+            return Host.Run(() => Host.ResumedActivity.FindViewById<TextView>(Resource.Id.lock_fingerprint).Visibility);
         }
 
         private static string LockTitle()
