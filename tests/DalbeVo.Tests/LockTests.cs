@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Android.Content;
 using Android.Preferences;
 using Android.Support.V7.Widget;
 using Android.Views;
@@ -23,7 +22,7 @@ namespace DalbeVo.Tests
         [Fact]
         public void ImageAutoLoadSwitchInSettingsIsKept()
         {
-            string device = Processes.NewFolder("device");
+            string device = SignedIn.NewDevice(server, "lock").Device;
             Processes.RunApp(server, device, nameof(LockTests) + "." + nameof(SwitchImageAutoLoad));
             Processes.RunApp(server, device, nameof(LockTests) + "." + nameof(ImageAutoLoadKept));
         }
@@ -46,7 +45,7 @@ namespace DalbeVo.Tests
         [Fact]
         public void PinIsSetChangedAndRemovedInSettings()
         {
-            Processes.RunApp(server, Processes.NewFolder("device"), nameof(LockTests) + "." + nameof(SetChangeAndRemovePin));
+            Processes.RunApp(server, SignedIn.NewDevice(server, "lock").Device, nameof(LockTests) + "." + nameof(SetChangeAndRemovePin));
         }
 
         public static void SetChangeAndRemovePin(string[] args)
@@ -88,14 +87,17 @@ namespace DalbeVo.Tests
         }
 
         [Fact]
-        public void LockAsksForThePinOnReturn()
+        public void LockAsksForThePinOnReturnAndAtStart()
         {
-            Processes.RunApp(server, Processes.NewFolder("device"), nameof(LockTests) + "." + nameof(UnlockOnReturn));
+            string device = SignedIn.NewDevice(server, "lock").Device;
+            Processes.RunApp(server, device, nameof(LockTests) + "." + nameof(UnlockOnReturn));
+            Processes.RunApp(server, device, nameof(LockTests) + "." + nameof(UnlockAtStart));
         }
 
         public static void UnlockOnReturn(string[] args)
         {
-            OpenSettings();
+            Start.Program.Launch();
+            Host.WaitUntil(() => Host.ResumedActivity is MainActivity, 30000);
             ChatApplication.CodeLock = new[] { Digit.Two, Digit.Zero, Digit.Two, Digit.Five };
             Host.PressHome();
             Host.ReturnToApp();
@@ -103,7 +105,7 @@ namespace DalbeVo.Tests
             EnterCode("2052");
             Assert.Equal("Неверный PIN-код", LockTitle());
             EnterCode("2025");
-            Host.WaitUntil(() => Host.ResumedActivity is SettingsActivity);
+            Host.WaitUntil(() => Host.ResumedActivity is MainActivity);
 
             Host.PressHome();
             Host.ReturnToApp();
@@ -112,10 +114,17 @@ namespace DalbeVo.Tests
             Host.WaitUntil(() => Host.Activities.Count == 0);
         }
 
+        public static void UnlockAtStart(string[] args)
+        {
+            Start.Program.Launch();
+            EnterCode("2025");
+            Host.WaitUntil(() => Host.ResumedActivity is MainActivity, 30000);
+        }
+
         [Fact]
         public void FingerprintUnlocksOnlyWhereFingerprintsAreEnrolled()
         {
-            Processes.RunApp(server, Processes.NewFolder("device"), nameof(LockTests) + "." + nameof(FingerprintUnlock));
+            Processes.RunApp(server, SignedIn.NewDevice(server, "lock").Device, nameof(LockTests) + "." + nameof(FingerprintUnlock));
         }
 
         public static void FingerprintUnlock(string[] args)
@@ -178,8 +187,8 @@ namespace DalbeVo.Tests
         private static void OpenSettings()
         {
             Start.Program.Launch();
-            Host.WaitUntil(() => Host.ResumedActivity is AuthActivity, 30000);
-            Host.Run(() => Host.ResumedActivity.StartActivity(new Intent(Host.Application, typeof(SettingsActivity))));
+            Host.WaitUntil(() => Host.ResumedActivity is MainActivity, 30000);
+            Host.ClickMenuItem(Host.ResumedActivity, Resource.Id.main_menu_settings);
             Host.WaitUntil(() => Host.ResumedActivity is SettingsActivity);
         }
 
@@ -211,11 +220,10 @@ namespace DalbeVo.Tests
         /// <summary>Presses the digit buttons of the PIN screen in front.</summary>
         private static void EnterCode(string digits)
         {
-            Host.WaitUntil(() => Host.ResumedActivity is AppLockActivity);
+            Host.WaitUntil(() => Host.ResumedActivity is AppLockActivity, 30000);
             foreach (char c in digits)
             {
-                Host.Run(() => Host.ResumedActivity.FindViewById<Button>(
-                    Host.Application.Resources.GetIdentifier("lock_digit_" + c, "id", Host.Application.PackageName)).PerformClick());
+                SignedIn.Click(Host.Application.Resources.GetIdentifier("lock_digit_" + c, "id", Host.Application.PackageName));
             }
 
             Host.WaitIdle();
