@@ -7,6 +7,8 @@ using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
 using DalbeVo.Activities;
+using DalbeVo.Adapters;
+using DalbeVo.ViewModels;
 using DalbeVo._UI.Main;
 using DalbeVo._UI.Main.AddContact;
 using DalbeVo._UI.Main.Search;
@@ -31,41 +33,12 @@ namespace DalbeVo.Tests
         private string Run(string device, string scenario, params object[] args) =>
             Processes.RunApp(server, device, nameof(ContactsTests) + "." + scenario, args.Select(a => a.ToString()).ToArray());
 
-        // Registers an account through the server and keeps its client certificate on the device.
-        private long SignIn(string device, string name)
-        {
-            string email = name + Guid.NewGuid().ToString("N") + "@example.org";
-            var session = Regex.Match(Run(device, nameof(Register), email, name), "SESSION=(\\w+)").Groups[1].Value;
-            var code = server.WaitForLog("confirmation code for " + Regex.Escape(email) + ": (\\d+)").Groups[1].Value;
-            return long.Parse(Regex.Match(Run(device, nameof(Confirm), email, code, session), "ID=(\\d+)").Groups[1].Value);
-        }
-
-        public static void Register(string[] args)
-        {
-            Host.Start(typeof(ChatApplication).Assembly);
-            var r = ChatClient.RequestAsync(new Message { RegisterUser = new RegisterUser { Email = args[0], Password = "pw", Name = args[1] } }).Result;
-            Console.WriteLine("SESSION=" + r.AuthRegResponse.AuthToken);
-        }
-
-        public static void Confirm(string[] args)
-        {
-            Host.Start(typeof(ChatApplication).Assembly);
-            var token = ChatClient.RequestAsync(new Message { ConfirmEmail = new ConfirmEmail { Email = args[0], Code = args[1], AuthToken = args[2] } }).Result;
-            var cert = ChatClient.RequestAsync(new Message { CSR = new CSR { Device = "test", Code = token.AuthRegResponse.AuthToken } }).Result.CertData;
-            ChatApplication.ConnectionCertificate = cert.Cert.ToByteArray();
-            ChatApplication.ConnectionKey = cert.Key.ToByteArray();
-            ChatApplication.OwnId = cert.Id;
-            Console.WriteLine("ID=" + cert.Id);
-        }
-
         /// <summary>Two signed-in devices whose users have each other in their lists.</summary>
         private (string A, long IdA, string B, long IdB) Friends()
         {
-            string a = Processes.NewFolder("device"), b = Processes.NewFolder("device");
-            long idA = SignIn(a, "anna"), idB = SignIn(b, "boris");
-            Run(a, nameof(AddContact), idB, UserAuth.Wait);
-            Run(b, nameof(AddContact), idA, UserAuth.InContactList);
-            return (a, idA, b, idB);
+            Account a = SignedIn.NewDevice(server, "anna"), b = SignedIn.NewDevice(server, "boris");
+            SignedIn.MakeContacts(server, a, b);
+            return (a.Device, a.Id, b.Device, b.Id);
         }
 
         private static void LaunchMain()
@@ -88,6 +61,26 @@ namespace DalbeVo.Tests
             return (T) Host.ResumedActivity;
         }
 
+        /// <summary>Shows the main screen's tab (chats, calls, contacts) and presses the floating button.</summary>
+        private static Activity Fab(int tab)
+        {
+            var main = Host.ResumedActivity;
+            Host.Run(() => main.FindViewById<Android.Support.V4.View.ViewPager>(Resource.Id.main_pager).CurrentItem = tab);
+            Click(main, Resource.Id.main_fab);
+            Host.WaitUntil(() => Host.ResumedActivity != main);
+            return Host.ResumedActivity;
+        }
+
+        /// <summary>The rows of a main screen tab.</summary>
+        private static View[] Rows(Activity main, int tab) => Host.Run(() =>
+        {
+            var list = ((ViewGroup) main.FindViewById<ViewGroup>(Resource.Id.main_pager).GetChildAt(tab))
+                .FindViewById<RecyclerView>(Resource.Id.recyclerView1);
+            return Enumerable.Range(0, list.ChildCount).Select(list.GetChildAt).ToArray();
+        });
+
+        private static string RowText(View row, int id) => Host.Run(() => row.FindViewById<TextView>(id)?.Text);
+
         private static void Type(Activity activity, int id, string text) =>
             Host.Run(() => activity.FindViewById<EditText>(id).Text = text);
 
@@ -98,8 +91,10 @@ namespace DalbeVo.Tests
         [Fact]
         public void AddingAContactAsksTheOtherUserWhoseAddingAuthorises()
         {
-            var (a, _, b, idB) = Friends();
-            Run(a, nameof(Authorised), idB);
+            Account a = SignedIn.NewDevice(server, "anna"), b = SignedIn.NewDevice(server, "boris");
+            Run(a.Device, nameof(AddContact), b.Id, UserAuth.Wait);
+            Run(b.Device, nameof(AddContact), a.Id, UserAuth.InContactList);
+            Run(a.Device, nameof(Authorised), b.Id);
         }
 
         /// <summary>Adds the user (args[0]) through AddContactActivity and waits for the given UserAuth.</summary>
@@ -113,9 +108,12 @@ namespace DalbeVo.Tests
                 // The request has come: the user who asked is first in the chats.
                 Host.WaitUntil(() => ChatApplication.GetContactAuth(id) == UserAuth.Request, 20000);
                 Assert.Equal(id, ChatApplication.Recent[0].Id);
+                // Its push puts up the contact-request notification.
+                FirebaseHost.Deliver(new System.Collections.Generic.Dictionary<string, string> { ["Data"] = "{\"MsgType\":5}" });
+                Host.WaitUntil(() => Host.Notifications.ContainsKey(5));
             }
 
-            var add = Open<AddContactActivity>(new Intent(Host.Application, typeof(AddContactActivity)));
+            var add = (AddContactActivity) Fab(2);
             Type(add, Resource.Id.etContactId, "1");
             Click(add, Resource.Id.btAddContact);
             Host.WaitUntil(() => Text(add, Resource.Id.tvAddContactError) == "Пользователь не найден" && Host.Dialogs.Count == 0, 20000);
@@ -131,6 +129,46 @@ namespace DalbeVo.Tests
         {
             long id = long.Parse(args[0]);
             LaunchWithFriend(id);
+        }
+
+        [Fact]
+        public void MainTabsListChatsCallsAndGroupedContacts()
+        {
+            var (a, idA, _, idB) = Friends();
+            var c = SignedIn.NewDevice(server, "clara");
+            Processes.RunApp(server, c.Device, nameof(SignedIn) + "." + nameof(SignedIn.AddContactScenario), idA.ToString());
+            Run(a, nameof(Tabs), idB, c.Id);
+        }
+
+        public static void Tabs(string[] args)
+        {
+            long idB = long.Parse(args[0]), idC = long.Parse(args[1]);
+            LaunchWithFriend(idB);
+            Host.WaitUntil(() => ChatApplication.GetContactAuth(idC) == UserAuth.Request, 20000);
+            var main = Host.ResumedActivity;
+            Host.Run(() => ChatApplication.AddCallEntry(idB, CallType.Missed, DateTime.UtcNow, null));
+
+            // Chats: the one who asks, with no messages yet, shows with the request icon.
+            Host.WaitUntil(() => Rows(main, 0).Length == 1);
+            Assert.Equal("clara", RowText(Rows(main, 0)[0], Resource.Id.tv_name));
+            Assert.Equal(ViewStates.Visible, Rows(main, 0)[0].FindViewById<View>(Resource.Id.iv_auth_status).Visibility);
+
+            // Calls, then the contacts under their group.
+            Host.WaitUntil(() => Rows(main, 1).Length == 1 && Rows(main, 2).Length == 3);
+            Assert.Equal("Контакты (2)", RowText(Rows(main, 2)[0], Resource.Id.tv_header));
+            var contacts = Rows(main, 2);
+            Assert.Equal(new[] { "boris", "clara" }, contacts.Skip(1).Select(r => RowText(r, Resource.Id.tv_name)));
+            Assert.Equal(ViewStates.Gone, contacts[1].FindViewById<View>(Resource.Id.iv_auth_status).Visibility);
+
+            Assert.Equal("ContactsDefault", Fab(0).Intent.GetStringExtra("SearchAction"));
+            Host.PressBack();
+            Host.WaitUntil(() => Host.ResumedActivity == main);
+            var calls = Fab(1);
+            Assert.Equal("CallsFromContactList", calls.Intent.GetStringExtra("SearchAction"));
+            Assert.Equal(1, Host.Run(() => calls.FindViewById<RecyclerView>(Resource.Id.rvSearch).ChildCount));
+            Host.PressBack();
+            Host.WaitUntil(() => Host.ResumedActivity == main);
+            Assert.IsType<AddContactActivity>(Fab(2));
         }
 
         [Fact]
@@ -230,6 +268,125 @@ namespace DalbeVo.Tests
             long id = long.Parse(args[0]);
             LaunchMain();
             Host.WaitUntil(() => Storage.GetLastMessages(id).Any(m => m.Text == "shared text"), 20000);
+        }
+
+        // The rules the jobs rest on.
+
+        private static Contact NewContact(long id, string name, UserAuth auth = UserAuth.InContactList,
+            DateTime lastMessage = default, ContactType type = ContactType.User) =>
+            new Contact { Id = id, Name = name, Auth = auth, LastMessageDate = lastMessage, ContactType = type };
+
+        [Fact]
+        public void RecentPutsRequestsFirstThenNewestMessageThenName()
+        {
+            var recent = ChatApplication.Recent;
+            var old = NewContact(-1, "b", lastMessage: new DateTime(2020, 1, 1));
+            var newer = NewContact(-2, "c", lastMessage: new DateTime(2021, 1, 1));
+            var sameDate = NewContact(-3, "a", lastMessage: new DateTime(2021, 1, 1));
+            var asking = NewContact(-4, "z", UserAuth.Request);
+            recent.AddRange(new[] { old, newer, sameDate, asking });
+            try
+            {
+                Assert.Equal(new[] { asking, sameDate, newer, old }, recent.ToArray());
+                old.LastMessageDate = new DateTime(2022, 1, 1);
+                Assert.Equal(new[] { asking, old, sameDate, newer }, recent.ToArray());
+            }
+            finally
+            {
+                recent.Clear();
+            }
+        }
+
+        [Fact]
+        public void GroupsSortByNameAndHoldGroupChatsFirstThenNames()
+        {
+            var group = new ContactGroup { Name = "Работа" };
+            group.Contacts.AddRange(new[] { NewContact(-1, "b"), NewContact(-2, "a"), NewContact(-3, "z", type: ContactType.Group) });
+            Assert.Equal(new[] { "z", "a", "b" }, group.Contacts.Select(c => c.Name));
+            Assert.Equal(3, group.Count);
+
+            var list = ChatApplication.ContactList;
+            list.AddRange(new[] { group, new ContactGroup { Name = "Друзья" } });
+            try
+            {
+                Assert.Equal(new[] { "Друзья", "Работа" }, list.Select(g => g.Name));
+            }
+            finally
+            {
+                list.Clear();
+            }
+        }
+
+        [Fact]
+        public void FiltersNarrowWidenAndClear()
+        {
+            var anna = NewContact(-11, "Anna", lastMessage: new DateTime(2021, 1, 1));
+            var hanna = NewContact(-12, "Hanna", lastMessage: new DateTime(2020, 1, 1));
+            var boris = NewContact(-13, "Boris");
+            ChatApplication.Recent.AddRange(new[] { anna, hanna, boris });
+            var group = new ContactGroup { Name = "g" };
+            group.Contacts.AddRange(new[] { anna, hanna, boris });
+            ChatApplication.ContactList.Add(group);
+            foreach (var c in new[] { anna, hanna, boris })
+                ChatApplication.Contacts[c.Id] = c;
+            try
+            {
+                var recent = new RecentRecyclerAdapter(null, null);
+                var tree = new ContactTreeRecyclerAdapter(null);
+                Assert.Equal(4, tree.ItemCount);
+                foreach (var (filter, count) in new[] { ("NNA", 2), ("HANNA", 1), ("a", 2), ("xyz", 0) })
+                {
+                    recent.PerformFilter(filter);
+                    tree.PerformFilter(filter);
+                    Assert.Equal(count, recent.ItemCount);
+                    Assert.Equal(count, tree.ItemCount);
+                }
+
+                recent.PerformFilter(null);
+                tree.PerformFilter(null);
+                Assert.Equal(3, recent.ItemCount);
+                Assert.Equal(4, tree.ItemCount);
+
+                // The search matches a contact by its name, an outside call by its number.
+                Assert.True(SearchActivity.Matches(hanna, "ANN"));
+                Assert.True(SearchActivity.Matches(new ViewModels.Call { Number = "+7900" }, "790"));
+                Assert.False(SearchActivity.Matches(boris, "ann"));
+            }
+            finally
+            {
+                ChatApplication.Recent.Clear();
+                ChatApplication.ContactList.Clear();
+                ChatApplication.Contacts.Clear();
+            }
+        }
+
+        [Fact]
+        public void ContactNamesFallBackAndADeletedContactKeepsItsName()
+        {
+            Processes.RunApp(server, Processes.NewFolder("device"), nameof(ContactsTests) + "." + nameof(ContactNames));
+        }
+
+        public static void ContactNames(string[] args)
+        {
+            Host.Start(typeof(ChatApplication).Assembly);
+            Storage.AddContact("Stored", DateTime.MinValue, 7, ContactType.User, UserAuth.InContactList);
+            Storage.AddKnownName(8, "Known");
+            ChatApplication.OwnName = "Me";
+            ChatApplication.OwnId = 5;
+            // Before the app's lists are loaded the names come from storage.
+            Assert.Equal("Stored", ChatApplication.GetContactName(7));
+            Assert.Equal("Known", ChatApplication.GetContactName(8));
+            Assert.Equal("9", ChatApplication.GetContactName(9));
+            Assert.Equal("Me", ChatApplication.GetContactName(5));
+
+            Host.Run(() => ChatApplication.Initialize(false));
+            Assert.Equal("Stored", ChatApplication.GetContactName(7));
+            Assert.Equal("10", ChatApplication.GetContactName(10));
+            Host.Run(() => ChatApplication.DeleteContact(7, "Stored"));
+            Assert.False(ChatApplication.IsInContactList(7));
+            Assert.Null(Storage.GetContact(7));
+            Assert.Equal("Stored", ChatApplication.GetContactName(7));
+            Assert.Equal("Stored", Storage.GetKnownName(7).Name);
         }
     }
 }

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using Android.App;
+using Android.App.Job;
 using Android.Content;
 using Android.Net;
 using Android.OS;
@@ -154,6 +155,25 @@ namespace StandIn
             }
         }
 
+        /// <summary>The scheduled jobs by id: the JobService that each starts and its period (0: once).</summary>
+        public static IReadOnlyDictionary<int, (Type Service, long IntervalMillis)> Jobs
+        {
+            get
+            {
+                lock (Components.Gate)
+                    return Components.Jobs.ToDictionary(j => j.Key, j => (j.Value.Job.Service.Class.Type, j.Value.Job.IntervalMillis));
+            }
+        }
+
+        /// <summary>Runs the scheduled job now, on the main looper, as the scheduler does when it is due.</summary>
+        public static void RunJob(int id)
+        {
+            JobInfo job;
+            lock (Components.Gate)
+                job = Components.Jobs[id].Job;
+            Run(() => Components.RunJob(job));
+        }
+
         /// <summary>The text of the last toast shown.</summary>
         public static string LastToast => Toast.LastShown;
 
@@ -182,6 +202,35 @@ namespace StandIn
 
         /// <summary>Presses the back key of the resumed activity.</summary>
         public static void PressBack() => Run(() => ResumedActivity?.OnBackPressed());
+
+        /// <summary>Presses the home key: the activity in front pauses and stops, and the app, its
+        /// UI hidden, is told to trim memory (TRIM_MEMORY_UI_HIDDEN).</summary>
+        public static void PressHome() => Run(() =>
+        {
+            var top = ResumedActivity;
+            top?.PerformPause();
+            top?.PerformStop();
+            Application.OnTrimMemory(TrimMemory.UiHidden);
+        });
+
+        /// <summary>Brings the app's task back to the front: its top activity starts and resumes.</summary>
+        public static void ReturnToApp()
+        {
+            Run(() =>
+            {
+                var top = Components.Top;
+                if (top?.LifeState == Activity.State.Stopped)
+                {
+                    top.PerformStart();
+                    top.PerformResume();
+                }
+            });
+            WaitIdle();
+        }
+
+        /// <summary>Puts an enrolled finger on the fingerprint sensor: the scan that the app waits on
+        /// succeeds. False when no scan waits or the device has no enrolled fingerprints.</summary>
+        public static bool TouchFingerprint() => Android.Support.V4.Hardware.Fingerprint.FingerprintManagerCompat.Touch();
 
         /// <summary>Tells the device that the network came or went, and broadcasts CONNECTIVITY_ACTION.</summary>
         public static void SetNetwork(bool connected)
