@@ -137,6 +137,9 @@ namespace DalbeVo
             }
         }
 
+        /// <summary>
+        /// Sends a call's message to the chat server, after those sent before it.
+        /// </summary>
         public static void Signal(Message message)
         {
             lock (logBuffer)

@@ -8,7 +8,7 @@ namespace Android.Animation
     {
         public event EventHandler AnimationEnd;
 
-        public virtual Animator SetDuration(long duration) => this;
+        public Animator SetDuration(long duration) => this;
 
         public void Start() => AnimationEnd?.Invoke(this, EventArgs.Empty);
     }

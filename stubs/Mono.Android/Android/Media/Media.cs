@@ -21,21 +21,10 @@ namespace Android.Media
 
         public bool SpeakerphoneOn { get; set; }
 
-        /// <summary>Who holds the audio focus (the device grants every request).</summary>
-        internal IOnAudioFocusChangeListener FocusOwner;
+        /// <summary>Nothing else plays on the stand-in device: the focus is always granted.</summary>
+        public AudioFocusRequest RequestAudioFocus(IOnAudioFocusChangeListener l, Stream streamType, AudioFocus durationHint) => AudioFocusRequest.Granted;
 
-        public AudioFocusRequest RequestAudioFocus(IOnAudioFocusChangeListener l, Stream streamType, AudioFocus durationHint)
-        {
-            FocusOwner = l;
-            return AudioFocusRequest.Granted;
-        }
-
-        public AudioFocusRequest AbandonAudioFocus(IOnAudioFocusChangeListener l)
-        {
-            if (FocusOwner == l)
-                FocusOwner = null;
-            return AudioFocusRequest.Granted;
-        }
+        public AudioFocusRequest AbandonAudioFocus(IOnAudioFocusChangeListener l) => AudioFocusRequest.Granted;
 
         public interface IOnAudioFocusChangeListener : Android.Runtime.IJavaObject
         {
