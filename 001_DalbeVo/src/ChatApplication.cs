@@ -1921,7 +1921,8 @@ namespace DalbeVo
 
                     cnt.LastMessages.OnlyInUiThread = true;
                     // Like Initialize, a contact joins Recent if it has messages or is permitted.
-                    // Recent is UI-only, and a contact list arrives on the connection's thread.
+                    // Recent changes on the UI thread, as in AddMessage: a contact list comes on
+                    // the connection's thread.
                     if (cnt.LastMessages.Count > 0 || cnt.Auth == UserAuth.Request)
                     {
                         UIThreadDispatcher.Dispatch(() =>

@@ -83,7 +83,7 @@ namespace StandIn
                     _ => new XElement(v.Value is int ? "int" : "long", new XAttribute("name", v.Key), new XAttribute("value", v.Value)),
                 }));
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
-                // Written aside and then moved in, so a process that ends mid-write leaves the old file.
+                // Written whole and then put in place, as Android does, so an ended process leaves no half file.
                 new XDocument(map).Save(path + ".tmp");
                 System.IO.File.Move(path + ".tmp", path, true);
                 return true;
