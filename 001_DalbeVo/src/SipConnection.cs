@@ -91,19 +91,14 @@ namespace DalbeVo
         }
 
         /// <summary>
-        /// Ends the current call and stops its ringing; the chat server is told when it knows the
-        /// call. True also ends the idle SIP session: no call is left and the account unregisters.
+        /// Ends the current call and stops its ringing. False hangs up: the chat server is told when
+        /// it knows the call. True ends the idle SIP session, the call being over or decided
+        /// elsewhere: no call is left and the account unregisters.
         /// </summary>
         public void EndCall(bool endSession)
         {
             Core.TerminateAllCalls();
             Application.Context.StopService(new Intent(Application.Context, typeof(IncomingCallService)));
-            if (contactCall || CurrentChannel != null && CurrentChannel != "local")
-            {
-                Signal(new Message { EndCall = new EndCall() });
-            }
-
-            contactCall = false;
             if (endSession)
             {
                 CurrentChannel = null;
@@ -111,6 +106,12 @@ namespace DalbeVo
                 Core.ClearAuthInfos();
                 registered = false;
             }
+            else if (contactCall || CurrentChannel != null && CurrentChannel != "local")
+            {
+                Signal(new Message { EndCall = new EndCall() });
+            }
+
+            contactCall = false;
         }
 
         /// <summary>

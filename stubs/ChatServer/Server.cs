@@ -1020,8 +1020,8 @@ namespace ChatServer
         }
 
         /// <summary>
-        /// Passes a call's signal to the other side. The callee's ConfirmCall or AcceptCall takes the
-        /// call, and the callee's other devices stop ringing (CancelCall). A refusing CallResult, a
+        /// Passes a call's signal to the other side. The callee's AcceptCall takes the call, and the
+        /// callee's other devices stop ringing (CancelCall). A refusing CallResult, a
         /// CancelCall or an EndCall ends it; when the caller ends a call that was not taken, the
         /// callee gets CancelCall instead, and the call is kept as a missed call. A signal without a
         /// channel is for the user's newest call.
@@ -1040,7 +1040,7 @@ namespace ChatServer
             var cancel = new Message { CancelCall = new CancelCall { Channel = call.Channel } };
             bool ends = m.BodyCase == Message.BodyOneofCase.CancelCall || m.BodyCase == Message.BodyOneofCase.EndCall ||
                         m.BodyCase == Message.BodyOneofCase.CallResult && m.CallResult != CallResult.Accepted;
-            bool takes = m.BodyCase == Message.BodyOneofCase.ConfirmCall || m.BodyCase == Message.BodyOneofCase.AcceptCall ||
+            bool takes = m.BodyCase == Message.BodyOneofCase.AcceptCall ||
                          m.BodyCase == Message.BodyOneofCase.CallResult && m.CallResult == CallResult.Accepted;
             if (takes && user.Id == call.CalleeId && !call.Accepted)
             {

@@ -196,7 +196,7 @@ namespace DalbeVo.Tests
             Click(Resource.Id.btn_accept);
             Host.WaitUntil(() => Host.ResumedActivity is CallActivity && IncomingCallActivity.Current == null);
             Assert.Equal((false, args[2]), (CallActivity.CurrentActivity.Outgoing, Text(Resource.Id.tv_name)));
-            ServerLog($@"call ({channel}) taken \(ConfirmCall\)");
+            ServerLog($@"call ({channel}) taken \(AcceptCall\)");
             Click(Resource.Id.btn_end_call);
             Host.WaitUntil(() => CallActivity.CurrentActivity == null && ChatApplication.Calls.Count == 1);
             Assert.Equal((CallType.Incoming, a), (ChatApplication.Calls[0].CallType, ChatApplication.Calls[0].Id));

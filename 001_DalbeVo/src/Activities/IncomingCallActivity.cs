@@ -55,13 +55,14 @@ namespace DalbeVo.Activities
         }
 
         /// <summary>
-        /// Confirms the call to the server, which then routes its SIP leg here, and opens the call
-        /// screen; that closes this one.
+        /// Tells the server that the call is taken here and confirms its channel, so that its SIP
+        /// leg comes to this device, and opens the call screen; that closes this one.
         /// </summary>
         private void Accept()
         {
             ringtone?.Stop();
             SipConnection.Connection.Register();
+            SipConnection.Signal(new Message { AcceptCall = new AcceptCall() });
             new Thread(ChatApplication.SendConfirmCall).Start();
             OnCallAccepted = () =>
             {
