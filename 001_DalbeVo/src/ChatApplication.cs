@@ -1199,10 +1199,14 @@ namespace DalbeVo
             CodeLock = new Digit[0];
             HaveShownCodeLockMessage = false;
             SslWrapper.RecreateFactory();
-            Recent.Clear();
-            ContactList.Clear();
+            // The lists change on the UI thread only; the wipe comes on a connection's thread.
+            UIThreadDispatcher.Dispatch(() =>
+            {
+                Recent.Clear();
+                ContactList.Clear();
+                Calls.Clear();
+            });
             Contacts.Clear();
-            Calls.Clear();
 
             // justClear keeps the wipe from navigating to the login screen.
             if (!justClear)
@@ -1647,18 +1651,23 @@ namespace DalbeVo
                 var id = Storage.AddCallEntry(chatId, type, time, number);
                 if (initialized)
                 {
-                    lock (locker)
+                    // The call list changes on the UI thread only; a missed call comes on the
+                    // connection's thread.
+                    UIThreadDispatcher.Dispatch(() =>
                     {
-                        Calls.InsertAndShrinkTo(new Call
+                        lock (locker)
                         {
-                            CallDate = time,
-                            CallType = type,
-                            Id = chatId,
-                            Internal = chatId != 0,
-                            Number = number,
-                            MessageId = id
-                        }, 30);
-                    }
+                            Calls.InsertAndShrinkTo(new Call
+                            {
+                                CallDate = time,
+                                CallType = type,
+                                Id = chatId,
+                                Internal = chatId != 0,
+                                Number = number,
+                                MessageId = id
+                            }, 30);
+                        }
+                    });
                 }
             }
             catch (Exception)
@@ -2535,10 +2544,15 @@ namespace DalbeVo
                             }
 
                             // A burned message from someone else goes into the call log as a
-                            // missed call and does not raise a message notification.
+                            // missed call and does not raise a message notification; one relayed
+                            // live raises the missed-call notification, as its push would.
                             if (type == ChatMessageType.MissedCall)
                             {
                                 AddCallEntry(chatId, CallType.Missed, date, textData);
+                                if (needNotification)
+                                {
+                                    CurrentApp.AddMissedCallNotification();
+                                }
                             }
                             else if (needNotification)
                             {
