@@ -3,7 +3,8 @@
 //   ChatServer [--port N] [--data DIR]   or CHATSERVER_PORT / CHATSERVER_DATA (defaults 17070 and
 //   <temp>/dalbevo-chatserver). Port 0 takes a free port; the line "listening on 127.0.0.1:N" names it.
 //   --android-version N (or CHATSERVER_ANDROID_VERSION) keeps N in its state as the version code of
-//   the newest Android app, which UserInfo tells the app.
+//   the newest Android app, which UserInfo tells the app; --external-calls true|false (or
+//   CHATSERVER_EXTERNAL_CALLS) keeps whether the accounts may call outside numbers, told the same way.
 // The data folder keeps ca.pfx and server.pfx (made on first start), ca.crt (the CA certificate in
 // PEM, for the device's trust store), state.json and files/.
 using System;
@@ -30,7 +31,9 @@ namespace ChatServer
             Directory.CreateDirectory(data);
             var certificates = new Certificates(data);
             string androidVersion = Setting(args, "--android-version", "CHATSERVER_ANDROID_VERSION", null);
-            var server = new Server(data, certificates, androidVersion == null ? null : long.Parse(androidVersion));
+            string externalCalls = Setting(args, "--external-calls", "CHATSERVER_EXTERNAL_CALLS", null);
+            var server = new Server(data, certificates, androidVersion == null ? null : long.Parse(androidVersion),
+                externalCalls == null ? null : bool.Parse(externalCalls));
             var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Server.Log($"data folder {data}, CA certificate {certificates.CaFile}");

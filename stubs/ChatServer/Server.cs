@@ -49,7 +49,7 @@ namespace ChatServer
             public int ChunkSize;
         }
 
-        public Server(string folder, Certificates certificates, long? androidVersion = null)
+        public Server(string folder, Certificates certificates, long? androidVersion = null, bool? externalCalls = null)
         {
             this.certificates = certificates;
             statePath = Path.Combine(folder, "state.json");
@@ -59,8 +59,14 @@ namespace ChatServer
             if (androidVersion.HasValue)
             {
                 state.AndroidVersion = androidVersion.Value;
-                state.Save(statePath);
             }
+
+            if (externalCalls.HasValue)
+            {
+                state.ExternalCalls = externalCalls.Value;
+            }
+
+            state.Save(statePath);
         }
 
         public static void Log(string text)
@@ -514,7 +520,7 @@ namespace ChatServer
                 UserInfo = new UserInfo
                     {
                     Name = user.Name, Id = user.Id, XChatId = user.Id.ToString(), Email = user.Email,
-                    AndroidVersion = state.AndroidVersion
+                    AndroidVersion = state.AndroidVersion, HaveExternalCalls = state.ExternalCalls
                 }
             });
             c.Send(new Message

@@ -67,6 +67,9 @@ namespace ChatServer
         /// <summary>The version code of the newest Android app, told in UserInfo (the option --android-version).</summary>
         public long AndroidVersion { get; set; }
 
+        /// <summary>Whether the accounts may call outside numbers, told in UserInfo (the option --external-calls).</summary>
+        public bool ExternalCalls { get; set; }
+
         public long NextUserId { get; set; } = 1000;
         public long NextMessageId { get; set; } = 1;
         public List<User> Users { get; set; } = new List<User>();

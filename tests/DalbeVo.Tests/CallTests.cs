@@ -131,11 +131,28 @@ namespace DalbeVo.Tests
         }
 
         [Fact]
-        public void OutgoingCallToNumber() => Run(nameof(CallNumber));
+        public void OutgoingCallToNumber()
+        {
+            // The account's server allows outside calls, then (restarted) no longer does.
+            string folder = Processes.NewFolder("server"), device;
+            using (var allowing = new ChatServerProcess(folder, "--external-calls", "true"))
+            {
+                device = SignedIn.NewDevice(allowing, "numbers").Device;
+                Processes.RunApp(allowing, device, nameof(CallTests) + "." + nameof(CallNumber), true.ToString());
+            }
+
+            using (var refusing = new ChatServerProcess(folder, "--external-calls", "false"))
+            {
+                Processes.RunApp(refusing, device, nameof(CallTests) + "." + nameof(CallNumber), false.ToString());
+            }
+        }
 
         public static void CallNumber(string[] args)
         {
+            bool allowed = bool.Parse(args[0]);
             Launch();
+            // The server's user info tells the app (the last run kept the other answer).
+            Host.WaitUntil(() => ChatApplication.CanMakeExtCalls == allowed, 30000);
             Host.Run(() => Host.Application.StartActivity(new Intent(Host.Application, typeof(InputNumberActivity)).AddFlags(ActivityFlags.NewTask)));
             Host.WaitUntil(() => Host.ResumedActivity is InputNumberActivity);
             Host.Run(() =>
@@ -146,13 +163,14 @@ namespace DalbeVo.Tests
                 pad.GetChildAt(0).PerformClick();
             });
             Click(Resource.Id.bt_call);
-            Host.WaitIdle();
-            Assert.Equal("Вы не можете совершать внешние звонки", Host.LastToast);
-            Assert.IsType<InputNumberActivity>(Host.ResumedActivity);
+            if (!allowed)
+            {
+                Host.WaitIdle();
+                Assert.Equal("Вы не можете совершать внешние звонки", Host.LastToast);
+                Assert.IsType<InputNumberActivity>(Host.ResumedActivity);
+                return;
+            }
 
-            // The server's user info allows outside calls.
-            Host.Run(() => ChatApplication.CurrentApp.ChatClient_OnUserInfo(new UserInfo { HaveExternalCalls = true }));
-            Click(Resource.Id.bt_call);
             Host.WaitUntil(() => Host.ResumedActivity is CallActivity);
             Assert.StartsWith("sip:+71@", (string) JavaCalls.Last(SipConnection.Core, "invite")[0]);
             Click(Resource.Id.btn_end_call);
