@@ -106,7 +106,8 @@ namespace DalbeVo.Tests
             if (expected == UserAuth.InContactList)
             {
                 // The request has come: the user who asked is first in the chats.
-                Host.WaitUntil(() => ChatApplication.GetContactAuth(id) == UserAuth.Request, 20000);
+                // (Recent takes the contact on the UI thread after the list has set its auth.)
+                Host.WaitUntil(() => ChatApplication.GetContactAuth(id) == UserAuth.Request && ChatApplication.Recent.Count > 0, 20000);
                 Assert.Equal(id, ChatApplication.Recent[0].Id);
                 // Its push puts up the contact-request notification.
                 FirebaseHost.Deliver(new System.Collections.Generic.Dictionary<string, string> { ["Data"] = "{\"MsgType\":5}" });
