@@ -55,10 +55,11 @@ namespace DalbeVo.Tests
 
         private static void Click(int id) => Host.Run(() => Host.ResumedActivity.FindViewById(id).PerformClick());
 
+        /// <summary>Launches the app and waits for the screen that its startup thread opens (AuthActivity signed out).</summary>
         private static void Launch()
         {
             Start.Program.Launch();
-            Host.WaitUntil(() => ChatApplication.Initialized, 30000);
+            Host.WaitUntil(() => Host.ResumedActivity is AuthActivity || Host.ResumedActivity is MainActivity, 30000);
         }
 
         /// <summary>Launches the signed-in app and waits for the contact and the live connection.</summary>
@@ -152,7 +153,7 @@ namespace DalbeVo.Tests
             bool allowed = bool.Parse(args[0]);
             Launch();
             // The server's user info tells the app (the last run kept the other answer).
-            Host.WaitUntil(() => ChatApplication.CanMakeExtCalls == allowed, 30000);
+            Host.WaitUntil(() => Host.ResumedActivity is MainActivity && ChatApplication.CanMakeExtCalls == allowed, 30000);
             Host.Run(() => Host.Application.StartActivity(new Intent(Host.Application, typeof(InputNumberActivity)).AddFlags(ActivityFlags.NewTask)));
             Host.WaitUntil(() => Host.ResumedActivity is InputNumberActivity);
             Host.Run(() =>
@@ -350,7 +351,7 @@ namespace DalbeVo.Tests
             Host.WaitUntil(() => !Host.Services.Any(s => s is IncomingCallService) && SipConnection.CurrentChannel == null);
             Assert.False(Host.Notifications.ContainsKey(ChatApplication.IncomingCallNotificationId));
 
-            Host.Launch();
+            Launch();
             Assert.Equal(true, Raise("OnIncomingCall", new StartCall { Internal = false, Name = "456", Channel = "ringing" }));
             Host.WaitUntil(() => Host.ResumedActivity is IncomingCallActivity);
             Raise("OnCallCanceled", new CancelCall { Channel = "other" });

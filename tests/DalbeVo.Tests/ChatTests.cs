@@ -355,10 +355,10 @@ namespace DalbeVo.Tests
             Pick(chat, Resource.Id.iv_attach_file, args[1], Content(args[1]));
             var row = Row(chat, args[1]);
             var status = Host.Run(() => row.ItemView.FindViewById<ImageView>(Resource.Id.iv_status));
-            Host.WaitUntil(() => Host.ImageResource(status) == Resource.Drawable.sent, 20000);
+            // The upload's task ends on the UI thread after the server's answer has set the status.
+            Host.WaitUntil(() => Host.ImageResource(status) == Resource.Drawable.sent && LoadingTask.GetForId(row.CurrentModel.Id) == null, 20000);
             Host.Run(() =>
             {
-                Assert.Null(LoadingTask.GetForId(row.CurrentModel.Id));
                 Assert.Equal("195.31 КБ", row.ItemView.FindViewById<TextView>(Resource.Id.message_file_size).Text);
                 Assert.Equal(Resource.Drawable.ic_chat_download, Host.ImageResource(row.ItemView.FindViewById<ImageView>(Resource.Id.message_image)));
             });
@@ -618,10 +618,13 @@ namespace DalbeVo.Tests
             return OpenChat(long.Parse(args[0]));
         }
 
+        /// <summary>
+        /// Starts the app and waits for the main screen, which the startup's thread opens, and the connection.
+        /// </summary>
         private static void LaunchConnected()
         {
             Start.Program.Launch();
-            Host.WaitUntil(() => ChatApplication.HaveConnection, 20000);
+            Host.WaitUntil(() => Host.ResumedActivity is MainActivity && ChatApplication.HaveConnection, 20000);
         }
 
         /// <summary>
