@@ -76,6 +76,8 @@ namespace DalbeVo.Tests
                 process.Kill(true);
             }
 
+            // Gone before a restart on the same folder.
+            process.WaitForExit();
             process.Dispose();
         }
     }
