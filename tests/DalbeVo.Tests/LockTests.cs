@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Android.Preferences;
 using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
@@ -151,6 +152,30 @@ namespace DalbeVo.Tests
         }
 
         [Fact]
+        public void CodeLockIsKeptAsOneBytePerDigitAndDecidesTheSettingsItems()
+        {
+            string device = Processes.NewFolder("device");
+            Processes.RunApp(server, device, nameof(LockTests) + "." + nameof(StoreCodeLock));
+            Processes.RunApp(server, device, nameof(LockTests) + "." + nameof(ReadCodeLock));
+        }
+
+        public static void StoreCodeLock(string[] args)
+        {
+            Start.Program.Launch();
+            Assert.Equal(new[] { "Установить PIN-код", "Автозагрузка изображений" }, EnabledSettings());
+            ChatApplication.CodeLock = new[] { Digit.Nine, Digit.Zero, Digit.Five, Digit.One };
+            string stored = PreferenceManager.GetDefaultSharedPreferences(Host.Application).GetString("CodeLock", null);
+            Assert.Equal(new byte[] { 9, 0, 5, 1 }, Convert.FromBase64String(stored));
+            Assert.Equal(new[] { "Изменить PIN-код", "Удалить PIN-код", "Автозагрузка изображений" }, EnabledSettings());
+        }
+
+        public static void ReadCodeLock(string[] args)
+        {
+            Start.Program.Launch();
+            Assert.Equal(new[] { Digit.Nine, Digit.Zero, Digit.Five, Digit.One }, ChatApplication.CodeLock);
+        }
+
+        [Fact]
         public void AppLockIsDueOnlyMoreThanFiveSecondsAfterTheLastPause()
         {
             ChatApplication.lastActivityTime = DateTime.Now.AddSeconds(-4);
@@ -207,6 +232,11 @@ namespace DalbeVo.Tests
         private static SwitchCompat ImageSwitch()
         {
             return Host.Run(() => Host.ResumedActivity.FindViewById<SwitchCompat>(Resource.Id.settingsSwitch));
+        }
+
+        private static string[] EnabledSettings()
+        {
+            return SettingsActivity.settings.Where(s => s.IsEnabled(Host.Application)).Select(s => s.title).ToArray();
         }
 
         private static ViewStates FingerprintHint()

@@ -6,6 +6,26 @@ namespace DalbeVo.Tests
     public class ProtocolTests
     {
         [Fact]
+        public void EnvelopeWithQuotedChatMessageSurvivesTheWire()
+        {
+            var sent = new Message
+            {
+                ChatMessage = new ChatMessage
+                {
+                    Text = "hello", ChatId = 7, SenderId = 3, Id = 41, Type = ChatMessageType.File,
+                    Status = DeliveryStatus.SentToClient,
+                    QuoteData = new QuoteData { Text = "quoted", IsText = true, MessageId = 40, SenderName = "Ann" }
+                }
+            };
+
+            var read = Message.Parser.ParseFrom(sent.ToByteArray());
+
+            Assert.Equal(Message.BodyOneofCase.ChatMessage, read.BodyCase);
+            Assert.Equal(sent, read);
+            Assert.Equal("quoted", read.ChatMessage.QuoteData.Text);
+        }
+
+        [Fact]
         public void ClassesLineUpWithTheDescriptor()
         {
             var messages = new ChatMessages();
