@@ -17,7 +17,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Threading.Tasks;
 using DalbeVo;
-using Google.Protobuf;
 
 namespace ChatServer
 {
@@ -137,17 +136,16 @@ namespace ChatServer
     }
 
     /// <summary>
-    /// One client's TLS connection. Each protocol Message travels length-delimited: a varint length,
-    /// then the bytes, as in the app's Client&lt;T&gt;.
+    /// One client's TLS connection. Each protocol Message travels length-delimited through the app's
+    /// own Client&lt;T&gt; (001_DalbeVo/src/Client.cs, built into this program too).
     /// </summary>
     public class Connection
     {
-        private readonly Stream stream;
-        private readonly object writeLock = new object();
+        private readonly Client<Connection> client;
 
         public Connection(Stream stream)
         {
-            this.stream = stream;
+            client = Client<Connection>.FromStream(stream);
         }
 
         /// <summary>0 while no issued client certificate names the user.</summary>
@@ -163,48 +161,16 @@ namespace ChatServer
         /// <summary>A lost connection shows in its reading loop, so a failed write is dropped.</summary>
         public void Send(Message message)
         {
-            var buffer = new MemoryStream();
-            message.WriteDelimitedTo(buffer);
-            lock (writeLock)
+            try
             {
-                try
-                {
-                    stream.Write(buffer.GetBuffer(), 0, (int) buffer.Length);
-                    stream.Flush();
-                }
-                catch (Exception)
-                {
-                }
+                client.Send(message);
+            }
+            catch (Exception)
+            {
             }
         }
 
         /// <summary>Null when the client closed the connection between two messages.</summary>
-        public Message Receive()
-        {
-            int length = 0;
-            for (int shift = 0; ; shift += 7)
-            {
-                int b = stream.ReadByte();
-                if (b < 0)
-                {
-                    if (shift == 0)
-                    {
-                        return null;
-                    }
-
-                    throw new EndOfStreamException();
-                }
-
-                length |= (b & 0x7F) << shift;
-                if ((b & 0x80) == 0)
-                {
-                    break;
-                }
-            }
-
-            var data = new byte[length];
-            stream.ReadExactly(data, 0, length);
-            return Message.Parser.ParseFrom(data);
-        }
+        public Message Receive() => client.Receive();
     }
 }
