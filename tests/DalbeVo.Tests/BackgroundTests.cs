@@ -185,6 +185,7 @@ namespace DalbeVo.Tests
             Push("ContactRequest");
             Host.WaitUntil(() => Host.Notifications.ContainsKey(5));
             Host.Notifications[5].ContentIntent.Send();
+            Assert.False(Host.Notifications.ContainsKey(5));
             Host.WaitUntil(() => Host.ResumedActivity is MainActivity, 30000);
         }
 

@@ -95,9 +95,10 @@ namespace DalbeVo.Tests
         {
             var chat = Launch(args);
             Await(args[1], "b is live");
+            // The row is bound on the looper's pass after the send.
+            Host.Run(() => Type(chat, "Привет, Борис"));
             var status = Host.Run(() =>
             {
-                Type(chat, "Привет, Борис");
                 var icon = FindRow(chat, "Привет, Борис").ItemView.FindViewById<ImageView>(Resource.Id.iv_status);
                 Assert.Equal(Resource.Drawable.sending, Host.ImageResource(icon));
                 return icon;
@@ -352,6 +353,19 @@ namespace DalbeVo.Tests
         public static void SendFile(string[] args)
         {
             var chat = Launch(args);
+            // A 6 MB upload shows the cancel icon and its ring while it runs; a tap cancels it.
+            Pick(chat, Resource.Id.iv_attach_file, "видео.mp4", new byte[6000000]);
+            var uploading = Row(chat, "видео.mp4");
+            string error = null;
+            Host.Run(() =>
+            {
+                Assert.Equal(Resource.Drawable.ic_close_white, Host.ImageResource(uploading.ItemView.FindViewById<ImageView>(Resource.Id.message_image)));
+                Assert.NotNull(uploading.ItemView.FindViewById(Resource.Id.progressBar).Animation);
+                LoadingTask.GetForId(uploading.CurrentModel.Id).OnError += (isUploading, message) => error = message;
+                uploading.ItemView.FindViewById(Resource.Id.rl_message_container).PerformClick();
+            });
+            Host.WaitUntil(() => error == "Передача отменена", 20000);
+            Assert.Equal(DeliveryStatus.Error, Storage.GetLastMessages(chat.ChatId).Single(m => m.Text == "видео.mp4").Status);
             Pick(chat, Resource.Id.iv_attach_file, args[1], Content(args[1]));
             var row = Row(chat, args[1]);
             var status = Host.Run(() => row.ItemView.FindViewById<ImageView>(Resource.Id.iv_status));

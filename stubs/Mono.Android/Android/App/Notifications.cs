@@ -2,6 +2,7 @@
 // keeps the posted notifications by id (StandIn.Host.Notifications).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.OS;
 
@@ -86,6 +87,13 @@ namespace Android.App
         {
             lock (Posted)
                 Posted.Remove(id);
+        }
+
+        internal void Tapped(PendingIntent contentIntent)
+        {
+            lock (Posted)
+                foreach (var posted in Posted.Where(p => p.Value.ContentIntent == contentIntent && p.Value.Flags.HasFlag(NotificationFlags.AutoCancel)).ToList())
+                    Posted.Remove(posted.Key);
         }
 
         public void CreateNotificationChannel(NotificationChannel channel)

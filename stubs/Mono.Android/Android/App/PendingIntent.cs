@@ -27,8 +27,11 @@ namespace Android.App
 
         internal static PendingIntent GetActivities(Context context, Intent[] intents) => new PendingIntent(context, intents);
 
+        /// <summary>Also what a tap on a notification does: one posted with this content intent and
+        /// AutoCancel is taken down.</summary>
         public void Send()
         {
+            NotificationManager.Instance.Tapped(this);
             foreach (var intent in Intents)
                 context.StartActivity(intent);
         }

@@ -1,8 +1,10 @@
 // Stand-in for android.support.v7.widget.RecyclerView, its Adapter, ViewHolder and layout managers.
 // The stand-in shows every item: on its first layout pass (posted to the main looper) it asks the
 // adapter for a holder of each item and binds it; afterwards it follows the adapter's Notify* calls
-// (new items get new bound holders, removed ones are recycled, changed ones rebound).
+// on the looper's next pass, as Android lays out after the current UI work (new items get new bound
+// holders, removed ones are recycled, changed ones rebound).
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.OS;
 using Android.Util;
@@ -18,6 +20,12 @@ namespace Android.Support.V7.Widget
         Adapter adapter;
         LayoutManager layout;
         bool laidOut;
+        // The Notify* calls since the last pass, applied in order on the next one; new rows stand as
+        // null until the pass's end binds them, at their final positions.
+        readonly List<System.Action> pending = new List<System.Action>();
+        readonly HashSet<ViewHolder> stale = new HashSet<ViewHolder>();
+        bool passPosted, reloadAll;
+        int scrollTo = NoPosition;
         internal Helper.ItemTouchHelper TouchHelper;
 
         public RecyclerView(Context context) : base(context)
@@ -33,6 +41,10 @@ namespace Android.Support.V7.Widget
             if (this.adapter != null)
                 this.adapter.Recycler = null;
             RecycleAll();
+            pending.Clear();
+            stale.Clear();
+            reloadAll = false;
+            scrollTo = NoPosition;
             this.adapter = adapter;
             laidOut = false;
             if (adapter == null)
@@ -59,13 +71,13 @@ namespace Android.Support.V7.Widget
         public LayoutManager GetLayoutManager() => layout;
 
         /// <summary>Every item is shown already; the row at the position comes into view again as a
-        /// reused view does when a list scrolls to it: recycled and bound anew.</summary>
+        /// reused view does when a list scrolls to it: recycled and bound anew on the next pass.</summary>
         public void ScrollToPosition(int position)
         {
-            if (!laidOut || position < 0 || position >= holders.Count)
+            if (!laidOut)
                 return;
-            adapter.OnViewRecycled(holders[position]);
-            adapter.OnBindViewHolder(holders[position], position);
+            scrollTo = position;
+            PostPass();
         }
 
         public ViewHolder FindViewHolderForAdapterPosition(int position) => position >= 0 && position < holders.Count ? holders[position] : null;
@@ -80,7 +92,8 @@ namespace Android.Support.V7.Widget
             holders.Clear();
             RemoveAllViews();
             foreach (var holder in old)
-                adapter?.OnViewRecycled(holder);
+                if (holder != null)
+                    adapter?.OnViewRecycled(holder);
         }
 
         void Insert(int start, int count)
@@ -103,49 +116,101 @@ namespace Android.Support.V7.Widget
             {
                 var holder = holders[start];
                 holders.RemoveAt(start);
+                if (holder == null)
+                    continue;
                 RemoveView(holder.ItemView);
                 holder.Owner = null;
+                stale.Remove(holder);
                 adapter.OnViewRecycled(holder);
             }
         }
 
-        // What the adapter's Notify* calls do once the first layout pass has bound the items.
+        // What the adapter's Notify* calls do once the first layout pass has bound the items: they
+        // wait for the next pass.
+        void Update(System.Action change)
+        {
+            if (!laidOut)
+                return;
+            pending.Add(change);
+            PostPass();
+        }
+
+        void PostPass()
+        {
+            if (passPosted)
+                return;
+            passPosted = true;
+            Looper.MainLooper.Post(Pass, 0);
+        }
+
+        void Pass()
+        {
+            passPosted = false;
+            if (!laidOut)
+                return;
+            var changes = pending.ToArray();
+            pending.Clear();
+            if (reloadAll)
+            {
+                reloadAll = false;
+                stale.Clear();
+                RecycleAll();
+                Insert(0, adapter.ItemCount);
+            }
+            else
+            {
+                foreach (var change in changes)
+                    change();
+                for (int i = 0; i < holders.Count; i++)
+                {
+                    if (holders[i] == null)
+                    {
+                        holders.RemoveAt(i);
+                        Insert(i, 1);
+                    }
+                    else if (stale.Remove(holders[i]))
+                        adapter.OnBindViewHolder(holders[i], i);
+                }
+            }
+
+            int position = scrollTo;
+            scrollTo = NoPosition;
+            if (position >= 0 && position < holders.Count)
+            {
+                adapter.OnViewRecycled(holders[position]);
+                adapter.OnBindViewHolder(holders[position], position);
+            }
+        }
+
         internal void DataSetChanged()
         {
             if (!laidOut)
                 return;
-            RecycleAll();
-            Insert(0, adapter.ItemCount);
+            reloadAll = true;
+            PostPass();
         }
 
-        internal void ItemRangeInserted(int start, int count)
-        {
-            if (laidOut)
-                Insert(start, count);
-        }
+        internal void ItemRangeInserted(int start, int count) => Update(() => holders.InsertRange(start, new ViewHolder[count]));
 
-        internal void ItemRangeRemoved(int start, int count)
-        {
-            if (laidOut)
-                Remove(start, count);
-        }
+        internal void ItemRangeRemoved(int start, int count) => Update(() => Remove(start, count));
 
-        internal void ItemRangeChanged(int start, int count)
+        internal void ItemRangeChanged(int start, int count) => Update(() =>
         {
-            for (int i = start; laidOut && i < start + count; i++)
-                adapter.OnBindViewHolder(holders[i], i);
-        }
+            for (int i = start; i < start + count; i++)
+                if (holders[i] != null)
+                    stale.Add(holders[i]);
+        });
 
-        internal void ItemMoved(int from, int to)
+        internal void ItemMoved(int from, int to) => Update(() =>
         {
-            if (!laidOut)
-                return;
             var holder = holders[from];
             holders.RemoveAt(from);
             holders.Insert(to, holder);
+            if (holder == null)
+                return;
             RemoveView(holder.ItemView);
-            AddView(holder.ItemView, to, holder.ItemView.LayoutParameters);
-        }
+            AddView(holder.ItemView, holders.Take(to).Count(h => h != null), holder.ItemView.LayoutParameters);
+        });
 
         public abstract class Adapter : Java.Lang.Object
         {
