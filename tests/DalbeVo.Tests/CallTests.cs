@@ -301,9 +301,10 @@ namespace DalbeVo.Tests
                 return fragments.OfType<CallListFragment>().Single();
             });
             var log = calls.View.FindViewById<RecyclerView>(Resource.Id.recyclerView1);
-            View Row(int i) => log.FindViewHolderForAdapterPosition(i).ItemView;
+            // A row that the next layout pass binds is not there yet.
+            View Row(int i) => log.FindViewHolderForAdapterPosition(i)?.ItemView;
             string[] Names() => Host.Run(() => Enumerable.Range(0, log.GetAdapter().ItemCount)
-                .Select(i => Row(i).FindViewById<TextView>(Resource.Id.callName).Text).ToArray());
+                .Select(i => Row(i)?.FindViewById<TextView>(Resource.Id.callName).Text).ToArray());
             Host.WaitUntil(() => Names().SequenceEqual(new[] { "boris", "222", "111" }));
 
             Host.Run(() => Row(1).PerformLongClick());

@@ -462,9 +462,9 @@ namespace DalbeVo.Tests
             Await(args[1], "b is live");
             Pick(chat, Resource.Id.iv_attach_photo, "море.png", Photo());
             var row = Row(chat, "море.png");
-            Host.WaitUntil(() => row.CurrentModel.ServerId != 0 && row.CurrentModel.FileData.PreviewWidth > 0, 20000);
-            Host.Run(() => Assert.IsType<Android.Graphics.Drawables.BitmapDrawable>(
-                row.ItemView.FindViewById<ImageView>(Resource.Id.iv_message_photo).Drawable));
+            // Each rebind (sent, delivered, read) loads the preview again in the background.
+            Host.WaitUntil(() => row.CurrentModel.ServerId != 0 && row.CurrentModel.FileData.PreviewWidth > 0 &&
+                row.ItemView.FindViewById<ImageView>(Resource.Id.iv_message_photo).Drawable is Android.Graphics.Drawables.BitmapDrawable, 20000);
         }
 
         public static void LoadPhotoByItself(string[] args)
