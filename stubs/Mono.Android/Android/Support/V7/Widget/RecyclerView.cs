@@ -146,8 +146,6 @@ namespace Android.Support.V7.Widget
         void Pass()
         {
             passPosted = false;
-            if (!laidOut)
-                return;
             var changes = pending.ToArray();
             pending.Clear();
             if (reloadAll)
