@@ -173,11 +173,21 @@ namespace DalbeVo.Tests
             }
 
             Host.WaitUntil(() => Host.ResumedActivity is CallActivity);
+            var firstShown = DateTime.UtcNow;
             Assert.StartsWith("sip:+71@", (string) JavaCalls.Last(SipConnection.Core, "invite")[0]);
             Click(Resource.Id.btn_end_call);
             Host.WaitUntil(() => CallActivity.CurrentActivity == null && ChatApplication.Calls.Count == 1);
             Assert.Equal(CallType.Outgoing, ChatApplication.Calls[0].CallType);
             Assert.Equal("+71", ChatApplication.Calls[0].Number);
+
+            // Dialled again, the ringing call keeps its audio past the first screen's 15 s check.
+            Host.Run(() => CallActivity.StartCall(Host.Application, "+71"));
+            Host.WaitUntil(() => CallActivity.CurrentActivity != null);
+            EngineReports(DratazaCallState.OutgoingRinging);
+            Thread.Sleep(firstShown.AddSeconds(16) - DateTime.UtcNow);
+            Host.WaitIdle();
+            Assert.Equal(Mode.InCommunication, AudioManager.FromContext(Host.Application).Mode);
+            Click(Resource.Id.btn_end_call);
         }
 
         [Fact]

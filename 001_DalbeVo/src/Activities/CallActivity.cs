@@ -345,7 +345,7 @@ namespace DalbeVo.Activities
 
         private void CheckOutgoingConnected()
         {
-            if (!startedRinging)
+            if (!startedRinging && !IsDestroyed)
             {
                 SipConnection.AddRecordToLogBuffer("CheckOutgoingConnected");
                 tvTime.Text = SpecialText = "Не удалось соединиться с сервером.";
@@ -363,7 +363,7 @@ namespace DalbeVo.Activities
 
         private void CheckIncomingConnected()
         {
-            if (!started)
+            if (!started && !IsDestroyed)
             {
                 tvTime.Text = SpecialText = "Не удалось соединиться с сервером.";
                 EndCall();
@@ -680,8 +680,11 @@ namespace DalbeVo.Activities
 
             checkRepeater?.Dispose();
 
-            ChatApplication.CurrentApp.ClearCallNotification();
-            CurrentActivity = null;
+            if (CurrentActivity == this)
+            {
+                ChatApplication.CurrentApp.ClearCallNotification();
+                CurrentActivity = null;
+            }
             ChatClient.ActiveWindowsCount--;
 
             if (proxLock != null)

@@ -30,6 +30,8 @@ namespace Android.App
 
         public bool IsFinishing { get; internal set; }
 
+        public bool IsDestroyed => LifeState == State.Destroyed;
+
         public Window Window => window ??= new Window();
 
         public virtual MenuInflater MenuInflater => new MenuInflater(this);
