@@ -205,31 +205,39 @@ namespace DalbeVo.Adapters
         {
             while (loading)
                 await Task.Delay(100);
-            long neededId = await Task.Run(() => Storage.GetTargetMessageId(ChatId, this.data.MinDate, serverId));
-            if (neededId == 0)
-                return;
-
-            var msgs = await Task.Run(() => Storage.GetNextMessagesUpTo(ChatId, this.data.MinDate, neededId).Select(Transform).ToList());
-
-            var ev = new TaskCompletionSource<bool>();
-            UIThreadDispatcher.Dispatch(() =>
+            loading = true;
+            try
             {
-                data.Messages.AddRange(msgs);
-                ev.TrySetResult(true);
-            });
-            await ev.Task;
-            // Awaits LoadMessageTreshhold+1 empty UI dispatches, then a short delay. This gives
-            // the recycler time to process the insert before the caller scrolls.
-            for (int i = 0; i <= LoadMessageTreshhold; i++)
-            {
-                ev = new TaskCompletionSource<bool>();
+                long neededId = await Task.Run(() => Storage.GetTargetMessageId(ChatId, this.data.MinDate, serverId));
+                if (neededId == 0)
+                    return;
+
+                var msgs = await Task.Run(() => Storage.GetNextMessagesUpTo(ChatId, this.data.MinDate, neededId).Select(Transform).ToList());
+
+                var ev = new TaskCompletionSource<bool>();
                 UIThreadDispatcher.Dispatch(() =>
                 {
+                    data.Messages.AddRange(msgs);
                     ev.TrySetResult(true);
                 });
                 await ev.Task;
+                // Awaits LoadMessageTreshhold+1 empty UI dispatches, then a short delay. This gives
+                // the recycler time to process the insert before the caller scrolls.
+                for (int i = 0; i <= LoadMessageTreshhold; i++)
+                {
+                    ev = new TaskCompletionSource<bool>();
+                    UIThreadDispatcher.Dispatch(() =>
+                    {
+                        ev.TrySetResult(true);
+                    });
+                    await ev.Task;
+                }
+                await Task.Delay(250);
             }
-            await Task.Delay(250);
+            finally
+            {
+                loading = false;
+            }
         }
 
         private void LoadMoreData()
