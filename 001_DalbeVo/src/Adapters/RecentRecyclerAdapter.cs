@@ -50,8 +50,9 @@ namespace DalbeVo.Adapters
         HashSet<Contact> filtered = new HashSet<Contact>();
 
         /// <summary>
-        /// Narrowing the filter only removes items that do not match. A shorter filter only
-        /// restores hidden ones that now match. A null filter restores everything.
+        /// A filter that holds the old one only removes items that do not match. One that the old
+        /// one holds only restores hidden ones that now match; any other does both. A null filter
+        /// restores everything.
         /// </summary>
         public void PerformFilter(string filter)
         {
@@ -67,9 +68,9 @@ namespace DalbeVo.Adapters
                 if (_filter == null)
                     filtered.Clear();
                 var bufList = new HashSet<Contact>();
-                // When _filter is null the length comparison is false, so the first non-null
-                // filter always takes the narrowing branch.
-                if (filter.Length < _filter?.Length)
+                // When _filter is null nothing is hidden, so the first non-null filter only
+                // takes the narrowing pass.
+                if (_filter != null && filter.IndexOf(_filter, StringComparison.OrdinalIgnoreCase) < 0)
                 {
                     foreach (var c in filtered)
                     {
@@ -82,8 +83,9 @@ namespace DalbeVo.Adapters
                         filtered.Remove(c);
                     }
                 }
-                else
+                if (_filter == null || _filter.IndexOf(filter, StringComparison.OrdinalIgnoreCase) < 0)
                 {
+                    bufList.Clear();
                     foreach (var c in items)
                     {
                         if (c.Name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) < 0)
@@ -119,7 +121,8 @@ namespace DalbeVo.Adapters
 
         /// <summary>
         /// This is called from the constructor as well. Both subscriptions are rebuilt on every
-        /// resume and disposed in OnPause. Removals from Recent take the contact out of items.
+        /// resume and disposed in OnPause. Removals from Recent take the contact out of items
+        /// and the hidden set.
         /// </summary>
         public override void OnResume()
         {
@@ -138,7 +141,7 @@ namespace DalbeVo.Adapters
                         AddItem(ChatApplication.Recent[i]);
                 },
                 null,
-                (s, p, i) => items.Remove(i)
+                (s, p, i) => { items.Remove(i); filtered.Remove(i); }
                 );
         }
     }
