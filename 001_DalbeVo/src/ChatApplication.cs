@@ -2583,7 +2583,7 @@ namespace DalbeVo
                 // after Initialize.
                 if (chatId != 0 && senderId != 0 && Contacts.TryGetValue(chatId, out var cnt))
                 {
-                    lock (initLocker)
+                    lock (locker)
                     {
                         UIThreadDispatcher.Dispatch(() =>
                         {
@@ -2671,7 +2671,6 @@ namespace DalbeVo
                 unsendMessages++;
 
 
-                if (needMakeRead)
                 {
                     var prevId = LastKnownMessageId;
                     new Thread(() =>
@@ -2695,9 +2694,10 @@ namespace DalbeVo
                                 }
                             }
 
-                            // Reached after both a successful send and a handled failure, so the
-                            // chat is marked read either way.
-                            MakeContactRead(chatId);
+                            // Reached after both a successful send and a handled failure, so with
+                            // needMakeRead set the chat is marked read either way.
+                            if (needMakeRead)
+                                MakeContactRead(chatId);
                         }
                         catch
                         {
