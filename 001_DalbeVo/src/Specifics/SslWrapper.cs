@@ -80,7 +80,13 @@ namespace DalbeVo.Specifics
 			socket.SetEnabledProtocols(new[] { "TLSv1.2" });
 			socket.Connect(new Java.Net.InetSocketAddress(host, port), 10000);
 
-			return new SslWrapper(socket);
+			var wrapper = new SslWrapper(socket);
+			if (!HttpsURLConnection.DefaultHostnameVerifier.Verify(host, socket.Session))
+			{
+				wrapper.Dispose();
+				throw new SSLPeerUnverifiedException("Certificate does not match host " + host);
+			}
+			return wrapper;
 		}
 
 		private readonly Stream input;

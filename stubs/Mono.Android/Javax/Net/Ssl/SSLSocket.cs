@@ -3,7 +3,7 @@
 // and/or TLSv1.3), sends the client certificate and private key that the context's key manager
 // gives, and hands the server's chain (leaf first) to the context's trust manager: when
 // CheckServerTrusted throws, the handshake fails with that exception. Like Java's, it does not
-// match the host name against the certificate.
+// match the host name against the certificate; HttpsURLConnection's default verifier does that.
 using System;
 using System.IO;
 using System.Linq;
@@ -85,6 +85,15 @@ namespace Javax.Net.Ssl
                 throw;
             }
             ssl = stream;
+        }
+
+        public ISSLSession Session
+        {
+            get
+            {
+                StartHandshake();
+                return new SSLSession { PeerCertificate = new X509Certificate2(ssl.RemoteCertificate) };
+            }
         }
 
         /// <summary>The key manager's certificate with its private key, or none.</summary>
