@@ -236,7 +236,7 @@ namespace DalbeVo.ViewModels
             {
                 // Parsed once and cached. Later changes to TextData are not seen unless the setter
                 // is called or the field is reset.
-                if (fileData == null)
+                if (fileData == null && TextData != null)
                 {
                     try
                     {
@@ -261,14 +261,14 @@ namespace DalbeVo.ViewModels
                         {
                             // A numeric second part is a server file id, so the file still has to
                             // be loaded. Otherwise the text is taken as a local path and counted
-                            // as loaded. If there is no colon, parts[1] throws inside the try, and
-                            // the catch fails with the same index error.
+                            // as loaded. If there is no colon, no path is set.
                             fileData.FileId = long.Parse(parts[1]);
                             fileData.Loaded = false;
                         }
                         catch
                         {
-                            fileData.FilePath = parts[1];
+                            if (parts.Length > 1)
+                                fileData.FilePath = parts[1];
                             fileData.Loaded = true;
                         }
                     }
