@@ -335,7 +335,7 @@ namespace DalbeVo.Tests
                 var recent = new RecentRecyclerAdapter(null, null);
                 var tree = new ContactTreeRecyclerAdapter(null);
                 Assert.Equal(4, tree.ItemCount);
-                foreach (var (filter, count) in new[] { ("NNA", 2), ("HANNA", 1), ("a", 2), ("xyz", 0) })
+                foreach (var (filter, count) in new[] { ("NNA", 2), ("HANNA", 1), ("a", 2), ("xyz", 0), ("Bor", 1) })
                 {
                     recent.PerformFilter(filter);
                     tree.PerformFilter(filter);
@@ -347,6 +347,12 @@ namespace DalbeVo.Tests
                 tree.PerformFilter(null);
                 Assert.Equal(3, recent.ItemCount);
                 Assert.Equal(4, tree.ItemCount);
+
+                // A hidden contact that leaves the recent chats does not come back with the filter's end.
+                recent.PerformFilter("Bor");
+                ChatApplication.Recent.Remove(anna);
+                recent.PerformFilter(null);
+                Assert.Equal(2, recent.ItemCount);
 
                 // The search matches a contact by its name, an outside call by its number.
                 Assert.True(SearchActivity.Matches(hanna, "ANN"));

@@ -161,10 +161,10 @@ namespace DalbeVo.Adapters
                 // Matches are first gathered into a set and applied afterwards, so filtered is not
                 // changed while it is being enumerated.
                 removed = new HashSet<Contact>();
-                // A shorter filter can only match more names, so only contacts not yet found are
-                // tested. A longer or same-length filter can only match fewer, so only the found
-                // ones are tested.
-                if (filter.Length < this._filter?.Length) //If a char has been removed
+                // A filter that holds the old one can only match fewer names, so then only the
+                // found ones are tested; one that the old one holds can only match more, so then
+                // only contacts not yet found are tested. Any other new filter needs both.
+                if (this._filter != null && filter.IndexOf(this._filter, StringComparison.OrdinalIgnoreCase) < 0) //If the old filter is not part of the new one
                 {
                     foreach (Contact c in ChatApplication.Contacts.Values.Except(this.filtered)) //Among all the not yet found contacts, search for the new contacts that match the filter by testing them
                         if (c.Name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0) //If the name of the contact contain the filter
@@ -172,8 +172,9 @@ namespace DalbeVo.Adapters
                     foreach (Contact c in removed)
                         this.filtered.Add(c);
                 }
-                else
-                { //If a char has been added
+                if (this._filter?.IndexOf(filter, StringComparison.OrdinalIgnoreCase) < 0) //If the new filter is not part of the old one
+                {
+                    removed.Clear();
                     foreach (Contact c in this.filtered) //Filter the found contacts because fewer contacts could be matched
                         if (c.Name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) < 0) //Filter
                             removed.Add(c); //Add to the ones to remove
