@@ -137,7 +137,7 @@ namespace ChatServer
 
     /// <summary>
     /// One client's TLS connection. Each protocol Message travels length-delimited through the app's
-    /// own Client&lt;T&gt; (001_DalbeVo/src/Client.cs, built into this program too).
+    /// own Client&lt;T&gt; (DalbeVo/src/Client.cs, built into this program too).
     /// </summary>
     public class Connection
     {

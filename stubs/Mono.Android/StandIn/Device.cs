@@ -10,7 +10,7 @@ namespace StandIn
         /// <summary>The app's private data folder: shared preferences, databases and files live here.</summary>
         public static string DataDirectory { get; set; } = Path.Combine(Path.GetTempPath(), "dalbevo-device", "data");
 
-        /// <summary>The app's packed resources: the Resources/ tree of 001_DalbeVo and aapt's R.txt.</summary>
+        /// <summary>The app's packed resources: the Resources/ tree of DalbeVo and aapt's R.txt.</summary>
         public static string ResourceDirectory { get; set; } = Path.Combine(AppContext.BaseDirectory, "Resources");
 
         /// <summary>The device's trust store: the platform's default trust manager trusts the certificates (DER or PEM) in it.</summary>
