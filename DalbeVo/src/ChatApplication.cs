@@ -172,7 +172,7 @@ namespace DalbeVo
             }
 
             var notificationManager = NotificationManager.FromContext(this);
-            if ((int) Build.VERSION.SdkInt >= 26)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
                 var channel = new NotificationChannel(ContactRequestNotificationChannel, "Запрос на добавление",
                     NotificationImportance.Max);
@@ -180,10 +180,10 @@ namespace DalbeVo
                 notificationManager.CreateNotificationChannel(channel);
             }
 
-            var resultIntent = TaskStackBuilder.Create(this);
+            var stackBuilder = TaskStackBuilder.Create(this);
             var forIntent = new Intent(this, typeof(SplashActivity));
-            resultIntent.AddNextIntentWithParentStack(forIntent);
-            var resultPendingIntent = resultIntent.GetPendingIntent(0, PendingIntentFlags.UpdateCurrent);
+            stackBuilder.AddNextIntentWithParentStack(forIntent);
+            var resultPendingIntent = stackBuilder.GetPendingIntent(0, PendingIntentFlags.UpdateCurrent);
 
             var notification = new NotificationCompat.Builder(this, ContactRequestNotificationChannel)
                 .SetContentIntent(resultPendingIntent)
@@ -241,7 +241,7 @@ namespace DalbeVo
 
         internal static void CreateActiveCallNotificationChannel(NotificationManager mNotificationManager)
         {
-            if ((int) Build.VERSION.SdkInt >= 26)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
                 var serviceChannel = new NotificationChannel(CallNotificationChannel, "Активный звонок",
                     NotificationImportance.Low);
@@ -299,7 +299,7 @@ namespace DalbeVo
             }
 
             var notificationManager = NotificationManager.FromContext(this);
-            if ((int) Build.VERSION.SdkInt >= 26)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
                 var channel = new NotificationChannel(MissedCallNotificationChannel, "Пропущенный звонок",
                     NotificationImportance.Max);
@@ -308,12 +308,12 @@ namespace DalbeVo
                 notificationManager.CreateNotificationChannel(channel);
             }
 
-            var resultIntent = TaskStackBuilder.Create(this);
+            var stackBuilder = TaskStackBuilder.Create(this);
             var forIntent = new Intent(this, typeof(SplashActivity));
             // The action tells SplashActivity to open the missed-call view.
             forIntent.SetAction(MissedCallAction);
-            resultIntent.AddNextIntentWithParentStack(forIntent);
-            var resultPendingIntent = resultIntent.GetPendingIntent(0, PendingIntentFlags.UpdateCurrent);
+            stackBuilder.AddNextIntentWithParentStack(forIntent);
+            var resultPendingIntent = stackBuilder.GetPendingIntent(0, PendingIntentFlags.UpdateCurrent);
 
             var notification = new NotificationCompat.Builder(this, MissedCallNotificationChannel)
                 .SetContentIntent(resultPendingIntent)
@@ -389,7 +389,7 @@ namespace DalbeVo
             var notificationManager = NotificationManager.FromContext(this);
             // From API 26 a channel is required. Creating one with an existing id leaves the
             // channel as it is.
-            if ((int) Build.VERSION.SdkInt >= 26)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
                 var channel = new NotificationChannel(MessageNotificationChannel, "Новое сообщение",
                     NotificationImportance.Max);
@@ -398,12 +398,12 @@ namespace DalbeVo
                 notificationManager.CreateNotificationChannel(channel);
             }
 
-            var resultIntent = TaskStackBuilder.Create(this);
+            var stackBuilder = TaskStackBuilder.Create(this);
             var forIntent = new Intent(this, typeof(SplashActivity));
             forIntent.SetType(chat.ToString());
             forIntent.SetAction(MissedMessageAction);
-            resultIntent.AddNextIntentWithParentStack(forIntent);
-            var resultPendingIntent = resultIntent.GetPendingIntent(0, PendingIntentFlags.UpdateCurrent);
+            stackBuilder.AddNextIntentWithParentStack(forIntent);
+            var resultPendingIntent = stackBuilder.GetPendingIntent(0, PendingIntentFlags.UpdateCurrent);
 
             var notification = new NotificationCompat.Builder(this, MessageNotificationChannel)
                 .SetContentIntent(resultPendingIntent)
@@ -504,7 +504,7 @@ namespace DalbeVo
         {
             NotificationManager mNotificationManager =
                 (NotificationManager) GetSystemService(NotificationService);
-            if ((int) Build.VERSION.SdkInt >= 26)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
                 mNotificationManager.CreateNotificationChannel(new NotificationChannel(UpdateNotificationChannel,
                     "Обновление", NotificationImportance.High));
@@ -540,7 +540,7 @@ namespace DalbeVo
             FirebaseApp.InitializeApp(this);
             // From API 24, the connectivity broadcast reaches only receivers registered in code,
             // so it is registered here.
-            if ((int) Build.VERSION.SdkInt >= (int) BuildVersionCodes.N)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.N)
             {
                 connectBroadcast = new ConnectBroadcast();
                 RegisterReceiver(connectBroadcast, new IntentFilter(ConnectivityManager.ConnectivityAction));
@@ -612,24 +612,24 @@ namespace DalbeVo
         /// Also counts the message as no longer pending, just like AssignServerMessageId.
         /// unsendMessages drives the reconnect decision in ChatClient_Disconnected.
         /// </summary>
-        private void ChatClient_OnErrorMessage(long obj)
+        private void ChatClient_OnErrorMessage(long localId)
         {
             lock (locker)
             {
-                var chat = Storage.SetErrorMessage(obj);
+                var chat = Storage.SetErrorMessage(localId);
                 if (initialized)
                 {
-                    ChatActivity.CurrentChat?.GetAdapter(chat)?.data.SetErrorState(obj);
+                    ChatActivity.CurrentChat?.GetAdapter(chat)?.data.SetErrorState(localId);
                 }
 
                 if (Contacts.TryGetValue(chat, out var cnt))
                 {
                     lock (cnt.LastMessages)
                     {
-                        var firstOrDefault = cnt.LastMessages.FirstOrDefault(c => c.Id == obj);
-                        if (firstOrDefault != null)
+                        var cached = cnt.LastMessages.FirstOrDefault(c => c.Id == localId);
+                        if (cached != null)
                         {
-                            firstOrDefault.DeliveryStatus = DeliveryStatus.Error;
+                            cached.DeliveryStatus = DeliveryStatus.Error;
                         }
                     }
                 }
@@ -735,8 +735,7 @@ namespace DalbeVo
 
             CanMakeExtCalls = obj.HaveExternalCalls;
 
-            PackageInfo pInfo = PackageManager.GetPackageInfo(PackageName, 0);
-            var ver = pInfo.VersionCode;
+            var ver = PackageManager.GetPackageInfo(PackageName, 0).VersionCode;
 
 
             XChatId = obj.XChatId;
@@ -892,9 +891,9 @@ namespace DalbeVo
         /// </summary>
         private static void AddKnownName(long id, string name, bool writeToBase = true)
         {
-            if (knownNames.TryGetValue(id, out var x))
+            if (knownNames.TryGetValue(id, out var holder))
             {
-                x.Value = name;
+                holder.Value = name;
             }
             else
             {
@@ -1115,14 +1114,14 @@ namespace DalbeVo
             }
             else
             {
-                foreach (var newStatus in from c in obj group c by c.Status into d select d)
+                foreach (var sameStatus in from c in obj group c by c.Status into d select d)
                 {
-                    if (newStatus.Key == DeliveryStatus.Error)
+                    if (sameStatus.Key == DeliveryStatus.Error)
                     {
                         continue;
                     }
 
-                    ChatClient.UpdateDeliveryStatus(newStatus.Select(s => s.Id).ToArray(), newStatus.Key);
+                    ChatClient.UpdateDeliveryStatus(sameStatus.Select(s => s.Id).ToArray(), sameStatus.Key);
                 }
             }
 
@@ -1232,9 +1231,9 @@ namespace DalbeVo
             return null;
         }
 
-        private void ChatClient_MessageDelivered(long arg1, long arg2, DateTime time)
+        private void ChatClient_MessageDelivered(long localId, long serverId, DateTime time)
         {
-            AssignServerMessageId(arg1, arg2, time);
+            AssignServerMessageId(localId, serverId, time);
         }
 
         /// <summary>
@@ -1634,8 +1633,7 @@ namespace DalbeVo
                 if (id != null)
                 {
                     Storage.DeleteGroup(name);
-                    var r = groups.TryGetValue(id.Value, out var gr);
-                    if (r) ContactList.Remove(gr);
+                    if (groups.TryGetValue(id.Value, out var gr)) ContactList.Remove(gr);
                 }
             }
         }
@@ -1703,13 +1701,12 @@ namespace DalbeVo
                     Recent.OnlyInUiThread = ContactList.OnlyInUiThread = Calls.OnlyInUiThread = false;
                 }
 
-                var lastMessages = Storage.GetChatContacts();
-                var cnts = Storage.GetContacts();
-                foreach (var cnt in cnts)
+                var chatsWithHistory = Storage.GetChatContacts();
+                foreach (var cnt in Storage.GetContacts())
                 {
-                    if (!Contacts.TryGetValue(cnt.Key, out var x))
+                    if (!Contacts.TryGetValue(cnt.Key, out var contact))
                     {
-                        Contacts[cnt.Key] = x = new Contact
+                        Contacts[cnt.Key] = contact = new Contact
                         {
                             ContactType = cnt.Value.Type,
                             Id = cnt.Value.Id,
@@ -1720,19 +1717,19 @@ namespace DalbeVo
                             Name = cnt.Value.Name,
                             Auth = cnt.Value.Auth,
                         };
-                        lock (x.LastMessages)
+                        lock (contact.LastMessages)
                         {
-                            x.LastMessages.AddRange(Storage.GetLastMessages(cnt.Key)
+                            contact.LastMessages.AddRange(Storage.GetLastMessages(cnt.Key)
                                 .Select(MessagePartitionerAdapter.Transform));
-                            x.LastMessages.OnlyInUiThread = true;
+                            contact.LastMessages.OnlyInUiThread = true;
                         }
                     }
 
                     // A contact joins Recent if it has chat history or is permitted.
-                    if (Array.IndexOf(lastMessages, cnt.Key) >= 0 || x.Auth == UserAuth.Request)
+                    if (Array.IndexOf(chatsWithHistory, cnt.Key) >= 0 || contact.Auth == UserAuth.Request)
                     {
-                        if (!Recent.Contains(x))
-                            Recent.Add(x);
+                        if (!Recent.Contains(contact))
+                            Recent.Add(contact);
                     }
                 }
 
@@ -1867,9 +1864,9 @@ namespace DalbeVo
         /// </summary>
         public static void StartCheckTimer()
         {
-            JobScheduler cal =
+            JobScheduler scheduler =
                 (JobScheduler) Android.App.Application.Context.GetSystemService(Java.Lang.Class.FromType(typeof(JobScheduler)));
-            cal.Schedule(new JobInfo.Builder(0,
+            scheduler.Schedule(new JobInfo.Builder(0,
                     new ComponentName(CurrentApp, Java.Lang.Class.FromType(typeof(BackgroundService))))
                 .SetRequiredNetworkType(NetworkType.Any)
                 .SetPeriodic(5 * 60000)
@@ -2338,12 +2335,12 @@ namespace DalbeVo
                 {
                     lock (cnt.LastMessages)
                     {
-                        var firstOrDefault = cnt.LastMessages.FirstOrDefault(c => c.Id == localId);
-                        if (firstOrDefault != null)
+                        var cached = cnt.LastMessages.FirstOrDefault(c => c.Id == localId);
+                        if (cached != null)
                         {
-                            firstOrDefault.ServerId = serverId;
-                            firstOrDefault.SentDate = time;
-                            firstOrDefault.DeliveryStatus = DeliveryStatus.SentToServer;
+                            cached.ServerId = serverId;
+                            cached.SentDate = time;
+                            cached.DeliveryStatus = DeliveryStatus.SentToServer;
                         }
                     }
                 }
@@ -2473,20 +2470,20 @@ namespace DalbeVo
                         {
                             lock (contact.LastMessages)
                             {
-                                var firstOrDefault = contact.LastMessages.FirstOrDefault(x => x.Id == localId.Value);
-                                if (firstOrDefault != null)
+                                var cached = contact.LastMessages.FirstOrDefault(x => x.Id == localId.Value);
+                                if (cached != null)
                                 {
-                                    firstOrDefault.BinData = msg.BinData;
-                                    firstOrDefault.SentDate = msg.SentDate;
-                                    firstOrDefault.Text = msg.Text;
-                                    firstOrDefault.SenderId = msg.SenderId;
-                                    firstOrDefault.DeliveryStatus = msg.DeliveryStatus;
-                                    firstOrDefault.Type = msg.Type;
-                                    firstOrDefault.TextData = msg.TextData;
-                                    firstOrDefault.ServerId = msg.ServerId;
-                                    firstOrDefault.FileData = null;
-                                    firstOrDefault.QuoteData = quoteData;
-                                    firstOrDefault.IsForwarded = isForwarded;
+                                    cached.BinData = msg.BinData;
+                                    cached.SentDate = msg.SentDate;
+                                    cached.Text = msg.Text;
+                                    cached.SenderId = msg.SenderId;
+                                    cached.DeliveryStatus = msg.DeliveryStatus;
+                                    cached.Type = msg.Type;
+                                    cached.TextData = msg.TextData;
+                                    cached.ServerId = msg.ServerId;
+                                    cached.FileData = null;
+                                    cached.QuoteData = quoteData;
+                                    cached.IsForwarded = isForwarded;
                                 }
                             }
                         }
@@ -2617,7 +2614,7 @@ namespace DalbeVo
                                         lock (cnt.LastMessages)
                                         {
                                             cnt.LastMessages.Add(msg);
-                                            while (cnt.LastMessages.Count > 20)
+                                            while (cnt.LastMessages.Count > MessagePartitionerAdapter.InitMsgCount)
                                                 cnt.LastMessages.RemoveAt(0);
                                         }
                                     });
@@ -2786,8 +2783,7 @@ namespace DalbeVo
         /// </summary>
         public static bool MustPerformAppLock()
         {
-            var res = (DateTime.Now - lastActivityTime).TotalSeconds > 5;
-            return res;
+            return (DateTime.Now - lastActivityTime).TotalSeconds > 5;
         }
 
         public void OnActivityResumed(Activity activity)

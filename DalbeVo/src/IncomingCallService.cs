@@ -33,7 +33,7 @@ namespace DalbeVo
         public override StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId)
         {
             var notificationManager = NotificationManager.FromContext(this);
-            if ((int) Build.VERSION.SdkInt >= 26)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
                 notificationManager.CreateNotificationChannel(new NotificationChannel(
                     ChatApplication.IncomingCallRingingNotificationChannel, "Входящий звонок", NotificationImportance.Max));
