@@ -32,14 +32,14 @@ namespace DalbeVo.Activities
     {
         private TextView tvTime, tvName, tvInput;
         private ImageView btClear;
-        private ImageView ivAvatar, btMic, btDynamic, btNumpad;
+        private ImageView ivAvatar, btMic, btSpeaker, btNumpad;
         private CardView btEndCall, btEndCall2;
         private GridLayout gridNumpad;
         private LinearLayout viewNumpad;
         private MediaPlayer connectingPlayer;
         private Space numpadSpace;
 
-        private const int ConnectingTimeoutInSeconds = 15;
+        private const int MaxDialedDigits = 15;
         private const int ConnectingTimeout = 15000;
 
         private AudioManager Audio => AudioManager.FromContext(this);
@@ -74,7 +74,7 @@ namespace DalbeVo.Activities
             // when the current channel is "local", the value CreateIntent sets for outgoing calls.
             SipConnection.Connection.EndCall(SipConnection.CurrentChannel == "local" ? false : true);
             
-                (IncomingCallActivity.Current as Activity)?.FinishAndRemoveTask();
+            IncomingCallActivity.Current?.FinishAndRemoveTask();
             CurrentActivity?.FinishAndRemoveTask();
             // Runs three core iterations right after hanging up and closing the other call
             // screens, before network reachability is refreshed and the new screen is started.
@@ -92,7 +92,7 @@ namespace DalbeVo.Activities
 
             SipConnection.Connection.EndCall(SipConnection.CurrentChannel == "local" ? false : true);
 
-            (IncomingCallActivity.Current as Activity)?.FinishAndRemoveTask();
+            IncomingCallActivity.Current?.FinishAndRemoveTask();
             CurrentActivity?.FinishAndRemoveTask();
             SipConnection.Core.Iterate();
             SipConnection.Core.Iterate();
@@ -309,7 +309,7 @@ namespace DalbeVo.Activities
 
                 StartConnectingSound();
                 // Ends the incoming call if it has not started within 15 seconds.
-                new Handler(MainLooper).PostDelayed(CheckIncomingConnected, 15000);
+                new Handler(MainLooper).PostDelayed(CheckIncomingConnected, ConnectingTimeout);
 
             }
 
@@ -381,7 +381,7 @@ namespace DalbeVo.Activities
             ivAvatar = FindViewById<ImageView>(Resource.Id.iv_avatar);
             btMic = FindViewById<ImageView>(Resource.Id.btn_mic);
             gridNumpad = FindViewById<GridLayout>(Resource.Id.grid_numpad);
-            btDynamic = FindViewById<ImageView>(Resource.Id.btn_sound);
+            btSpeaker = FindViewById<ImageView>(Resource.Id.btn_sound);
             tvInput = FindViewById<TextView>(Resource.Id.tv_input);
             btNumpad = FindViewById<ImageView>(Resource.Id.btn_numpad);
             btEndCall = FindViewById<CardView>(Resource.Id.btn_end_call);
@@ -393,12 +393,11 @@ namespace DalbeVo.Activities
 
             btMic.Click += (s, e) =>
             {
-                var audioManager = AudioManager.FromContext(this);
                 var newState = !SipConnection.Core.IsMicMuted;
                 SipConnection.Core.MuteMic(newState);
                 btMic.SetImageResource(newState ?Resource.Drawable.ic_mic_off : Resource.Drawable.ic_mic);
             };
-            btDynamic.Click += (s, e) =>
+            btSpeaker.Click += (s, e) =>
             {
                 // Toggles between the speaker and the main device.
                 SwitchToDevice(currentDevice == mainDevice ? AudioDevice.Speaker : mainDevice);
@@ -457,9 +456,8 @@ namespace DalbeVo.Activities
 
                     // Keeps only the last 15 typed digits: once the length exceeds 15 the oldest
                     // character is dropped, so typing a 16th digit turns "123456789012345" into
-                    // "234567890123456". The limit reuses the connect timeout constant only
-                    // because both are 15.
-                    if (inputNumber.Length > ConnectingTimeoutInSeconds)
+                    // "234567890123456".
+                    if (inputNumber.Length > MaxDialedDigits)
                     {
                         inputNumber = inputNumber.Substring(1, inputNumber.Length - 1);
                     }
@@ -492,7 +490,7 @@ namespace DalbeVo.Activities
             device.Enable();
             currentDevice = device;
 
-            btDynamic.SetImageResource(device.Icon);
+            btSpeaker.SetImageResource(device.Icon);
         }
 
         public void OnServiceConnected([GeneratedEnum] ProfileType profile, IBluetoothProfile proxy)

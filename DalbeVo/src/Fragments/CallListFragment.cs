@@ -146,10 +146,10 @@ namespace DalbeVo.Fragments
             var alert = dialog.Create();
             alert.Show();
             // Both dialog buttons only exist after Show, so their colours are set afterwards.
-            var pbutton = alert.GetButton((int)DialogButtonType.Negative);
-            pbutton.SetTextColor(Resources.GetColor(DalbeVo.UC.XChat.Resource.Color.colorAccent));
-            var nbutton = alert.GetButton((int)DialogButtonType.Positive);
-            nbutton.SetTextColor(Resources.GetColor(DalbeVo.UC.XChat.Resource.Color.colorAccent));
+            var negativeButton = alert.GetButton((int)DialogButtonType.Negative);
+            negativeButton.SetTextColor(Resources.GetColor(DalbeVo.UC.XChat.Resource.Color.colorAccent));
+            var positiveButton = alert.GetButton((int)DialogButtonType.Positive);
+            positiveButton.SetTextColor(Resources.GetColor(DalbeVo.UC.XChat.Resource.Color.colorAccent));
 
             return true;
         }

@@ -200,8 +200,7 @@ namespace DalbeVo.ViewHolders
             {
                 nameSubscription = ChatApplication.GetContactNameSubscription(model.Id, v => tvName.Text = v, true);
 
-                var contactType = ChatApplication.GetContactType(model.Id);
-                if (contactType == ContactType.User)
+                if (ChatApplication.GetContactType(model.Id) == ContactType.User)
                 {
                     ivIcon.SetImageResource(DalbeVo.Resource.Drawable.ic_person_primary_24dp);
                     dateSub = ChatApplication.GetLastKnownDateSubscription(l => { dateStateHolder.Value = GetDateState(); }, false);
@@ -304,8 +303,8 @@ namespace DalbeVo.ViewHolders
 
             AlertDialog alert = builder.Create();
             alert.Show();
-            ((TextView)alert.GetButton((int)DialogButtonType.Negative)).SetTextColor(ItemView.Context.Resources.GetColor(DalbeVo.Resource.Color.disabledButton));
-            ((TextView)alert.GetButton((int)DialogButtonType.Positive)).SetTextColor(ItemView.Context.Resources.GetColor(DalbeVo.Resource.Color.disabledButton));
+            alert.GetButton((int)DialogButtonType.Negative).SetTextColor(ItemView.Context.Resources.GetColor(DalbeVo.Resource.Color.disabledButton));
+            alert.GetButton((int)DialogButtonType.Positive).SetTextColor(ItemView.Context.Resources.GetColor(DalbeVo.Resource.Color.disabledButton));
         }
 
         public void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)

@@ -98,28 +98,28 @@ namespace DalbeVo._UI.Call {
 
             for (int i = 0; i < numbers.Length; ++i) {
                 var inflater = (LayoutInflater) GetSystemService ("layout_inflater");
-                View inflate = inflater.Inflate(XChat.Droid.Resource.Layout.keyboard_input_number_item, gridLayout, false);
+                View key = inflater.Inflate(XChat.Droid.Resource.Layout.keyboard_input_number_item, gridLayout, false);
 
-                TextView tv = inflate.FindViewById<TextView>(XChat.Droid.Resource.Id.text);
-                var nums = inflate.FindViewById<TextView>(XChat.Droid.Resource.Id.nums);
-                var el = inflate.FindViewById<TextView>(XChat.Droid.Resource.Id.el);
+                TextView tv = key.FindViewById<TextView>(XChat.Droid.Resource.Id.text);
+                var nums = key.FindViewById<TextView>(XChat.Droid.Resource.Id.nums);
+                var el = key.FindViewById<TextView>(XChat.Droid.Resource.Id.el);
 
                 // The last column of each row gets no right margin, so the grid gaps stay even.
                 if(i%3!=2) {
-                    var param = (GridLayout.LayoutParams) inflate.LayoutParameters;
+                    var param = (GridLayout.LayoutParams) key.LayoutParameters;
                     param.SetMargins (0, 0, 3, 3);
                 } else {
-                    var param = (GridLayout.LayoutParams) inflate.LayoutParameters;
+                    var param = (GridLayout.LayoutParams) key.LayoutParameters;
                     param.SetMargins (0, 0, 0, 3);
                 }
 
                 int finalI = i;
-                inflate.Click += (s , e) => {
+                key.Click += (s , e) => {
                     if(numbers[finalI].Equals ("del")) {
                         // With a selection, the key deletes the selected text. Otherwise it
                         // removes the character before the cursor. Example: "123" with the cursor
                         // at 2 gives "13" with the cursor at 1.
-                        int a = tvInput.SelectionStart;
+                        int cursor = tvInput.SelectionStart;
                         if(tvInput.SelectionStart != tvInput.SelectionEnd) {
                             var dat = tvInput.Text.Substring (0, tvInput.SelectionStart);
                             if(tvInput.SelectionEnd != tvInput.Text.Length) {
@@ -128,13 +128,13 @@ namespace DalbeVo._UI.Call {
                             tvInput.Text = dat;
                         } else if (tvInput.SelectionStart>0) {
                             var dat = tvInput.Text.Substring(0, tvInput.SelectionStart-1);
-                            a--;
+                            cursor--;
                             if (tvInput.SelectionEnd != tvInput.Text.Length) {
                                 dat += tvInput.Text.Substring(tvInput.SelectionEnd);
                             }
                             tvInput.Text = dat;
                         }
-                        tvInput.SetSelection (Math.Min (tvInput.Text.Length, a));
+                        tvInput.SetSelection (Math.Min (tvInput.Text.Length, cursor));
                     } else {
                         AddCharacter (numbers[finalI]);
                     }
@@ -147,10 +147,10 @@ namespace DalbeVo._UI.Call {
                 if (numbers[i].Equals ("0")) {
                     el.Visibility = ViewStates.Gone;
                     nums.TextSize=20f;
-                    inflate.LongClick += View_LongClick;
+                    key.LongClick += View_LongClick;
                 }
 
-                gridLayout.AddView (inflate);
+                gridLayout.AddView (key);
             }
         }
 
@@ -159,14 +159,14 @@ namespace DalbeVo._UI.Call {
         /// text.
         /// </summary>
         public void AddCharacter (string dat) {
-            var a = "";
+            var text = "";
             int position = tvInput.SelectionStart;
-                a = tvInput.Text.Substring (0, tvInput.SelectionStart);
-            a += dat;
+                text = tvInput.Text.Substring (0, tvInput.SelectionStart);
+            text += dat;
             if (tvInput.SelectionEnd != tvInput.Text.Length) {
-                a += tvInput.Text.Substring (tvInput.SelectionEnd);
+                text += tvInput.Text.Substring (tvInput.SelectionEnd);
             }
-            tvInput.Text = a;
+            tvInput.Text = text;
             tvInput.SetSelection(position + dat.Length);
         }
 
