@@ -46,10 +46,10 @@ namespace DalbeVo.Adapters
         private MessagePartitionerAdapter(ChatActivity context,
                                           ChatMessageCollection dataSource,
                                           long chatId) : base(
-                                                            BaseType: VHF.ById<Message>((v, _)
+                                                            fallback: VHF.ById<Message>((v, _)
                                                                          => new GenericMVVMViewHolder<Message>(v),
                                                                         Resource._UI.Chat._Bindings.MessageBubble),
-                                                            CHVHs: VHF.ById<Message>((v, _)
+                                                            firstFactory: VHF.ById<Message>((v, _)
                                                                              => new ViewHolders.SimpleMessageViewHolder(v),
                                                                     Resource._UI.Chat._Bindings.ServiceMessage, vm => vm.Type == ChatMessageType.Text),
                                                                   VHF.ById<Message>((v, _)
@@ -247,10 +247,10 @@ namespace DalbeVo.Adapters
             try
             {
                 msgs = Storage.GetNextMessages(ChatId, data.MinDate).Select(Transform).ToList();
-                // A page of fewer than 10 messages is taken as the oldest one, so the placeholder
-                // is removed before the page is added. That keeps the position shift consistent
-                // when AddRange notifies.
-                if (msgs.Count < 10)
+                // A page of fewer than LoadingMsgCount messages is taken as the oldest one, so the
+                // placeholder is removed before the page is added. That keeps the position shift
+                // consistent when AddRange notifies.
+                if (msgs.Count < LoadingMsgCount)
                 {
                     SetCannotLoad(ev);
                     ev.WaitOne();

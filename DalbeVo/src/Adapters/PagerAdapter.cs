@@ -46,7 +46,7 @@ namespace DalbeVo.Adapters
 
         public override Fragment GetItem(int position)
         {
-            return (Fragment)fragments[position];
+            return fragments[position];
         }
 
         public override ICharSequence GetPageTitleFormatted(int position)

@@ -20,7 +20,7 @@ namespace DalbeVo.Adapters
         string _filter = null;
         public RecentRecyclerAdapter(Action<BindableObject> onSelected, Action<BindableObject> action) : base
         (
-               CHVHs: VHF.ById<Contact>((v, _)
+               firstFactory: VHF.ById<Contact>((v, _)
                         => new ContactViewHolder(v, action), Resource._UI.MainMenu._Bindings.Contact)
         )
         {

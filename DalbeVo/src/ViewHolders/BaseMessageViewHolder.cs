@@ -176,7 +176,7 @@ namespace DalbeVo.ViewHolders
         /// missed-call notice, so only the last bubble of a run gets the tail. Any failure to read
         /// the adapter leaves the background unchanged.
         /// </summary>
-        void checkLastMessageSenderSingleChat(int drawable, int middleDrawable)
+        void checkLastMessageSenderSingleChat(int lastDrawable, int middleDrawable)
         {
             try
             {
@@ -191,12 +191,12 @@ namespace DalbeVo.ViewHolders
                     }
                     else
                     {
-                        rlMessageContainer.SetBackgroundResource(drawable);
+                        rlMessageContainer.SetBackgroundResource(lastDrawable);
                     }
                 }
                 else
                 {
-                    rlMessageContainer.SetBackgroundResource(drawable);
+                    rlMessageContainer.SetBackgroundResource(lastDrawable);
                 }
             }
             catch { }
@@ -207,7 +207,7 @@ namespace DalbeVo.ViewHolders
         /// is hidden, but its space is kept, on all but the last bubble of a run so the bubbles
         /// stay aligned.
         /// </summary>
-        void checkLastMessageSenderGroupChat(int drawable, int middleDrawable)
+        void checkLastMessageSenderGroupChat(int lastDrawable, int middleDrawable)
         {
             try
             {
@@ -224,12 +224,12 @@ namespace DalbeVo.ViewHolders
                     {
                         ivSenderContainer.Visibility = ViewStates.Visible;
                         ivSenderIcon.SetImageResource(Resource.Drawable.letter_user);
-                        rlMessageContainer.SetBackgroundResource(drawable);
+                        rlMessageContainer.SetBackgroundResource(lastDrawable);
                     }
                 }
                 else
                 {
-                    rlMessageContainer.SetBackgroundResource(drawable);
+                    rlMessageContainer.SetBackgroundResource(lastDrawable);
                 }
             }
             catch { }

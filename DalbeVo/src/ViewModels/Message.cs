@@ -14,7 +14,7 @@ namespace DalbeVo.ViewModels
     {
         private BindableHolder<DeliveryStatus> deliveryStatus = new BindableHolder<DeliveryStatus>();
         private BindableHolder<bool> isHighlighted = new BindableHolder<bool>();
-        private BindableHolder<DateTime> sendData = new BindableHolder<DateTime>();
+        private BindableHolder<DateTime> sentDate = new BindableHolder<DateTime>();
         private BindableHolder<QuoteData> quoteData = new BindableHolder<QuoteData>();
         private BindableHolder<bool> isForwarded = new BindableHolder<bool>();
 
@@ -131,11 +131,11 @@ namespace DalbeVo.ViewModels
         {
             get
             {
-                return sendData.Value;
+                return sentDate.Value;
             }
             set
             {
-                sendData.Value = value;
+                sentDate.Value = value;
             }
         }
 

@@ -122,13 +122,13 @@ namespace DalbeVo.Specifics.Adapters
 		public abstract void OnResume();
 
 		/// <summary>
-		/// BaseType is used for items no factory accepts; CHVHs is the first factory and the
+		/// fallback is used for items no factory accepts; firstFactory is the first factory and the
 		/// others follow it. At least one factory is required.
 		/// </summary>
-		protected AutoBindableAdapter(VHF BaseType = null, VHF CHVHs = null, params VHF[] factories)
+		protected AutoBindableAdapter(VHF fallback = null, VHF firstFactory = null, params VHF[] factories)
 		{
-			other = BaseType;
-			factories = CHVHs == null ? factories : factories.Prepend(CHVHs).ToArray();
+			other = fallback;
+			factories = firstFactory == null ? factories : factories.Prepend(firstFactory).ToArray();
 
 			if (factories == null)
 			{

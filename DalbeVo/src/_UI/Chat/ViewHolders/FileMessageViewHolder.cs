@@ -46,10 +46,8 @@ namespace DalbeVo._UI.Chat.ViewHolders
 
 		public FileMessageViewHolder(View itemView) : base(itemView)
 		{
-			var container = itemView.FindViewById<View>(Resource.Id.file_container);
-			var op = itemView.FindViewById<Android.Views.View>(Resource.Id.indicator);
-			Container = container;
-			Indicator = op;
+			Container = itemView.FindViewById<View>(Resource.Id.file_container);
+			Indicator = itemView.FindViewById<Android.Views.View>(Resource.Id.indicator);
 			ivLoadIcon = itemView.FindViewById<ImageView>(Resource.Id.message_image);
 			tvFileName = itemView.FindViewById<TextView>(Resource.Id.message_text);
 			tvFileSize = itemView.FindViewById<TextView>(Resource.Id.message_file_size);
@@ -263,7 +261,7 @@ namespace DalbeVo._UI.Chat.ViewHolders
 					if (ContextCompat.CheckSelfPermission(ItemView.Context, Android.Manifest.Permission.WriteExternalStorage) !=
 					   Android.Content.PM.Permission.Granted)
 					{
-						(MAdapter.context as Activity).RequestPermissions(new[] { Android.Manifest.Permission.WriteExternalStorage, Android.Manifest.Permission.ReadExternalStorage }, 5);
+						MAdapter.context.RequestPermissions(new[] { Android.Manifest.Permission.WriteExternalStorage, Android.Manifest.Permission.ReadExternalStorage }, 5);
 						return;
 					}
 					this.loadStatus = LoadStatus.Loading;
@@ -364,8 +362,7 @@ namespace DalbeVo._UI.Chat.ViewHolders
 							currentModel.ChatId, model.FileData.FileSize, currentModel.SenderId, (c, s) =>
 							{
 								// Percent of total: 512 of 2048 bytes gives 25.
-								float progress = (float)(c / (s / 100.0));
-								p(progress);
+								p((float)(c / (s / 100.0)));
 								return true;
 							});
 						if (success)

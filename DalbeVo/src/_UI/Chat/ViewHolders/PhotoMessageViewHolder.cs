@@ -56,11 +56,8 @@ namespace DalbeVo._UI.Chat.ViewHolders {
         public View Indicator { get; }
 
         public PhotoMessageViewHolder (View itemView) : base (itemView) {
-            var vContainer = itemView.FindViewById<View>(XChat.Droid.Resource.Id.rlMessageContainer);
-            var indicator = itemView.FindViewById<View>(XChat.Droid.Resource.Id.viewOut);
-
-            Container = vContainer;
-            Indicator = indicator;
+            Container = itemView.FindViewById<View>(XChat.Droid.Resource.Id.rlMessageContainer);
+            Indicator = itemView.FindViewById<View>(XChat.Droid.Resource.Id.viewOut);
 
             ivPhoto = itemView.FindViewById<ImageView>(XChat.Droid.Resource.Id.iv_message_photo);
             pbLoad = itemView.FindViewById<CircleProgressBar>(XChat.Droid.Resource.Id.pb_message_photo);
@@ -87,11 +84,8 @@ namespace DalbeVo._UI.Chat.ViewHolders {
         /// </summary>
         async Task LoadImageAsync(Message model, CancellationToken cancellation) {
             try {
-                var status = loadStatus;
-
                 if (model.CachedBitmap == null) {
-                    var original = await Task.Run(() => BitmapFactory.DecodeByteArray(model.BinData, 0, model.BinData.Length));
-                    var origBmp = original;
+                    var origBmp = await Task.Run(() => BitmapFactory.DecodeByteArray(model.BinData, 0, model.BinData.Length));
 
                     // The preview size is written to FileData so a later Bind can size the view
                     // before any decoding happens.
@@ -282,7 +276,7 @@ namespace DalbeVo._UI.Chat.ViewHolders {
                     // When permission is missing, it is only requested, and the user has to tap
                     // again after granting it.
                     if(ContextCompat.CheckSelfPermission(ItemView.Context, Android.Manifest.Permission.WriteExternalStorage) != Permission.Granted)
-                        ((Activity)MAdapter.context).
+                        MAdapter.context.
                             RequestPermissions(new[]{
                                 Android.Manifest.Permission.WriteExternalStorage,
                                 Android.Manifest.Permission.ReadExternalStorage}, 5);
@@ -317,12 +311,12 @@ namespace DalbeVo._UI.Chat.ViewHolders {
                         {
                             // The FileProvider authority is the package name, so the provider
                             // declared in the manifest has to use the same authority.
-                            Android.Net.Uri apkURI = FileProvider.GetUriForFile(ItemView.Context,
+                            Android.Net.Uri fileUri = FileProvider.GetUriForFile(ItemView.Context,
                                 ItemView.Context.PackageName,new Java.IO.File(CurrentModel .FileData .FilePath));
                             
                                 // The MIME type comes from the stored value first, then a guess
                                 // from the file name, then one from the extension.
-                                rawIntent.SetDataAndType (apkURI, CurrentModel.FileData .FileMime ??
+                                rawIntent.SetDataAndType (fileUri, CurrentModel.FileData .FileMime ??
                                     Java.Net.URLConnection.GuessContentTypeFromName (CurrentModel .FileData .FilePath) ??
                                     MimeTypeMap.GetMimeType(Path.GetExtension(CurrentModel.FileData.FilePath)));
                             
@@ -427,8 +421,7 @@ namespace DalbeVo._UI.Chat.ViewHolders {
                             model.ChatId, model.FileData.FileSize, model.SenderId, (c, s) => {
                                 // Converts bytes received to a percentage. Example: 512 of 2048
                                 // bytes gives 25. A total size of 0 gives infinity or NaN.
-                                float progress = (float) ((double) c/((double) s/100.0));
-                                p(progress);
+                                p((float) (c / (s / 100.0)));
                                 return true; // Always running
                             });
                         if (ans) {
@@ -485,13 +478,13 @@ namespace DalbeVo._UI.Chat.ViewHolders {
                     height = (int) Math.Max((bmpSize.Height*screenSize.X)/2.0/bmpSize.Width,100);
                     width = (int) Math.Max(screenSize.X/2.0,100);
                     var localFullBmp=ImageUtils.DecodeSampledBitmapFromPath(rpath, width, height);
-                    var local2FullBmp=ImageUtils.ModifyOrientation(localFullBmp ,rpath);
+                    var orientedBmp=ImageUtils.ModifyOrientation(localFullBmp ,rpath);
                     // ModifyOrientation may return a new rotated bitmap. The source is recycled
                     // only when it was replaced.
-                    if(localFullBmp!=local2FullBmp) {
+                    if(localFullBmp!=orientedBmp) {
                         localFullBmp.Recycle();
                     }
-                    return local2FullBmp;
+                    return orientedBmp;
                 });
 
                 try {
