@@ -95,9 +95,7 @@ namespace DalbeVo.Activities
 
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            // 16908332 is the numeric value of Android's home/up button id, matching the up arrow
-            // enabled in InitToolbar.
-            if (item.ItemId == 16908332)
+            if (item.ItemId == Android.Resource.Id.Home)
             {
                 base.OnBackPressed();
                 return true;

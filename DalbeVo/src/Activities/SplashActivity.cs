@@ -96,7 +96,7 @@ namespace DalbeVo.Activities
                         (x) => x.FinishAndRemoveTask(),
                         false);
                 }
-                else if (Intent.Action == "MISSED_MESSAGE" && Intent.Type != null && long.TryParse(Intent.Type, out var id))
+                else if (Intent.Action == MissedMessageAction && Intent.Type != null && long.TryParse(Intent.Type, out var id))
                 {
                     AppLockActivity.ExecuteAsAppLock(this,
                         (x) =>
@@ -110,13 +110,13 @@ namespace DalbeVo.Activities
                         (x) => x.FinishAndRemoveTask(),
                         false);
                 }
-                else if (Intent.Action == "MISSED_CALL")
+                else if (Intent.Action == MissedCallAction)
                 {
                     AppLockActivity.ExecuteAsAppLock(this,
                         (x) =>
                         {
                             var i = new Intent(x, typeof(MainActivity));
-                            i.SetAction("MISSED_CALL");
+                            i.SetAction(MissedCallAction);
                             StartActivity(i);
                         },
                         (x) => x.FinishAndRemoveTask(),

@@ -138,7 +138,7 @@ namespace DalbeVo.Adapters
             }
             else
             {
-                HashSet<Contact> removed;
+                HashSet<Contact> buffer;
 
                 // The full scan runs only when a filter first starts; after that each change is
                 // applied incrementally to the result so far.
@@ -160,7 +160,7 @@ namespace DalbeVo.Adapters
 
                 // Matches are first gathered into a set and applied afterwards, so filtered is not
                 // changed while it is being enumerated.
-                removed = new HashSet<Contact>();
+                buffer = new HashSet<Contact>();
                 // A filter that holds the old one can only match fewer names, so then only the
                 // found ones are tested; one that the old one holds can only match more, so then
                 // only contacts not yet found are tested. Any other new filter needs both.
@@ -168,17 +168,17 @@ namespace DalbeVo.Adapters
                 {
                     foreach (Contact c in ChatApplication.Contacts.Values.Except(this.filtered)) //Among all the not yet found contacts, search for the new contacts that match the filter by testing them
                         if (c.Name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0) //If the name of the contact contain the filter
-                            removed.Add(c); //Add it to the filtered
-                    foreach (Contact c in removed)
+                            buffer.Add(c); //Add it to the filtered
+                    foreach (Contact c in buffer)
                         this.filtered.Add(c);
                 }
                 if (this._filter?.IndexOf(filter, StringComparison.OrdinalIgnoreCase) < 0) //If the new filter is not part of the old one
                 {
-                    removed.Clear();
+                    buffer.Clear();
                     foreach (Contact c in this.filtered) //Filter the found contacts because fewer contacts could be matched
                         if (c.Name.IndexOf(filter, StringComparison.OrdinalIgnoreCase) < 0) //Filter
-                            removed.Add(c); //Add to the ones to remove
-                    foreach (Contact c in removed)
+                            buffer.Add(c); //Add to the ones to remove
+                    foreach (Contact c in buffer)
                         this.filtered.Remove(c); //Remove non matching found contacts
                 }
             }

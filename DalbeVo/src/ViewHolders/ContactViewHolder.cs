@@ -67,8 +67,7 @@ namespace DalbeVo.ViewHolders
 
             Console.WriteLine("Bind");
 
-            var type = model.ContactType;
-            if (type == ContactType.Group)
+            if (model.ContactType == ContactType.Group)
             {
                 ivIcon.SetImageResource(Resource.Drawable.users_colored);
                 tvStatus.SetTextColor(new Color(ItemView.Context.Resources.GetColor(Resource.Color.app_gray_2)));

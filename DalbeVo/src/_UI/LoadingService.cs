@@ -35,18 +35,18 @@ namespace DalbeVo._UI
             if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
                 var manager = NotificationManager.FromContext(this);
-                var chan = new NotificationChannel("DownloadNotificationChannel", "Передача данных", NotificationImportance.Min);
+                var chan = new NotificationChannel(ChatApplication.DownloadNotificationChannel, "Передача данных", NotificationImportance.Min);
                 chan.SetShowBadge(false);
                 manager.CreateNotificationChannel(chan);
             }
 
-            var res = Android.App.TaskStackBuilder.Create(this);
+            var stackBuilder = Android.App.TaskStackBuilder.Create(this);
             var resultIntent = new Intent(this, typeof(DalbeVo.Activities.SplashActivity));
-            res.AddNextIntentWithParentStack(resultIntent);
+            stackBuilder.AddNextIntentWithParentStack(resultIntent);
 
-            var resultPendingIntent = res.GetPendingIntent(0, PendingIntentFlags.UpdateCurrent);
+            var resultPendingIntent = stackBuilder.GetPendingIntent(0, PendingIntentFlags.UpdateCurrent);
 
-            NotificationCompat.Builder builder = new NotificationCompat.Builder(this, "DownloadNotificationChannel")
+            NotificationCompat.Builder builder = new NotificationCompat.Builder(this, ChatApplication.DownloadNotificationChannel)
                                      .SetContentIntent(resultPendingIntent)
                                      .SetContentText("Передача данных")
                                      .SetContentTitle("X-Chat")
@@ -56,9 +56,9 @@ namespace DalbeVo._UI
                                      .SetCategory("progress")
                                      .SetProgress(0, 100, true)
                                      .SetAutoCancel(false);
-            // Promotes the service to the foreground with fixed notification id 6. Starting it
+            // Promotes the service to the foreground with a fixed notification id. Starting it
             // again reuses the same notification instead of adding one.
-            StartForeground(6, builder.Build());
+            StartForeground(ChatApplication.DownloadNotificationId, builder.Build());
         }
     }
 }

@@ -98,7 +98,7 @@ namespace DalbeVo._UI.Main
             }, true);
 
             btDeleteContact = FindViewById<TextView>(Resource.Id.btn_contact_delete);
-            btDeleteContact.Click += (s, e) => { showCodeConfirmation(); };
+            btDeleteContact.Click += (s, e) => { ShowDeleteConfirmation(); };
 
             btChat.Click += (s, e) =>
             {
@@ -128,10 +128,9 @@ namespace DalbeVo._UI.Main
 
                         alertDialog.Show();
 
-                        // Buttons exist only after Show, so recolouring must follow it; -2 is the
-                        // negative button and -1 the positive.
-                        alertDialog.GetButton(-2).SetTextColor(Resources.GetColor(Resource.Color.white));
-                        alertDialog.GetButton(-1).SetTextColor(Resources.GetColor(Resource.Color.white));
+                        // Buttons exist only after Show, so recolouring must follow it.
+                        alertDialog.GetButton((int)DialogButtonType.Negative).SetTextColor(Resources.GetColor(Resource.Color.white));
+                        alertDialog.GetButton((int)DialogButtonType.Positive).SetTextColor(Resources.GetColor(Resource.Color.white));
 
                     }
                     else
@@ -180,7 +179,7 @@ namespace DalbeVo._UI.Main
         }
 
 
-        private void showCodeConfirmation()
+        private void ShowDeleteConfirmation()
         {
             var builder = new Android.App.AlertDialog.Builder(new ContextThemeWrapper(this, Resource.Style.AppAlertDialogTheme));
 
@@ -196,8 +195,8 @@ namespace DalbeVo._UI.Main
 
             alertDialog.Show();
 
-            alertDialog.GetButton(-2).SetTextColor(Resources.GetColor(Resource.Color.white));
-            alertDialog.GetButton(-1).SetTextColor(Resources.GetColor(Resource.Color.white));
+            alertDialog.GetButton((int)DialogButtonType.Negative).SetTextColor(Resources.GetColor(Resource.Color.white));
+            alertDialog.GetButton((int)DialogButtonType.Positive).SetTextColor(Resources.GetColor(Resource.Color.white));
         }
 
         /// <summary>
@@ -214,12 +213,12 @@ namespace DalbeVo._UI.Main
 
                 // Recent and the grouped contact list are cleaned only when the contact was
                 // actually in the dictionary.
-                if (ChatApplication.Contacts.TryRemove(ChatId, out var r))
+                if (ChatApplication.Contacts.TryRemove(ChatId, out var removed))
                 {
-                    ChatApplication.Recent.Remove(r);
+                    ChatApplication.Recent.Remove(removed);
                     foreach (var group in ChatApplication.ContactList)
                     {
-                        group.Contacts.Remove(r);
+                        group.Contacts.Remove(removed);
                     }
                 }
 

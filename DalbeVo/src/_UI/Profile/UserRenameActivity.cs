@@ -47,10 +47,9 @@ namespace DalbeVo._UI.Profile
             btRefresh = FindViewById<ImageView>(Resource.Id.ivRefreshProfile);
             btSave = FindViewById<CardView>(Resource.Id.cvSaveChanges);
             tvError = FindViewById<TextView>(Resource.Id.tv_msg);
-            var bundle = Intent.Extras;
             // Extras must carry "ChatId"; without any extras this line throws, and a missing key
             // yields 0.
-            ChatId = bundle.GetLong("ChatId");
+            ChatId = Intent.Extras.GetLong("ChatId");
 
             //Обработка нажатия кнопки обработчика ошибок
             btRefresh.Click += async (s, e) =>
@@ -99,7 +98,7 @@ namespace DalbeVo._UI.Profile
                 {
                     // An empty string is sent instead of null; the screen closes only when the
                     // call returns without throwing.
-                    var res = await ChatClient.RenameContactAsync(ChatId, etName.Text ?? "");
+                    await ChatClient.RenameContactAsync(ChatId, etName.Text ?? "");
                     Finish();
                 }
                 catch
