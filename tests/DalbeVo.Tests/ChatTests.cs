@@ -95,14 +95,21 @@ namespace DalbeVo.Tests
         {
             var chat = Launch(args);
             Await(args[1], "b is live");
-            // The row is bound on the looper's pass after the send.
-            Host.Run(() => Type(chat, "Привет, Борис"));
-            var status = Host.Run(() =>
+            // The row is bound on the looper's pass after the send; it is read in the action queued
+            // right behind that pass, before the server's answer can move the status on.
+            ImageView status = null;
+            int firstIcon = 0;
+            Host.Run(() =>
             {
-                var icon = FindRow(chat, "Привет, Борис").ItemView.FindViewById<ImageView>(Resource.Id.iv_status);
-                Assert.Equal(Resource.Drawable.sending, Host.ImageResource(icon));
-                return icon;
+                Type(chat, "Привет, Борис");
+                new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() =>
+                {
+                    status = FindRow(chat, "Привет, Борис").ItemView.FindViewById<ImageView>(Resource.Id.iv_status);
+                    firstIcon = Host.ImageResource(status);
+                });
             });
+            Host.WaitUntil(() => status != null);
+            Assert.Equal(Resource.Drawable.sending, firstIcon);
             Host.WaitUntil(() => Host.ImageResource(status) == Resource.Drawable.delivered, 20000);
             Tell(args[1], "a saw delivered");
             Host.WaitUntil(() => Host.ImageResource(status) == Resource.Drawable.read, 20000);
