@@ -184,7 +184,9 @@ namespace DalbeVo.Tests
             Host.Run(() => CallActivity.StartCall(Host.Application, "+71"));
             Host.WaitUntil(() => CallActivity.CurrentActivity != null);
             EngineReports(DratazaCallState.OutgoingRinging);
-            Thread.Sleep(firstShown.AddSeconds(16) - DateTime.UtcNow);
+            var checkDue = firstShown.AddSeconds(16) - DateTime.UtcNow;
+            if (checkDue > TimeSpan.Zero)
+                Thread.Sleep(checkDue);
             Host.WaitIdle();
             Assert.Equal(Mode.InCommunication, AudioManager.FromContext(Host.Application).Mode);
             Click(Resource.Id.btn_end_call);
