@@ -444,10 +444,10 @@ namespace DalbeVo {
       /// <summary>Field number for the "type" field.</summary>
       public const int TypeFieldNumber = 7;
       /// <summary>
-      /// Text is the default. A message whose Type is Text never writes field 7, and a reader with
-      /// the field absent gets Text back.
+      /// Unknown is the default, as the schema says. A message whose Type is Unknown never writes
+      /// field 7, and a reader with the field absent gets Unknown back.
       /// </summary>
-      private global::DalbeVo.ChatMessageType type_ = global::DalbeVo.ChatMessageType.Text;
+      private global::DalbeVo.ChatMessageType type_ = global::DalbeVo.ChatMessageType.Unknown;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       public global::DalbeVo.ChatMessageType Type {
         get { return type_; }
@@ -571,7 +571,7 @@ namespace DalbeVo {
         if (ChatId != 0L) hash ^= ChatId.GetHashCode();
         // Enum values are compared against their declared default, not against zero, to keep the
         // hash in line with WriteTo.
-        if (Type != global::DalbeVo.ChatMessageType.Text) hash ^= Type.GetHashCode();
+        if (Type != global::DalbeVo.ChatMessageType.Unknown) hash ^= Type.GetHashCode();
         if (Id != 0L) hash ^= Id.GetHashCode();
         if (Status != global::DalbeVo.DeliveryStatus.Unknown) hash ^= Status.GetHashCode();
         if (TimestampOrigin != 0L) hash ^= TimestampOrigin.GetHashCode();
@@ -614,7 +614,7 @@ namespace DalbeVo {
           output.WriteRawTag(48);
           output.WriteInt64(ChatId);
         }
-        if (Type != global::DalbeVo.ChatMessageType.Text) {
+        if (Type != global::DalbeVo.ChatMessageType.Unknown) {
           output.WriteRawTag(56);
           // The enum is written as its int value, so a value read from the wire that no member
           // names still round-trips unchanged.
@@ -669,7 +669,7 @@ namespace DalbeVo {
         if (ChatId != 0L) {
           size += 1 + pb::CodedOutputStream.ComputeInt64Size(ChatId);
         }
-        if (Type != global::DalbeVo.ChatMessageType.Text) {
+        if (Type != global::DalbeVo.ChatMessageType.Unknown) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
         }
         if (Id != 0L) {
@@ -719,7 +719,7 @@ namespace DalbeVo {
         if (other.ChatId != 0L) {
           ChatId = other.ChatId;
         }
-        if (other.Type != global::DalbeVo.ChatMessageType.Text) {
+        if (other.Type != global::DalbeVo.ChatMessageType.Unknown) {
           Type = other.Type;
         }
         if (other.Id != 0L) {

@@ -30,7 +30,7 @@ namespace DalbeVo.Tests
         {
             Account a = SignedIn.NewDevice(server, "A"), b = SignedIn.NewDevice(server, "B");
             SignedIn.MakeContacts(server, a, b);
-            Run(server, b.Device, nameof(Request), $"{{\"ChatMessage\":{{\"Text\":\"hello\",\"ChatId\":\"{a.Id}\",\"Id\":\"1\"}}}}");
+            Run(server, b.Device, nameof(Request), $"{{\"ChatMessage\":{{\"Text\":\"hello\",\"ChatId\":\"{a.Id}\",\"Id\":\"1\",\"Type\":\"ChatMessageType_Text\"}}}}");
             return (a, b);
         }
 

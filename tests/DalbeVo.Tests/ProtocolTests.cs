@@ -23,6 +23,12 @@ namespace DalbeVo.Tests
             Assert.Equal(Message.BodyOneofCase.ChatMessage, read.BodyCase);
             Assert.Equal(sent, read);
             Assert.Equal("quoted", read.ChatMessage.QuoteData.Text);
+
+            // The schema's default is Unknown: an empty message reads so, and Text is written as field 7.
+            Assert.Equal(ChatMessageType.Unknown, ChatMessage.Parser.ParseFrom(new byte[0]).Type);
+            var text = new ChatMessage { Type = ChatMessageType.Text }.ToByteArray();
+            Assert.Equal(new byte[] { 7 << 3, (byte)ChatMessageType.Text }, text);
+            Assert.Equal(ChatMessageType.Text, ChatMessage.Parser.ParseFrom(text).Type);
         }
 
         [Fact]
