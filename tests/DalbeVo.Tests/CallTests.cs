@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Media;
+using Android.Runtime;
 using Android.Support.V7.Widget;
 using Android.Widget;
 using DalbeVo.Activities;
@@ -73,6 +74,14 @@ namespace DalbeVo.Tests
         /// <summary>The voice engine reports a state of its current call to the app's listener.</summary>
         private static void EngineReports(DratazaCallState state) => Host.Run(() =>
             ((IDratazaCoreListener) SipConnection.Connection).CallState(SipConnection.Core, SipConnection.Core.CurrentCall, state, ""));
+
+        /// <summary>The voice engine gives its current call a reason, as it does before it reports an error.</summary>
+        private static unsafe void EngineSetsReason(Reason reason)
+        {
+            var call = SipConnection.Core.CurrentCall;
+            var value = new JValue(reason);
+            JNIEnv.CallVoidMethod(call.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(call.Handle), "setReason", "(Lorg/drataza/core/Reason;)V"), &value);
+        }
 
         private static string CallNotification() => Host.Notifications.TryGetValue(ChatApplication.CallNotificationId, out var n)
             ? n.Extras.GetString(Notification.ExtraText) : null;
@@ -189,6 +198,24 @@ namespace DalbeVo.Tests
                 Thread.Sleep(checkDue);
             Host.WaitIdle();
             Assert.Equal(Mode.InCommunication, AudioManager.FromContext(Host.Application).Mode);
+            Click(Resource.Id.btn_end_call);
+
+            // Busy, ended at once and dialled again: the busy screen's hang-up 3 s on leaves the new call alone.
+            Host.WaitUntil(() => CallActivity.CurrentActivity == null);
+            Host.Run(() => CallActivity.StartCall(Host.Application, "+71"));
+            Host.WaitUntil(() => CallActivity.CurrentActivity != null);
+            EngineSetsReason(Reason.Busy);
+            EngineReports(DratazaCallState.Error);
+            Assert.Equal("Занято", Text(Resource.Id.tv_status));
+            Click(Resource.Id.btn_end_call);
+            Host.WaitUntil(() => CallActivity.CurrentActivity == null);
+            Host.Run(() => CallActivity.StartCall(Host.Application, "+71"));
+            Host.WaitUntil(() => CallActivity.CurrentActivity != null);
+            EngineReports(DratazaCallState.OutgoingRinging);
+            Thread.Sleep(3500);
+            Host.WaitIdle();
+            Assert.Equal(Mode.InCommunication, AudioManager.FromContext(Host.Application).Mode);
+            Assert.NotNull(CallActivity.CurrentActivity);
             Click(Resource.Id.btn_end_call);
         }
 
@@ -326,6 +353,15 @@ namespace DalbeVo.Tests
             Confirm();
             Host.WaitUntil(() => Names().SequenceEqual(new[] { "boris" }));
             Assert.Equal(new long[] { b }, Storage.GetCallMessages().Select(c => c.ChatId));
+
+            // A day on, the app's clock moves the row's label to yesterday.
+            Host.Run(() =>
+            {
+                ChatApplication.Calls[0].CallDate = ChatApplication.Calls[0].CallDate.AddDays(-1);
+                ChatApplication.UpdateLastKnownDate();
+            });
+            Host.WaitIdle();
+            Assert.Equal("Исходящий | Вчера", Host.Run(() => Row(0).FindViewById<TextView>(Resource.Id.callStatus).Text));
 
             Host.Run(() => Row(0).PerformClick());
             Confirm();

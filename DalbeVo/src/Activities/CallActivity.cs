@@ -532,8 +532,8 @@ namespace DalbeVo.Activities
         }
 
         /// <summary>
-        /// Shows "Busy", stays silent on ending and hangs up after 3 seconds. OnDestroy does not
-        /// report "Busy" as an error.
+        /// Shows "Busy", stays silent on ending and hangs up after 3 seconds, unless the screen is
+        /// gone by then. OnDestroy does not report "Busy" as an error.
         /// </summary>
         public void Busy()
         {
@@ -544,7 +544,7 @@ namespace DalbeVo.Activities
             NeedCallEndSound = false;
             SpecialText = "Занято";
 
-            new Handler(MainLooper).PostDelayed(EndCall, 3000);
+            new Handler(MainLooper).PostDelayed(() => { if (!IsDestroyed) EndCall(); }, 3000);
         }
 
         public string SpecialText { get; set; } = null;

@@ -35,6 +35,7 @@ namespace DalbeVo.ViewHolders
         private BindingSubscription<bool> selSubscription;
         private BindingSubscription<DateTime> onlineSubscription;
         private string date = "";
+        private string direction;
         private BindingSubscription<DateTime> dateSub;
         enum DateState
         {
@@ -154,6 +155,7 @@ namespace DalbeVo.ViewHolders
                     date = currentModel.CallDate.ToLocalTime().ToShortDateString();
                     break;
             }
+            tvStatus.Text = direction + " | " + date;
         }
 
         DateState GetDateState()
@@ -224,21 +226,20 @@ namespace DalbeVo.ViewHolders
                 case CallType.Incoming:
                     ivStatusIcon.SetImageResource(DalbeVo.Resource.Drawable.ic_call_received_black_24dp);
                     tvName.SetTextColor(ItemView.Context.Resources.GetColor(DalbeVo.Resource.Color.mainText));
-                    // Uses the date text as it stands at this moment. Later date-state changes
-                    // update the date field but do not rewrite this text.
-                    tvStatus.Text = "Входящий" + " | " + date;
+                    direction = "Входящий";
                     break;
                 case CallType.Outgoing:
                     ivStatusIcon.SetImageResource(DalbeVo.Resource.Drawable.ic_call_made_black_24dp);
                     tvName.SetTextColor(ItemView.Context.Resources.GetColor(DalbeVo.Resource.Color.mainText));
-                    tvStatus.Text = "Исходящий" + " | " + date;
+                    direction = "Исходящий";
                     break;
                 default:
                     ivStatusIcon.SetImageResource(DalbeVo.Resource.Drawable.ic_call_missed_black_24dp);
                     tvName.SetTextColor(ItemView.Context.Resources.GetColor(DalbeVo.Resource.Color.shadowedText));
-                    tvStatus.Text = "Пропущенный" + " | " + date;
+                    direction = "Пропущенный";
                     break;
             }
+            tvStatus.Text = direction + " | " + date;
         }
 
         /// <summary>
