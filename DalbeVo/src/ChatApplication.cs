@@ -2300,7 +2300,8 @@ namespace DalbeVo
                                             Type = msg.Type,
                                             QuoteData = msg.QuoteData != null
                                                 ? QuoteData.Parser.ParseFrom(msg.QuoteData)
-                                                : null
+                                                : null,
+                                            IsForwarded = msg.IsForwarded
                                         }
                                     });
                                 }

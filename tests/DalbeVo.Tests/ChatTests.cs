@@ -197,12 +197,23 @@ namespace DalbeVo.Tests
             var target = ChatApplication.Contacts.Values.Single(x => x.Name == args[1]);
             Host.WaitUntil(() => target.LastMessages.Any(m => m.IsForwarded && m.Text == "Адрес: Лесная, 5" &&
                                                                m.DeliveryStatus == DeliveryStatus.SentToServer), 20000);
+
+            // Forwarded again offline, once both tries have given up: the resend on reconnecting keeps the mark.
+            Host.SetNetwork(false);
+            Host.Run(() => row.ItemView.PerformClick());
+            Assert.True(Host.ClickContextMenuItem(chat, Resource.Id.chat_forward));
+            Host.ClickDialogItem(Host.Dialogs.Last(), args[1]);
+            Thread.Sleep(3000);
+            Host.SetNetwork(true);
+            Host.WaitUntil(() => target.LastMessages.Count(m => m.IsForwarded && m.DeliveryStatus == DeliveryStatus.SentToServer) == 2, 30000);
         }
 
         public static void SeeForwarded(string[] args)
         {
-            var row = Row(Launch(args), "Адрес: Лесная, 5");
-            Host.Run(() => Assert.Equal(ViewStates.Visible, row.ItemView.FindViewById(Resource.Id.forwardMark).Visibility));
+            var list = Launch(args).FindViewById<RecyclerView>(Resource.Id.rv_messages);
+            Host.WaitUntil(() => Enumerable.Range(0, list.GetAdapter().ItemCount).Select(list.FindViewHolderForAdapterPosition)
+                .Count(h => (h as BaseMessageViewHolder)?.CurrentModel?.Text == "Адрес: Лесная, 5" &&
+                            h.ItemView.FindViewById(Resource.Id.forwardMark).Visibility == ViewStates.Visible) == 2, 20000);
         }
 
         [Fact]
@@ -333,6 +344,50 @@ namespace DalbeVo.Tests
         }
 
         [Fact]
+        public void DayHeadersStandAboveTheFirstMessageOfEachDayAsPagesLoad()
+        {
+            var (a, b) = Contacts();
+            Processes.RunApp(server, a.Device, Scenario(nameof(DayHeaders)), b.XChatId);
+        }
+
+        public static void DayHeaders(string[] args)
+        {
+            long other = long.Parse(args[0]);
+            LaunchConnected();
+            MainWith(other);
+            // Two messages a day: the first page's first (№11) shares its day with the page above
+            // it, whose first (№1) has no page above it.
+            var now = DateTime.Now;
+            DateTime When(int k) => now.AddDays(-((31 - k) / 2)).AddSeconds(k - 40);
+            for (int k = 1; k <= 30; k++)
+            {
+                var status = DeliveryStatus.ReadByClient;
+                ChatApplication.AddMessage(other, other, "№" + k, When(k).ToUniversalTime(), 800000 + k, ref status);
+            }
+
+            var chat = OpenChat(other);
+            var list = chat.FindViewById<RecyclerView>(Resource.Id.rv_messages);
+            // Scrolled up only until the older page is there, so that no row is bound again.
+            Host.WaitUntil(() =>
+            {
+                if (FindRow(chat, "№1") != null)
+                    return true;
+                list.ScrollToPosition(0);
+                return false;
+            }, 20000);
+            string Header(int k) => k > 1 && When(k).Date == When(k - 1).Date ? null
+                : When(k).Date == now.Date ? "Сегодня" : When(k).Date == now.Date.AddDays(-1) ? "Вчера" : When(k).ToString("d MMMM yyyy");
+            Host.Run(() =>
+            {
+                for (int k = 1; k <= 30; k++)
+                {
+                    var date = FindRow(chat, "№" + k).ItemView.FindViewById<TextView>(Resource.Id.tv_date);
+                    Assert.Equal((k, Header(k)), (k, date.Visibility == ViewStates.Visible ? date.Text : null));
+                }
+            });
+        }
+
+        [Fact]
         public void FileIsUploadedThenDownloadedAndOpened()
         {
             var (a, b) = Contacts();
@@ -410,6 +465,12 @@ namespace DalbeVo.Tests
             Assert.Equal(Intent.ActionView, open.Action);
             Assert.Equal("application/pdf", open.Type);
             Assert.Equal(path, open.Data.Path.Substring("/files".Length));
+
+            // Deleted outside the app, the file is downloaded again from the second tap on.
+            File.Delete(path);
+            Host.Run(() => row.ItemView.FindViewById(Resource.Id.rl_message_container).PerformClick());
+            Host.Run(() => row.ItemView.FindViewById(Resource.Id.rl_message_container).PerformClick());
+            Host.WaitUntil(() => File.Exists(path) && Host.ImageResource(icon) == Resource.Drawable.ic_chat_download_complete, 20000);
 
             // Forwarded, the server copies the file it keeps into the chat.
             Host.Run(() => row.ItemView.PerformClick());
@@ -491,6 +552,13 @@ namespace DalbeVo.Tests
                 row.ItemView.FindViewById(Resource.Id.iv_message_photo).PerformClick();
             });
             Assert.Equal("image/png", Host.OutsideIntents.Last().Type);
+
+            // Deleted outside the app, the photo is downloaded again from the second tap on.
+            File.Delete(path);
+            var photo = row.ItemView.FindViewById(Resource.Id.iv_message_photo);
+            Host.Run(() => photo.PerformClick());
+            Host.Run(() => photo.PerformClick());
+            Host.WaitUntil(() => File.Exists(path) && LoadingTask.GetForId(row.CurrentModel.Id) == null, 20000);
         }
 
         // The rules the jobs rest on ---------------------------------------------------------------

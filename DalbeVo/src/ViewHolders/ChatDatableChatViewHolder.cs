@@ -119,10 +119,10 @@ namespace DalbeVo.ViewHolders
 
         void Data_ElementAdded(EventableCollection<Message> sender, int index)
         {
-            var position = AdapterPosition;
-            // Only an insertion right before or at this row changes its neighbour, so other
+            var ownIndex = sender.IndexOf(currentModel);
+            // Only an insertion right before or at this message changes its neighbour, so other
             // insertions are ignored.
-            if (index == position - 1 || index == position)
+            if (index == ownIndex - 1 || index == ownIndex)
             {
                 if (CheckDate())
                 {
@@ -136,8 +136,8 @@ namespace DalbeVo.ViewHolders
         }
 
         /// <summary>
-        /// Shows the header when this is the first row or the previous row falls on a different
-        /// local day. Returns whether a header is shown. Any failure to read the adapter hides
+        /// Shows the header when this is the first loaded message or the previous one falls on a
+        /// different local day. Returns whether a header is shown. Any failure to read the adapter hides
         /// nothing and returns false.
         /// </summary>
         bool CheckDate()
@@ -145,11 +145,11 @@ namespace DalbeVo.ViewHolders
 
             try
             {
-                var position = AdapterPosition;
-                if (position > 0)
+                var index = MAdapter.data.Messages.IndexOf(currentModel);
+                if (index > 0)
                 {
                     var curDate = currentModel.SentDate.ToLocalTime().Date;
-                    var preDate = MAdapter.GetMessage(position - 1).SentDate.ToLocalTime().Date;
+                    var preDate = MAdapter.data.Messages[index - 1].SentDate.ToLocalTime().Date;
                     if (curDate != preDate)
                     {
                         dateView.Visibility = ViewStates.Visible;

@@ -301,6 +301,7 @@ namespace DalbeVo._UI.Chat.ViewHolders
 							this.pbLoad.Visibility = ViewStates.Visible;
 							this.ivLoadIcon.Visibility = ViewStates.Visible;
 							this.pbLoad.Progress = 0f;
+							this.loadStatus = LoadStatus.Default;
 						}
 					}
 					catch

@@ -305,8 +305,8 @@ namespace DalbeVo._UI.Chat.ViewHolders {
                    
                     try {
                         // The file can be removed outside the app after loading. In that case the
-                        // download icon is shown again, but loadStatus stays Loaded until the next
-                        // Bind resets it.
+                        // download icon is shown again and loadStatus goes back to Default, so the
+                        // next tap downloads it.
                         if (File.Exists(CurrentModel.FileData.FilePath))
                         {
                             // The FileProvider authority is the package name, so the provider
@@ -328,6 +328,7 @@ namespace DalbeVo._UI.Chat.ViewHolders {
                             pbLoad.Visibility = ViewStates.Visible;
                             ivLoadIcon.Visibility = ViewStates.Visible;
                             pbLoad.Progress = 0;
+                            loadStatus = LoadStatus.Default;
                         }
                     } catch (Exception) {
                         Toast.MakeText (ItemView.Context, "Не удалось открыть файл", ToastLength.Short).Show ();

@@ -23,6 +23,9 @@ namespace Android.Support.V7.Widget
         // The Notify* calls since the last pass, applied in order on the next one; new rows stand as
         // null until the pass's end binds them, at their final positions.
         readonly List<System.Action> pending = new List<System.Action>();
+        // How each of those calls moves a row's position (NoPosition: removed), for AdapterPosition,
+        // which counts them as Android's does before the pass.
+        readonly List<System.Func<int, int>> pendingMoves = new List<System.Func<int, int>>();
         readonly HashSet<ViewHolder> stale = new HashSet<ViewHolder>();
         bool passPosted, reloadAll;
         int scrollTo = NoPosition;
@@ -42,6 +45,7 @@ namespace Android.Support.V7.Widget
                 this.adapter.Recycler = null;
             RecycleAll();
             pending.Clear();
+            pendingMoves.Clear();
             stale.Clear();
             reloadAll = false;
             scrollTo = NoPosition;
@@ -86,6 +90,9 @@ namespace Android.Support.V7.Widget
 
         internal int PositionOf(ViewHolder holder) => holders.IndexOf(holder);
 
+        internal int AdapterPositionOf(ViewHolder holder) =>
+            pendingMoves.Aggregate(PositionOf(holder), (position, move) => position == NoPosition ? position : move(position));
+
         void RecycleAll()
         {
             var old = holders.ToArray();
@@ -127,11 +134,12 @@ namespace Android.Support.V7.Widget
 
         // What the adapter's Notify* calls do once the first layout pass has bound the items: they
         // wait for the next pass.
-        void Update(System.Action change)
+        void Update(System.Action change, System.Func<int, int> move)
         {
             if (!laidOut)
                 return;
             pending.Add(change);
+            pendingMoves.Add(move);
             PostPass();
         }
 
@@ -148,6 +156,7 @@ namespace Android.Support.V7.Widget
             passPosted = false;
             var changes = pending.ToArray();
             pending.Clear();
+            pendingMoves.Clear();
             if (reloadAll)
             {
                 reloadAll = false;
@@ -188,16 +197,18 @@ namespace Android.Support.V7.Widget
             PostPass();
         }
 
-        internal void ItemRangeInserted(int start, int count) => Update(() => holders.InsertRange(start, new ViewHolder[count]));
+        internal void ItemRangeInserted(int start, int count) => Update(() => holders.InsertRange(start, new ViewHolder[count]),
+            p => p >= start ? p + count : p);
 
-        internal void ItemRangeRemoved(int start, int count) => Update(() => Remove(start, count));
+        internal void ItemRangeRemoved(int start, int count) => Update(() => Remove(start, count),
+            p => p >= start + count ? p - count : p >= start ? NoPosition : p);
 
         internal void ItemRangeChanged(int start, int count) => Update(() =>
         {
             for (int i = start; i < start + count; i++)
                 if (holders[i] != null)
                     stale.Add(holders[i]);
-        });
+        }, p => p);
 
         internal void ItemMoved(int from, int to) => Update(() =>
         {
@@ -208,7 +219,7 @@ namespace Android.Support.V7.Widget
                 return;
             RemoveView(holder.ItemView);
             AddView(holder.ItemView, holders.Take(to).Count(h => h != null), holder.ItemView.LayoutParameters);
-        });
+        }, p => p == from ? to : from < to && p > from && p <= to ? p - 1 : from > to && p >= to && p < from ? p + 1 : p);
 
         public abstract class Adapter : Java.Lang.Object
         {
@@ -258,7 +269,7 @@ namespace Android.Support.V7.Widget
 
             public int ItemViewType { get; internal set; }
 
-            public int AdapterPosition => Owner?.PositionOf(this) ?? NoPosition;
+            public int AdapterPosition => Owner?.AdapterPositionOf(this) ?? NoPosition;
         }
 
         public abstract class LayoutManager : Java.Lang.Object
