@@ -137,8 +137,8 @@ namespace DalbeVo.ViewHolders
 
         /// <summary>
         /// Shows the header when this is the first loaded message or the previous one falls on a
-        /// different local day. Returns whether a header is shown. Any failure to read the adapter hides
-        /// nothing and returns false.
+        /// different local day. Returns whether a header is shown. Any failure to read the adapter
+        /// hides nothing and returns false.
         /// </summary>
         bool CheckDate()
         {
