@@ -319,6 +319,37 @@ namespace DalbeVo.Tests
         }
 
         [Fact]
+        public void TreeKeepsEachGroupWithItsContactsAsGroupsMoveAndLeave()
+        {
+            var a = new ContactGroup { Name = "a" };
+            var b = new ContactGroup { Name = "b" };
+            var c = new ContactGroup { Name = "c" };
+            a.Contacts.Add(NewContact(-1, "a1"));
+            b.Contacts.AddRange(new[] { NewContact(-2, "b1"), NewContact(-3, "b2") });
+            var list = ChatApplication.ContactList;
+            list.AddRange(new[] { a, b, c });
+            try
+            {
+                var tree = new ContactTreeRecyclerAdapter(null);
+                string Rows() => string.Join(" ", tree.fullList.Select(r => (r as ContactGroup)?.Name ?? ((Contact)r).Name));
+                a.Name = "d";
+                Assert.Equal("b b1 b2 c d a1", Rows());
+                c.Name = "e";
+                Assert.Equal("b b1 b2 d a1 e", Rows());
+                c.Name = "a";
+                Assert.Equal("a b b1 b2 d a1", Rows());
+                list.Remove(a);
+                a.Contacts.Add(NewContact(-4, "a2"));
+                c.Contacts.Add(NewContact(-5, "c1"));
+                Assert.Equal("a c1 b b1 b2", Rows());
+            }
+            finally
+            {
+                list.Clear();
+            }
+        }
+
+        [Fact]
         public void FiltersNarrowWidenAndClear()
         {
             var anna = NewContact(-11, "Anna", lastMessage: new DateTime(2021, 1, 1));

@@ -73,8 +73,8 @@ namespace DalbeVo.Adapters
 
         private void List_ElementRangeRemoved(EventableCollection<ContactGroup> sender, int index, List<ContactGroup> items)
         {
-			// The groups are cleared only when the source is left empty; a partial range removal
-			// leaves the subscriptions and flattened rows as they are.
+			// The groups are cleared at once when the source is left empty; a partial range removal
+			// removes each group as a single removal does.
 			if (this.list.Count == 0)
 			{
 				foreach (EventableCollectionEventsSubscription<Contact> s in this.contactSubsHolders)
@@ -84,6 +84,9 @@ namespace DalbeVo.Adapters
 				this.fullList.Clear();
 				this.filtered.Clear();
 			}
+			else
+				for (int i = items.Count - 1; i >= 0; i--)
+					this.List_ElementRemoved(sender, index + i, items[i]);
 		}
 
         private void List_ElementMoved(EventableCollection<ContactGroup> sender, int index, int newPosition)
@@ -100,10 +103,14 @@ namespace DalbeVo.Adapters
 
 
             int stIndex = this.fullList.IndexOf(group);
-            int newSt = this.fullList.IndexOf(this.list[index]);
+            // Up, the block goes before the first group it passes; down, after the last one's rows.
+            ContactGroup passed = this.list[newPosition < index ? newPosition + 1 : newPosition - 1];
+            int newSt = this.fullList.IndexOf(passed);
+            if (newPosition > index && passed.IsExpanded)
+                newSt += passed.Count;
 
             // Moving the same index count times shifts the whole block one row at a time; moving
-            // down takes the block's last row each time so the order is kept.
+            // up takes the block's last row each time so the order is kept.
             for (int i = 0; i < count; i++)
             {
                 if (stIndex > newSt)
@@ -111,6 +118,7 @@ namespace DalbeVo.Adapters
                 else
                     this.fullList.Move(stIndex, newSt);
             }
+            this.contactSubsHolders.Move(index, newPosition);
         }
 
         /// <summary>
@@ -192,6 +200,7 @@ namespace DalbeVo.Adapters
             // keeps the two lists aligned.
             this.contactSubsHolders[index].Dispose();
             this.contactSubsHolders.RemoveAt(index);
+            this.fullList.RemoveRange(this.fullList.IndexOf(item), item.IsExpanded ? item.Count + 1 : 1);
         }
 
 
